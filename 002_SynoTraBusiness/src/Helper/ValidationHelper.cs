@@ -1,0 +1,27 @@
+using ALVEZO.Ellevia.Wrapper.DBI;
+
+namespace SynoTra.Business.Helper;
+
+/// <summary>
+/// Checks credentials by really connecting to the DB server. Every call opens and closes a
+/// connection.
+/// </summary>
+public static class ValidationHelper
+{
+    /// <summary>
+    /// Verifies the User with the DB Server. Requires a running GSC.
+    /// </summary>
+    /// <returns>If the credentials are verified</returns>
+    public static bool VerifyUser(string username, string password, string hostname = "localhost")
+    {
+        // Both disposables are released at scope end, including when Connect throws.
+        using var _server = new GngServer();
+        using var userDataParams = new GngServerConnectParams(hostname, username, DBIHelperFunctions.EncodePassword(password));
+        _server.SetConnectParams(userDataParams);
+        GngServerConnectResult result = _server.Connect();
+        // The connection is closed before the result is checked, so a successful check leaves no
+        // session open.
+        _server.Disconnect(100);
+        return result == GngServerConnectResult.gngConnectOk;
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using Ellevia.GSharedUtilitiesNET;
+using SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers;
+using SynoTra.Emulator.Infrastructure.Emulation.Helpers;
+using HarmonyLib;
+
+namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Patcher.Props
+{
+    /// <summary>
+    /// Harmony prefix on the CenterPLCFilters getter, which substitutes the in-memory filters.
+    /// </summary>
+    [HarmonyPatch(typeof(GSetConfigurationObject), nameof(GSetConfigurationObject.CenterPLCFilters), MethodType.Getter)]
+    public class CenterPLCFilterPatcher
+    {
+        public static bool Prefix(ref IReadOnlyList<CenterPLCFilter> __result)
+        {
+            __result = CenterPlcFilterHelper.Items.ToReadOnlyCollection();
+            // Returning false skips the original getter, so __result becomes the property value.
+            return false;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using SynoTra.Emulator.Infrastructure.Emulation.Helpers;
+using SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject;
+using SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers;
+using SynoTra.Emulator.Infrastructure.Emulation.Repos;
+
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+
+
+namespace SynoTra.Emulator.Infrastructure;
+
+public class EmulatorServiceDataManager
+{
+    /// <summary>
+    /// Runs once at startup, after the container is built. It throws when either repository cannot
+    /// be resolved, which happens if EmulateServices was never applied.
+    /// </summary>
+    public static void ApplyPredefinedSettings(IApplicationBuilder app)
+    {
+        IServiceProvider serviceProvider = app.ApplicationServices;
+        IEmulationConnectionRepository connectionRepository = serviceProvider.GetService<IEmulationConnectionRepository>() ?? throw new NullReferenceException(nameof(IEmulationConnectionRepository));
+        IEmulationMediaRepository? mediaRepository = serviceProvider.GetService<IEmulationMediaRepository>() ?? throw new NullReferenceException(nameof(IEmulationMediaRepository));
+        AssignPredefinedCredentials(connectionRepository);
+        // Channels are stored in a static helper rather than a repository. Each call replaces the
+        // previous channel list.
+        AssingMediaChannels();
+        AssingImages(mediaRepository);
+    }
+
+    private static void AssignPredefinedCredentials(IEmulationConnectionRepository connectionRepository)
+    {
+        var connection = StorageDataReader.ReadCredentials();
+        connectionRepository.AddCredentials(connection);
+    }
+
+    private static void AssingMediaChannels()
+    {
+        MediaChannelHelper.Items = StorageDataReader.ReadChannels().ToBlockingCollection();
+    }
+    private static void AssingImages(IEmulationMediaRepository mediaRepository)
+    {
+        var images = StorageDataReader.ReadImageList();
+        mediaRepository.AddImages(images);
+    }
+}

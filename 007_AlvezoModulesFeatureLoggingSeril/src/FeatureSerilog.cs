@@ -1,0 +1,34 @@
+using Alvezo.Shared.Modules.Interfaces;
+using Microsoft.Extensions.DependencyInjection;
+using Serilog;
+using Serilog.Extensions.Logging;
+using Serilog.Settings.Configuration;
+
+namespace Alvezo.Modules.Feature.Logging.Serilog;
+
+public class FeatureSerilog : IMainBase
+{
+    public static void InitializeModule(IModuleInitialization init)
+    {
+        init.ConfigureServices(ConfigureServices);
+        init.RegisterServices(RegisterServices);
+    }
+
+    private static void ConfigureServices(IServiceConfiguration serviceConfiguration)
+    {
+    }
+
+    private static void RegisterServices(IServiceRegistration serviceConfiguration)
+    {
+        // The logger is built from the host configuration (the Serilog section read by
+        // ReadFrom.Configuration), so sinks and levels change without a rebuild.
+        var logger = new LoggerConfiguration()
+            .ReadFrom.Configuration(serviceConfiguration.Configuration)
+            .CreateLogger();
+
+        // dispose: true lets the logging provider dispose the logger, flushing sinks when the
+        // service provider shuts down.
+        serviceConfiguration.Services.AddLogging(loggingBuilder =>
+            loggingBuilder.AddSerilog(logger: logger, dispose: true));
+    }
+}

@@ -1,0 +1,6 @@
+namespace SynoTra.Common;
+
+public static class Session
+{
+    public static byte[] Key { get; set; }
+}

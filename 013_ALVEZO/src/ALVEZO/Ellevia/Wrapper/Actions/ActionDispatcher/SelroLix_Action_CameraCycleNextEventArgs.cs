@@ -1,0 +1,27 @@
+using System;
+using ALVEZO.Ellevia.Wrapper;
+using ALVEZO.Ellevia.Wrapper.Actions.ViewerActions;
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
+    /// <summary>
+    /// SelroLix_Action_CameraCycleNext
+    /// </summary>
+    public class SelroLix_Action_CameraCycleNextEventArgs : EventArgs
+    {
+       /// <summary>
+       /// Copies only the viewer channel from the action.
+       /// </summary>
+       public SelroLix_Action_CameraCycleNextEventArgs(SelroLix_Action_CameraCycleNext initAction)
+       {
+           this.aViewer = initAction.aViewer;
+           // Keeps this instance reachable until the assignment above has run.
+           GC.KeepAlive(this);
+       }
+
+       private SelroLix_Action_CameraCycleNextEventArgs()
+       {
+       }
+
+       public ElleviaMediaChannelID aViewer {get; set;}
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using ALVEZO.Ellevia.Wrapper;
+using ALVEZO.Ellevia.Wrapper.Actions.CameraControlActions;
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
+    /// <summary>
+    /// SelroLix_Action_CameraSetPrePosText
+    /// </summary>
+    public class SelroLix_Action_CameraSetPrePosTextEventArgs : EventArgs
+    {
+       /// <summary>
+       /// Copies the camera and the preset position from the action.
+       /// </summary>
+       public SelroLix_Action_CameraSetPrePosTextEventArgs(SelroLix_Action_CameraSetPrePosText initAction)
+       {
+           this.aCamera = initAction.aCamera;
+           this.aPosition = initAction.aPosition;
+           // Keeps this instance reachable until the assignments above have run.
+           GC.KeepAlive(this);
+       }
+
+       private SelroLix_Action_CameraSetPrePosTextEventArgs()
+       {
+       }
+
+       public ElleviaMediaChannelID aCamera {get; set;}
+       /// <summary>
+       /// Copied as given, with no range check.
+       /// </summary>
+       public int aPosition {get; set;} = default(int);
+    }
+}

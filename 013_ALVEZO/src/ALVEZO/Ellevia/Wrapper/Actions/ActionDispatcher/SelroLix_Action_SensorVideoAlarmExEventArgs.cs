@@ -1,0 +1,90 @@
+using ALVEZO.Ellevia.Wrapper.Actions.VideoActions;
+using System;
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
+{
+    /// <summary>
+    /// Carries a video alarm Ex action. Only the channel, the sensor kind and the alarm area are
+    /// non-nullable, so a handler can always read them.
+    /// </summary>
+    public class SelroLix_Action_SensorVideoAlarmExEventArgs: EventArgs
+    {
+        private GngMediaChannelID _aChannel;
+        public GngMediaChannelID aChannel
+        {
+            get { return this._aChannel; }
+            set { this._aChannel = value; }
+        }
+
+        private GngVideoSensorKind _aSensorType;
+        public GngVideoSensorKind aSensorType
+        {
+            get { return this._aSensorType; }
+            set { this._aSensorType = value; }
+        }
+
+        /// <summary>
+        /// These nullable values are passed on unchanged. A handler decides what a missing value
+        /// means, because nothing here fills one in.
+        /// </summary>
+        private GngADArea? _aADArea;
+        public GngADArea? aADArea
+        {
+            get { return this._aADArea; }
+            set { this._aADArea = value; }
+        }
+
+        private int? _aADCell;
+        public int? aADCell
+        {
+            get { return this._aADCell; }
+            set { this._aADCell = value; }
+        }
+
+        private GngVMDGroup? _aVMDGroup;
+        public GngVMDGroup? aVMDGroup
+        {
+            get { return this._aVMDGroup; }
+            set { this._aVMDGroup = value; }
+        }
+
+        private int? _aVMDZone;
+        public int? aVMDZone
+        {
+            get { return this._aVMDZone; }
+            set { this._aVMDZone = value; }
+        }
+
+        private GngVMDCycle? _aVMDCycle;
+        public GngVMDCycle? aVMDCycle
+        {
+            get { return this._aVMDCycle; }
+            set { this._aVMDCycle = value; }
+        }
+
+        private GngRect _aAlarmArea;
+        public GngRect aAlarmArea
+        {
+            get { return this._aAlarmArea; }
+            set { this._aAlarmArea = value; }
+        }
+    
+
+        /// <summary>
+        /// A null initAction throws NullReferenceException before any field is assigned.
+        /// </summary>
+        public SelroLix_Action_SensorVideoAlarmExEventArgs(SelroLix_Action_SensorVideoAlarmEx initAction)
+        {
+            this.aChannel = initAction.aChannel;
+            this.aSensorType = initAction.aSensorType;
+            this.aADArea = initAction.aADArea;
+            this.aADCell = initAction.aADCell;
+            this.aVMDGroup = initAction.aVMDGroup;
+            this.aVMDZone = initAction.aVMDZone;
+            this.aVMDCycle = initAction.aVMDCycle;
+            this.aAlarmArea = initAction.aAlarmArea;
+            GC.KeepAlive(this);
+        }
+        private SelroLix_Action_SensorVideoAlarmExEventArgs() { }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
+{
+    /// <summary>
+    /// Event data for a rejected login; adds the reject reason to the login fields.
+    /// </summary>
+    public class SelroLix_Action_UserLoginFailedEventArgs : System.EventArgs
+    {
+        /// <summary>
+        /// initAction must not be null; field order matches the action's members.
+        /// </summary>
+        public SelroLix_Action_UserLoginFailedEventArgs(ALVEZO.Ellevia.Wrapper.Actions.SystemActions.SelroLix_Action_UserLoginFailed initAction)
+        {
+            // map props to fields
+            this.aUser1 = initAction.aUser1;
+            this.aUser2 = initAction.aUser2;
+            this.aHost = initAction.aHost;
+            this.aRejectReason = initAction.aRejectReason;
+            this.aClientHost = initAction.aClientHost;
+            System.Nullable<ElleviaPlcClientType> aClientType__31 = initAction.aClientType;
+            this.aClientType = aClientType__31;
+            this.aClientAccount = initAction.aClientAccount;
+
+            // disable warning since auto-generated and required API design.
+#pragma warning disable 168
+
+            System.GC.KeepAlive(this);
+#pragma warning restore 168
+        }
+
+        // undefined default CTOR
+        private SelroLix_Action_UserLoginFailedEventArgs()
+        {
+        }
+
+
+        // Map: user1 = aUser1
+        private System.String user1;
+        public System.String aUser1
+        {
+            get { return this.user1; }
+            set { this.user1 = value; }
+        }
+
+        // Map: user2 = aUser2
+        private System.String user2;
+        public System.String aUser2
+        {
+            get { return this.user2; }
+            set { this.user2 = value; }
+        }
+
+        // Map: host = aHost
+        private System.String host;
+        public System.String aHost
+        {
+            get { return this.host; }
+            set { this.host = value; }
+        }
+
+        // Map: rejectReason = aRejectReason
+        private ElleviaUserLoginFailureCode rejectReason;
+        /// <summary>
+        /// A value type, so it is copied into these args as it was when they were built.
+        /// </summary>
+        public ElleviaUserLoginFailureCode aRejectReason
+        {
+            get { return this.rejectReason; }
+            set { this.rejectReason = value; }
+        }
+
+        // Map: clientHost = aClientHost
+        private System.String clientHost;
+        public System.String aClientHost
+        {
+            get { return this.clientHost; }
+            set { this.clientHost = value; }
+        }
+
+        // Map: clientType = aClientType
+        private System.Nullable<ElleviaPlcClientType> clientType;
+        /// <summary>
+        /// Null means no client type came with the action; check HasValue first.
+        /// </summary>
+        public System.Nullable<ElleviaPlcClientType> aClientType
+        {
+            get { return this.clientType; }
+            set { this.clientType = value; }
+        }
+
+        // Map: clientAccount = aClientAccount
+        private System.String clientAccount;
+        public System.String aClientAccount
+        {
+            get { return this.clientAccount; }
+            set { this.clientAccount = value; }
+        }
+    }// end of class
+
+} // end of namespace

@@ -1,0 +1,55 @@
+using ALVEZO.Ellevia.Wrapper.Actions.VideoActions;
+using System;
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
+{
+    /// <summary>
+    /// Copies a request to set image contrast on one sensor kind of a channel.
+    /// </summary>
+    public class SelroLix_Action_VideoSetImageContrastEventArgs : EventArgs
+    {
+        #region Constructor
+        /// <summary>
+        /// initAction must not be null. Contrast is copied as received, with no range enforced
+        /// here.
+        /// </summary>
+        public SelroLix_Action_VideoSetImageContrastEventArgs(SelroLix_Action_VideoSetImageContrast initAction)
+        {
+            aChannel = initAction.aChannel;
+            aSensorType = initAction.aSensorType;
+            aContrast = initAction.aContrast;
+            GC.KeepAlive(this);
+        }
+        /// <summary>
+        /// Private so that outside code cannot build an instance without an action to copy from.
+        /// </summary>
+        private SelroLix_Action_VideoSetImageContrastEventArgs() { /* don't call this implicitly */ }
+        #endregion
+
+        #region Fields
+        private GngMediaChannelID _aChannel;
+        private GngVideoSensorKind _aSensorType;
+        private int _aContrast;
+        #endregion
+
+        #region Properties
+        public GngMediaChannelID aChannel
+        {
+            get { return _aChannel; }
+            set { _aChannel = value; }
+        }
+
+        public GngVideoSensorKind aSensorType
+        {
+            get { return _aSensorType; }
+            set { _aSensorType = value; }
+        }
+
+        public int aContrast
+        {
+            get { return _aContrast; }
+            set { _aContrast = value; }
+        }
+        #endregion
+    }
+}

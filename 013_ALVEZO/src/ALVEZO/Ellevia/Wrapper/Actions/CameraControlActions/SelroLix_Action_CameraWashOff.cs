@@ -1,0 +1,38 @@
+using ALVEZO.Ellevia.Wrapper.Actions;
+using ALVEZO.Ellevia.Wrapper;
+using GngPLC;
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.CameraControlActions
+{
+   public class SelroLix_Action_CameraWashOff : GngAction
+    {
+        private GngMediaChannelID _aCamera;
+
+        /// <summary>
+        /// Builds a camera wash-off action under action code ac_CameraWashOff, category id 3
+        /// ("CameraControl"), holding only the target camera.
+        /// </summary>
+        public SelroLix_Action_CameraWashOff(GngMediaChannelID initCamera) : 
+			base(SelroLixActionCode.ac_CameraWashOff, "CameraWashOff", 3, "CameraControl")
+        {	
+			try
+			{
+				_aCamera = initCamera;
+				} 
+			catch
+			{
+				// Releases what the base constructor set up before the exception is rethrown to
+				// the caller.
+				Dispose(true);
+				throw;
+			}
+        }
+        
+
+        public GngMediaChannelID aCamera
+        { 
+            get { return _aCamera; }
+            set { _aCamera = value; }
+        }
+    }
+}

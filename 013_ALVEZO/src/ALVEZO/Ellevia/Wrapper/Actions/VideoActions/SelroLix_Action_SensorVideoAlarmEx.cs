@@ -1,0 +1,188 @@
+namespace ALVEZO.Ellevia.Wrapper.Actions.VideoActions
+{
+	using System;
+
+	using ALVEZO.Ellevia.Wrapper;
+
+	/// <summary>
+	/// GngAction Implementation Class (forwards to IGngAction native interface)
+	/// Action that signalizes the starting of an video alarm. Action provides information about area parameters of the video alarm (like a group, a cycle and a zone identifier) and a type of a sensor.
+/// X-Guard does not support Z parameter for area position the X and Y parameters are used for inhibit area position
+	/// </summary>
+	public class SelroLix_Action_SensorVideoAlarmEx : GngAction
+	{
+		/// <summary>
+		/// Same fields as the inhibit variant, sent under ac_SensorVideoAlarm with the name
+		/// "SensorVideoAlarm" instead of the class name.
+		/// </summary>
+		private GngMediaChannelID FChannel;
+		private GngVideoSensorKind FSensorType;
+		/// <summary>
+		/// Nullable fields: null means not given, so zero remains a valid area, cell or zone value.
+		/// </summary>
+		private System.Nullable<GngADArea> FADArea;
+		private System.Nullable<int> FADCell;
+		private System.Nullable<GngVMDGroup> FVMDGroup;
+		private System.Nullable<int> FVMDZone;
+		private System.Nullable<GngVMDCycle> FVMDCycle;
+		/// <summary>
+		/// Always carried; it has no null state, unlike the fields above.
+		/// </summary>
+		private GngRect FAlarmArea;
+		
+		/// <summary>
+		///  Constructor method.
+		/// </summary>
+		/// <param name="initChannel">initialization value of a field</param>
+		/// <param name="initSensorType">initialization value of a field</param>
+		/// <param name="initADArea">initialization value of a field</param>
+		/// <param name="initADCell">initialization value of a field</param>
+		/// <param name="initVMDGroup">initialization value of a field</param>
+		/// <param name="initVMDZone">initialization value of a field</param>
+		/// <param name="initVMDCycle">initialization value of a field</param>
+		/// <param name="initAlarmArea">initialization value of a field</param>
+		public SelroLix_Action_SensorVideoAlarmEx(GngMediaChannelID initChannel, GngVideoSensorKind initSensorType, System.Nullable<GngADArea> initADArea, System.Nullable<int> initADCell, System.Nullable<GngVMDGroup> initVMDGroup, System.Nullable<int> initVMDZone, System.Nullable<GngVMDCycle> initVMDCycle, GngRect initAlarmArea) : base(SelroLixActionCode.ac_SensorVideoAlarm,"SensorVideoAlarm",(uint)(1),"Video")
+		{
+			// The base constructor has run by now. If this block throws, the catch disposes the
+			// object, because no reference reaches the caller.
+			try
+			{
+				FChannel = initChannel;
+				FSensorType = initSensorType;
+				FADArea = initADArea;
+				FADCell = initADCell;
+				FVMDGroup = initVMDGroup;
+				FVMDZone = initVMDZone;
+				FVMDCycle = initVMDCycle;
+				FAlarmArea = initAlarmArea;
+			}
+			catch
+			{
+				// Releases base resources, then rethrows the original exception.
+				Dispose(true);
+				throw;
+			}
+		}
+		
+		/// <summary>
+		///  Property getter/setter implementation for Channel.
+		/// </summary>
+		public GngMediaChannelID aChannel
+		{
+			get
+			{
+				return this.FChannel;
+			}
+			set
+			{
+				this.FChannel = value;
+			}
+		}
+
+		/// <summary>
+		///  Property getter/setter implementation for SensorType.
+		/// </summary>
+		public GngVideoSensorKind aSensorType
+		{
+			get
+			{
+				return this.FSensorType;
+			}
+			set
+			{
+				this.FSensorType = value;
+			}
+		}
+
+		/// <summary>
+		///  Property getter/setter implementation for ADArea.
+		/// </summary>
+		public System.Nullable<GngADArea> aADArea
+		{
+			get
+			{
+				return this.FADArea;
+			}
+			set
+			{
+				this.FADArea = value;
+			}
+		}
+
+		/// <summary>
+		///  Property getter/setter implementation for ADCell.
+		/// </summary>
+		public System.Nullable<int> aADCell
+		{
+			get
+			{
+				return this.FADCell;
+			}
+			set
+			{
+				this.FADCell = value;
+			}
+		}
+
+		/// <summary>
+		///  Property getter/setter implementation for VMDGroup.
+		/// </summary>
+		public System.Nullable<GngVMDGroup> aVMDGroup
+		{
+			get
+			{
+				return this.FVMDGroup;
+			}
+			set
+			{
+				this.FVMDGroup = value;
+			}
+		}
+
+		/// <summary>
+		///  Property getter/setter implementation for VMDZone.
+		/// </summary>
+		public System.Nullable<int> aVMDZone
+		{
+			get
+			{
+				return this.FVMDZone;
+			}
+			set
+			{
+				this.FVMDZone = value;
+			}
+		}
+
+		/// <summary>
+		///  Property getter/setter implementation for VMDCycle.
+		/// </summary>
+		public System.Nullable<GngVMDCycle> aVMDCycle
+		{
+			get
+			{
+				return this.FVMDCycle;
+			}
+			set
+			{
+				this.FVMDCycle = value;
+			}
+		}
+
+		/// <summary>
+		///  Property getter/setter implementation for AlarmArea.
+		/// </summary>
+		public GngRect aAlarmArea
+		{
+			get
+			{
+				return this.FAlarmArea;
+			}
+			set
+			{
+				this.FAlarmArea = value;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace vc.cppcli.attributes.Unit10;
+
+[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+internal class CppInlineNamespaceAttribute : Attribute
+{
+	public CppInlineNamespaceAttribute(string namespaceName)
+	{
+	}
+}

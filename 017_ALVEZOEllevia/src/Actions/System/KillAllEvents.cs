@@ -1,0 +1,23 @@
+using ALVEZO.Ellevia.PLC;
+using ALVEZO.Ellevia.PLC.Enums;
+using ALVEZO.Ellevia.PLC.STypes;
+using ALVEZO.Ellevia.PLC.Variables;
+using ALVEZO.Ellevia.Plugin;
+
+namespace ALVEZO.Ellevia.Actions.System
+{
+	/// <summary>
+	/// Wraps the native "KillAllEvents" action, which carries no parameters.
+	/// </summary>
+	public class KillAllEvents : GngAction
+	{
+		public KillAllEvents() : base ("KillAllEvents")
+		{
+		}
+
+
+		public KillAllEvents(IGCoreAction nativeAction) : base (nativeAction)
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using ALVEZO.Ellevia.PLC;
+using ALVEZO.Ellevia.PLC.Enums;
+using ALVEZO.Ellevia.PLC.STypes;
+using ALVEZO.Ellevia.PLC.Variables;
+using ALVEZO.Ellevia.Plugin;
+
+namespace ALVEZO.Ellevia.Actions.System
+{
+	/// <summary>
+	/// Wraps the native "RedundantPowerFailure" action, which has no parameters.
+	/// </summary>
+	public class RedundantPowerFailure : GngAction
+	{
+		public RedundantPowerFailure() : base ("RedundantPowerFailure")
+		{
+		}
+
+
+		public RedundantPowerFailure(IGCoreAction nativeAction) : base (nativeAction)
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using ALVEZO.Ellevia.PLC;
+using ALVEZO.Ellevia.PLC.Enums;
+using ALVEZO.Ellevia.PLC.STypes;
+using ALVEZO.Ellevia.PLC.Variables;
+using ALVEZO.Ellevia.Plugin;
+
+namespace ALVEZO.Ellevia.Actions.System
+{
+	/// <summary>
+	/// Wraps the native "RedundantPowerOk" action, which has no parameters.
+	/// </summary>
+	public class RedundantPowerOk : GngAction
+	{
+		public RedundantPowerOk() : base ("RedundantPowerOk")
+		{
+		}
+
+
+		public RedundantPowerOk(IGCoreAction nativeAction) : base (nativeAction)
+		{
+		}
+	}
+}

@@ -1,0 +1,91 @@
+using System;
+
+using ALVEZO.Ellevia.PLC;
+using ALVEZO.Ellevia.PLC.Enums;
+using ALVEZO.Ellevia.PLC.STypes;
+using ALVEZO.Ellevia.PLC.Variables;
+using ALVEZO.Ellevia.Plugin;
+
+namespace ALVEZO.Ellevia.Actions.System
+{
+	/// <summary>
+	/// Wraps the native "ReplicationStopped" action, with the same three parameters as
+	/// ReplicationStarted.
+	/// </summary>
+	public class ReplicationStopped : GngAction
+	{
+		/// <summary>
+		/// Sets ServerName, ServerGuid and DatabaseGuid through their setters.
+		/// </summary>
+		public ReplicationStopped(String ServerName, Guid ServerGuid, Guid DatabaseGuid) : base ("ReplicationStopped")
+		{
+			this.ServerName = ServerName;
+			this.ServerGuid = ServerGuid;
+			this.DatabaseGuid = DatabaseGuid;
+		}
+		
+		public ReplicationStopped() : base ("ReplicationStopped")
+		{
+		}
+
+
+		public ReplicationStopped(IGCoreAction nativeAction) : base (nativeAction)
+		{
+		}
+
+		public bool ServerNameExists()
+		{
+			return this.Parameters["ServerName"].Exists();
+		}
+
+		public String ServerName
+		{
+			get
+			{
+				return this.Parameters["ServerName"].AsString();
+			}
+			set
+			{
+				this.Parameters["ServerName"].SetAsString(value);
+			}
+		}
+
+		public bool ServerGuidExists()
+		{
+			return this.Parameters["ServerGuid"].Exists();
+		}
+
+		/// <summary>
+		/// Both Guids use the Guid accessors, and the parameter names must match the other
+		/// replication actions.
+		/// </summary>
+		public Guid ServerGuid
+		{
+			get
+			{
+				return this.Parameters["ServerGuid"].AsGuid();
+			}
+			set
+			{
+				this.Parameters["ServerGuid"].SetAsGuid(value);
+			}
+		}
+
+		public bool DatabaseGuidExists()
+		{
+			return this.Parameters["DatabaseGuid"].Exists();
+		}
+
+		public Guid DatabaseGuid
+		{
+			get
+			{
+				return this.Parameters["DatabaseGuid"].AsGuid();
+			}
+			set
+			{
+				this.Parameters["DatabaseGuid"].SetAsGuid(value);
+			}
+		}
+	}
+}
