@@ -2,7 +2,6 @@ using System;
 using System.Buffers;
 using System.Collections.Generic;
 using System.Text;
-using PRIREVEL.LowLevel;
 using Alvezo.Video;
 
 namespace Alvezo.Video
@@ -47,9 +46,9 @@ namespace Alvezo.Video
 
             var AUD = codec == H26xCodec.H264 ? H264.AsByte(H264.NUT.AUD) : H265.AsByte(H265.NUT.AUD);
             var FirstNalOfs = nalsOfs[0];
-            // The header byte sits after a three-byte start code; the 0x1F mask reads the H.264
-            // unit type field.
-            var FirstNalCode = frame[FirstNalOfs + 3] & 0x1F;
+            // The header byte sits after a three-byte start code; the mask reads the unit type field
+            // in place, shifted left by one for H.265 as AsByte gives it.
+            var FirstNalCode = frame[FirstNalOfs + 3] & (codec == H26xCodec.H264 ? 0x1F : 0x7E);
             var insertAfterAUD = FirstNalCode != AUD;
             if (!insertAfterAUD && nalsOfs.Count < 2) return false;
             // With no leading AUD, the AUD and SEI go at offset 0; otherwise the SEI goes before

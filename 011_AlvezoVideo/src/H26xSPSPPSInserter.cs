@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection.Metadata.Ecma335;
-using PRIREVEL.LowLevel;
 
 namespace Alvezo.Video
 {

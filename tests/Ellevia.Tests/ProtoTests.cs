@@ -1,0 +1,37 @@
+using Google.Protobuf;
+
+namespace Ellevia.Tests;
+
+public class ProtoTests
+{
+    [Fact]
+    public void StreamData_RoundTripsThroughBytesAndJson()
+    {
+        var sent = new StreamData
+        {
+            Command = 7, Playmode = TCPlaymode.pmLiveAndEvents, State = StreamState.EndOfStream,
+            Time = 1_700_000_000_000, HSize = 320, VSize = 240, Keyframe = true, SampleId = 42,
+            Data = ByteString.CopyFrom(0, 0, 0, 1, 0x65)
+        };
+
+        var parsed = StreamData.Parser.ParseFrom(sent.ToByteArray());
+
+        Assert.Equal(sent, parsed);
+        Assert.Equal(TCPlaymode.pmLiveAndEvents, parsed.Playmode);
+        Assert.Contains("\"playmode\": \"pmLiveAndEvents\"", parsed.ToString());
+        Assert.Equal(sent, JsonParser.Default.Parse<StreamData>(JsonFormatter.Default.Format(sent)));
+    }
+
+    [Fact]
+    public void SetStreamParamRqs_KeepsTheOneofCaseThatWasSetLast()
+    {
+        var rqs = new SetStreamParamRqs { Size = new SSP_Size { Width = 640, Height = 480 } };
+        rqs.Bitrate = new SSP_Bitrate { Bps = 512_000 };
+
+        var parsed = SetStreamParamRqs.Parser.ParseFrom(rqs.ToByteArray());
+
+        Assert.Equal(SetStreamParamRqs.SetStreamParamTypesOneofCase.Bitrate, parsed.SetStreamParamTypesCase);
+        Assert.Null(parsed.Size);
+        Assert.Equal(512_000, parsed.Bitrate.Bps);
+    }
+}
