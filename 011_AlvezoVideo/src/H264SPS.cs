@@ -130,6 +130,7 @@ public class H264SPS
 		bool frame_mbs_only_flag = bs.b();             // ( u(1) )
 		if (!frame_mbs_only_flag)
 		{
+			height *= 2; // map units are field macroblock pairs
 			bool mb_adaptive_frame_field_flag = bs.b();       // ( u(1) )
 		}
 		bool direct_8x8_inference_flag = bs.b();       // ( u(1) )
@@ -144,8 +145,8 @@ public class H264SPS
 			// according to https://stackoverflow.com/questions/6216445/get-resolution-of-h264-stream
 
 			int subHeightC = frame_mbs_only_flag ? 2 : 4;
-			width -= (ushort)(subHeightC * frame_crop_left_offset);
-			width -= (ushort)(subHeightC * frame_crop_right_offset);
+			width -= (ushort)(2 * frame_crop_left_offset);
+			width -= (ushort)(2 * frame_crop_right_offset);
 			height -= (ushort)(subHeightC * frame_crop_top_offset);
 			height -= (ushort)(subHeightC * frame_crop_bottom_offset);
 		}

@@ -18,10 +18,13 @@ public class H26xFileSplitter
 		byte[] fileData = File.ReadAllBytes( filename );
 		var codec = H26x.TryGetCodec( fileData );
 		var frameStartOfs = H26x.FrameStartOffsets( codec, fileData );
-		if( frameStartOfs.Count == 0 )
-			return 0;
-
 		var writer = queue.Writer;
+		if( frameStartOfs.Count == 0 )
+		{
+			writer.Complete();
+			return 0;
+		}
+
 		int picCtr = 0; // pic ctr
 		int prevOfs = 0;
 		bool more = true;
@@ -30,11 +33,13 @@ public class H26xFileSplitter
 			int ofs = frameStartOfs[i];
 			int size = ofs - prevOfs;
 			await writer.WriteAsync( (prevOfs, fileData.AsMemory().Slice( prevOfs, size )) );
+			picCtr++;
 			prevOfs = ofs;
 		}
 		if( more )
 			await writer.WriteAsync( (prevOfs, fileData.AsMemory().Slice( prevOfs, fileData.Length - prevOfs )) );
-		return picCtr;
+		writer.Complete();
+		return picCtr + 1;
 	}
 	// fetch complete file into memory and callback at every frame
 	public static int SplitFile( string filename, OnNewFrameFromFileCB onNewFrame )
@@ -101,7 +106,7 @@ public class H26xFileSplitter
 			{
 				if( bytesRead != buffer.Length - curPos )
 				{
-					buffer = buffer.Take( curPos + bytesRead + 6 ).ToArray();
+					Array.Resize( ref buffer, curPos + bytesRead + 6 );
 					// write NAL term
 					var term = curPos + bytesRead;
 					buffer[term + 0] = 0;
@@ -138,7 +143,7 @@ public class H26xFileSplitter
 				}
 			}
 			if( curPos > 0 )
-				more = await onNewFrame.Invoke( fileOfs, picCtr, buffer.AsMemory().Slice( 0, curPos ) );
+				more = await onNewFrame.Invoke( fileOfs, picCtr++, buffer.AsMemory().Slice( 0, curPos ) );
 		}
 		return picCtr;
 	}
