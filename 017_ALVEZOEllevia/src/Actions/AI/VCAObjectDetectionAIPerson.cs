@@ -1,7 +1,6 @@
 using System;
 using ALVEZO.Ellevia.PLC;
 using ALVEZO.Ellevia.PLC.Enums;
-using ALVEZO.Ellevia.Exceptions;
 
 namespace ALVEZO.Ellevia.Actions.AI
 {

@@ -64,7 +64,7 @@ public class ModbusRead : ElleviaAction
 
     ///<summary><para>Function code for Modbus.</para></summary>
     public bool FunctionCodeExists() => Parameters["FunctionCode"].Exists();
-    [DefaultValue(ReadFunctionCode.HoldingRegister)]
+    [DefaultValue(ReadFunctionCode.ReadHoldingRegisters)]
     public ReadFunctionCode FunctionCode
     {
         // Casts the stored integer back to ReadFunctionCode; an integer with no matching member
@@ -159,7 +159,7 @@ public class ModbusWrite : ElleviaAction
 
     ///<summary><para>Function code for Modbus.</para></summary>
     public bool FunctionCodeExists() => Parameters["FunctionCode"].Exists();
-    [DefaultValue(WriteFunctionCode.Single_Register)]
+    [DefaultValue(WriteFunctionCode.WriteSingleRegister)]
     public WriteFunctionCode FunctionCode
     {
         // An integer with no matching WriteFunctionCode member still casts without an error.

@@ -2,9 +2,6 @@ using System;
 
 using ALVEZO.Ellevia.PLC;
 using ALVEZO.Ellevia.PLC.Enums;
-using ALVEZO.Ellevia.PLC.STypes;
-using ALVEZO.Ellevia.PLC.Variables;
-using ALVEZO.Ellevia.Plugin;
 
 namespace ALVEZO.Ellevia.Actions.System
 {

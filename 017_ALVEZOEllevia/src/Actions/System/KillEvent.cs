@@ -1,8 +1,5 @@
 using ALVEZO.Ellevia.PLC;
 using ALVEZO.Ellevia.PLC.Enums;
-using ALVEZO.Ellevia.PLC.STypes;
-using ALVEZO.Ellevia.PLC.Variables;
-using ALVEZO.Ellevia.Plugin;
 
 namespace ALVEZO.Ellevia.Actions.System
 {
