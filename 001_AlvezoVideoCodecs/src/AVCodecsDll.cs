@@ -209,8 +209,7 @@ namespace Alvezo.Video.Codecs
         public static extern int MP4F_Reset(nint handle, int reason);
 
         /// <summary>
-        /// metaSize is the .NET string length in chars. It equals the marshalled byte count only
-        /// for ASCII metadata.
+        /// metaSize is the byte count of meta as marshalled (UTF-8).
         /// </summary>
         [DllImport("avcodecs-native", EntryPoint = "MP4F_Push")]
         public static extern int MP4F_Push(nint handle, ref byte data, int siz, long timestamp, [MarshalAs(UnmanagedType.LPStr)] string meta, int metaSize);
@@ -301,6 +300,6 @@ namespace Alvezo.Video.Codecs
     /// </summary>
     public struct AVGuids
     {
-        public static readonly Guid uuid_gsec_json = new Guid("09051970-C97C-49E7-A860-0123456789AB");
+        public static readonly Guid uuid_gsec_json = new Guid("09051970-C97C-49E7-60A8-0123456789AB");
     }
 }

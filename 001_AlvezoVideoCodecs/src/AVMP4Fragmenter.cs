@@ -28,7 +28,7 @@ namespace Alvezo.Video.Codecs
         public int Push(ReadOnlySpan<byte> span, long timestamp=0, string meta = "")
         {
             // read push
-            return AVCodecsDll.MP4F_Push(_handle, ref MemoryMarshal.GetReference(span), span.Length, timestamp, meta, meta.Length);
+            return AVCodecsDll.MP4F_Push(_handle, ref MemoryMarshal.GetReference(span), span.Length, timestamp, meta, System.Text.Encoding.UTF8.GetByteCount(meta));
         }
         public int Push(byte[] data, long timestamp = 0, string meta = "")
         {

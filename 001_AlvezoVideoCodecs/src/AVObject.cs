@@ -2,8 +2,6 @@ using System;
 
 namespace Alvezo.Video.Codecs
 {
-    public enum MemoryHandled { InternallyByCSharp, ExternallyByNativeCode };
-
     /// <summary>
     /// Base class for native-handle wrappers. Subclasses create _handle in their constructors and
     /// release it in FreeNativeObject.
