@@ -3,6 +3,7 @@ using SynoTra.Business.Core.Models;
 using SynoTra.Business.Core.Options;
 using SynoTra.Business.Core.Profiles;
 using SynoTra.Business.Core.Services;
+using SynoTra.Business.Core.Services.History;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;

@@ -3,7 +3,7 @@ namespace SynoTra.Business.Core;
 /// <summary>
 /// Interface for a list of <see cref="INotificationSubscriber{T}"/>.
 /// </summary>
-public interface INotificationSubscriberList<T>
+public partial interface INotificationSubscriberList<T>
 {
   /// <summary>
   /// Adds a notification subscriber to the list.

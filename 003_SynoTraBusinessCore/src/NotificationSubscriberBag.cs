@@ -1,14 +1,10 @@
 using System.Collections.Immutable;
-using Gng.Logging;
 using Microsoft.Extensions.Logging;
 
 namespace SynoTra.Business.Core;
 
-public interface INotificationSubscriberList<T>
+public partial interface INotificationSubscriberList<T>
 {
-    void AddSubscriber(INotificationSubscriber<T> gngNotificationEventSubscriber);
-    void RemoveSubscriber(INotificationSubscriber<T> subscriber);
-
     void CallSubscribers(T notification);
 }
 

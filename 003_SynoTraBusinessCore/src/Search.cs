@@ -50,7 +50,7 @@ namespace SynoTra.Business.Core
 
                 var completion = new GngDataPacketState();
                 // Any failed accept surfaces as a generic exception rather than an empty page.
-                if (!dpacket.Accept(ref completion))
+                if (!dpacket.Accept(out completion))
                     throw new Exception("Query failed");
 
                 var listOfEvents = new List<EventHeader>();
@@ -243,7 +243,7 @@ namespace SynoTra.Business.Core
                 dpacket.Fetch(dset, fetchMode, ref extension, bookmark);
 
                 var completion = new GngDataPacketState();
-                if (!dpacket.Accept(ref completion))
+                if (!dpacket.Accept(out completion))
                     throw new Exception("Query failed");
 
                 var listOfEvents = new List<EventDataSet>();

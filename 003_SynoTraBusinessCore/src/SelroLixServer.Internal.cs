@@ -8,6 +8,7 @@ using SynoTra.DBI.Abstractions;
 using Microsoft.Extensions.Logging;
 using Microsoft.Win32.SafeHandles;
 using System.Collections;
+using SynoTra.Business.Core.Services;
 using System.Collections.Immutable;
 using System.Text.Json;
 using static SynoTra.Business.Core.Services.ILicensingService;

@@ -8,6 +8,7 @@ using SynoTra.Business.Core.Exceptions;
 using SynoTra.Business.Core.Models;
 using SynoTra.Business.Core.Options;
 using SynoTra.Business.Core.Services;
+using SynoTra.Business.Core.Services.History;
 using SynoTra.Common;
 using SynoTra.DBI.Abstractions;
 using Ellevia.GSharedUtilitiesNET;
@@ -371,6 +372,17 @@ namespace SynoTra.Business.Core
 			return _mapper.Map<ServerStatistics>(serverInfo);
 		}
 
+		public IEnumerable<RingBufferStatistics> GetRingBufferStatistics()
+		{
+			if (!IsConnected)
+			{
+				throw new ConnectionException();
+			}
+
+			_server.GetRingBufferStatistics(out _, out _, out _, out _, out List<GngDbeRingBufferStatistics> ringBufferStatistics, default);
+			return _mapper.Map<IEnumerable<RingBufferStatistics>>(ringBufferStatistics);
+		}
+
 		/// <summary>
 		/// Copy-on-write: notification loops enumerate the previous immutable list without locking,
 		/// so a subscriber added or removed during a notification affects only later notifications.
@@ -405,7 +417,7 @@ namespace SynoTra.Business.Core
 			using Models.GngPlcEventDataSetExt? dataSet = eventDataSet is not null ? _mapper.Map<Models.GngPlcEventDataSetExt>(eventDataSet) : null;
 			using GngPlcEventCommandResult commandResult = new GngPlcEventCommandResult();
 
-			var apiResult = this._plc.StartEvent(eventTypeID, dataSet, commandResult);
+			var apiResult = this._plc.StartEvent(eventTypeID, dataSet, commandResult, null);
 
 			return new StartEventResult
 			{
@@ -568,7 +580,7 @@ namespace SynoTra.Business.Core
 			gngDataPacket.Fetch(gngDataSet, state, ref gngFetchExtension);
 
 			GngDataPacketState stru = new GngDataPacketState();
-			if (!gngDataPacket.Accept(ref stru))
+			if (!gngDataPacket.Accept(out stru))
 			{
 				throw new Exception("Query failed");
 			}

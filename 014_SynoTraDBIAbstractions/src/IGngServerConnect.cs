@@ -10,7 +10,7 @@ namespace SynoTra.DBI.Abstractions
     public interface IGngServerConnect
     {
         GngServerConnectResult Connect();
-        void Disconnect(int timeoutInMs);
+        void Disconnect(int timeoutInMs = 0);
         /// <summary>
         /// Also hands out a wait handle that signals when the connection closes; it may be null.
         /// </summary>

@@ -6,6 +6,31 @@ namespace SynoTra.Business.Core.Models;
 public class EventDataSet
 {
   /// <summary>
+  /// Qualified names of the EventData table's columns, as the data set looks them up.
+  /// </summary>
+  public const string EventDataIDFieldName = "Eventdata.Eventdataid";
+  public const string EventIDFieldName = "Eventdata.Eventid";
+  public const string EventTypeIDFieldName = "Eventdata.Eventtypeid";
+  public const string EventDataTimeFieldName = "Eventdata.Eventdatatime";
+  public const string EventDataKindFieldName = "Eventdata.Eventdatakind";
+  public const string EventInt32_AFieldName = "Eventdata.Eventint32_a";
+  public const string EventInt32_BFieldName = "Eventdata.Eventint32_b";
+  public const string EventInt32_CFieldName = "Eventdata.Eventint32_c";
+  public const string EventInt32_DFieldName = "Eventdata.Eventint32_d";
+  public const string EventInt64_AFieldName = "Eventdata.Eventint64_a";
+  public const string EventInt64_BFieldName = "Eventdata.Eventint64_b";
+  public const string EventInt64_CFieldName = "Eventdata.Eventint64_c";
+  public const string EventInt64_DFieldName = "Eventdata.Eventint64_d";
+  public const string EventDouble_AFieldName = "Eventdata.Eventdouble_a";
+  public const string EventDouble_BFieldName = "Eventdata.Eventdouble_b";
+  public const string EventTime_AFieldName = "Eventdata.Eventtime_a";
+  public const string EventTime_BFieldName = "Eventdata.Eventtime_b";
+  public const string EventString_AFieldName = "Eventdata.Eventstring_a";
+  public const string EventString_BFieldName = "Eventdata.Eventstring_b";
+  public const string EventString_CFieldName = "Eventdata.Eventstring_c";
+  public const string EventString_DFieldName = "Eventdata.Eventstring_d";
+
+  /// <summary>
   /// Gets or sets the EventDataID.
   /// </summary>
   public long? EventDataID { get; set; }

@@ -18,7 +18,7 @@ namespace SynoTra.Business.Core.Services
     /// MaxItemsInHistory; numbering resumes from the index file so numbers keep rising across
     /// restarts.
     /// </summary>
-    public sealed class ActionHistory : IHistory
+    public sealed class ActionHistory : IHistory, IDisposable
     {
         private static readonly string _ActionPrefix = "Action";
         private static readonly string _EventPrefix = "Event";

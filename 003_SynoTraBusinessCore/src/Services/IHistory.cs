@@ -1,4 +1,5 @@
 using SynoTra.Business.Core.Models;
+using SynoTra.Business.Core.Services.History;
 
 namespace SynoTra.Business.Core.Services;
 

@@ -165,8 +165,6 @@ public class ActionJsonConverter : JsonConverter<GngAction>
 	{
 		var parameterEnumerator = new GngAction.TParameterEnumerator();
 
-		options.PropertyNamingPolicy = JsonNamingPolicy.CamelCase;
-
 		parameterEnumerator.OnEnumerate +=
 			(name, parameterType, parameterFlag) =>
 			{

@@ -1,5 +1,5 @@
 using ALVEZO.Ellevia.PLC;
-using ALVEZO.Ellevia.PLC.ActionCode;
+using static ALVEZO.Ellevia.PLC.ActionCode;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -69,7 +69,7 @@ public static class PLCInfo
                 actionRegistration.ActionCode,
                 actionJson =>
                 {
-                    var serializerOptions = new JsonSerializerOptions();
+                    var serializerOptions = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
                     serializerOptions.Converters.Add(new ActionJsonConverter());
 
                     var value = deserializeMethod.Invoke(null, new object[] { actionJson.ToString(), serializerOptions }) as GngAction;

@@ -2,15 +2,13 @@ using SynoTra.Business.Core.Helper;
 
 namespace SynoTra.Business.Core.Services.History
 {
-    public sealed class IndexReader
+    public sealed partial class IndexReader
     {
-        private readonly string _prefix;
-
-        public IndexReader(string prefix)
-        {
-            _prefix = prefix;
-        }
-        internal long CurrentIndex()
+        /// <summary>
+        /// Reads the first line only (the writer rewrites in place, so a shorter number leaves old
+        /// characters behind it). Returns 0 when the file is missing or does not parse.
+        /// </summary>
+        public long CurrentIndex()
         {
             var fileName = IndexDirectoryPath.IndexPath(_prefix);
             if (File.Exists(fileName))

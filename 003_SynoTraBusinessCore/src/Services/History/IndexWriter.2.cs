@@ -3,11 +3,12 @@ using System.Threading.Channels;
 
 namespace SynoTra.Business.Core.Services.History;
 
-public class IndexWriter : IDisposable
+public partial class IndexWriter : IDisposable
 {
     private readonly string _prefix;
     private readonly IIndexProvider _indexProvider;
     private readonly Channel<long> _channel;
+    private readonly Task _writeLoop;
     private StreamWriter _writer;
     private bool _disposed;
     private long _latestStoredIndex = 0;
@@ -23,7 +24,7 @@ public class IndexWriter : IDisposable
             {
                 FullMode = BoundedChannelFullMode.DropOldest,
             });
-        _ = WriteLoopAsync();
+        _writeLoop = WriteLoopAsync();
     }
     public void ScheduleIndexWrite()
     {
@@ -77,7 +78,8 @@ public class IndexWriter : IDisposable
     public async ValueTask DisposeAsync()
     {
         _channel.Writer.Complete();
-        await _channel.Reader.Completion;
+        await _writeLoop;
+        await _lastWrite;
         _writer?.Dispose();
         _writer = null;
         _disposed = true;
