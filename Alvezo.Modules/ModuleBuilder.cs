@@ -108,6 +108,7 @@ public class ModuleBuilder : IModuleInitialization
         }
         if (termination == TerminationBehavior.SystemExit)
         {
+            (_defaultLogger as IDisposable)?.Dispose();
             System.Environment.Exit(System.Environment.ExitCode);
         }
     }

@@ -49,9 +49,9 @@ namespace Acme.Jobs
             
             // A missing or unparsable value falls back to true. For example, "false" gives false
             // and "no" gives true.
-            var restartService = _config["LetsEncrypt:autorestartservice"] is string restart && bool.TryParse(restart, out var restart_) ? restart_ : true;
+            _restartService = _config["LetsEncrypt:autorestartservice"] is string restart && bool.TryParse(restart, out var restart_) ? restart_ : true;
 
-            _logger.LogInformation("Acme inital restart service flag: {restart}", restartService);
+            _logger.LogInformation("Acme inital restart service flag: {restart}", _restartService);
         }
         
         public async Task Execute(IJobExecutionContext context)

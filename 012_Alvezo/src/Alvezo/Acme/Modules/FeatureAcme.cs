@@ -57,6 +57,7 @@ namespace Alvezo.Acme.Modules
                 if (commandLineArgs.Any(s => s.StartsWith("letsencryptinit")))
                 {
                     var config = GetConfigFromAppsettings(logger);
+                    AcmeService.SetDirectory(config["LetsEncrypt:directory"]);
                     logger.LogInformation("\r\n\r\n");
                     var user = config["LetsEncrypt:user"];
                     var domain = config["LetsEncrypt:domain"];
@@ -105,6 +106,7 @@ namespace Alvezo.Acme.Modules
 
                 services.AddOptions();
                 services.AddSingleton<IAcmeService, AcmeService>();
+                AcmeService.SetDirectory(configuration["LetsEncrypt:directory"]);
 
                 var isEnabled = configuration.GetValue<bool>("FeatureToggles:EnableAcmeController");
                 if (!isEnabled)

@@ -19,7 +19,18 @@ namespace Alvezo.Acme.Services
         private static bool _isRunning = false;
         private static string StorageKey(string email) => "ACME_" + _wellKnownServers.Host + "_" + email;
 
-        public static void SetEnvironment(bool live) => _wellKnownServers = live ? WellKnownServers.LetsEncryptV2 : WellKnownServers.LetsEncryptStagingV2;
+        static Uri? _directory;
+
+        public static void SetEnvironment(bool live) => _wellKnownServers = _directory ?? (live ? WellKnownServers.LetsEncryptV2 : WellKnownServers.LetsEncryptStagingV2);
+
+        /// <summary>
+        /// Setting LetsEncrypt:directory: when given, the ACME server of both environments (e.g. one on this machine).
+        /// </summary>
+        public static void SetDirectory(string? directory)
+        {
+            if (!string.IsNullOrEmpty(directory))
+                _wellKnownServers = _directory = new Uri(directory);
+        }
 
         public AcmeService(ILogger<AcmeService> logger)
         {
@@ -187,7 +198,6 @@ namespace Alvezo.Acme.Services
 
             var challengeTask = ProcessHttpChallenge(httpChallenge); // Start webserver receiving challange answer
 
-            _ = await httpChallenge.Validate(); // Start Dialog with remote server
             var result = await WaitChallengeDone(httpChallenge);
             if (result)
             {
