@@ -26,7 +26,7 @@ namespace Ellevia.Components.WPF
 				return;
 			}
 			_contentLoaded = true;
-			System.Uri resourceLocater1 = new System.Uri("/CybeVex;component/themes/datagrid.xaml", System.UriKind.Relative);
+			System.Uri resourceLocater1 = new System.Uri("/GngWpfControls;component/themes/datagrid.xaml", System.UriKind.Relative);
 			System.Windows.Application.LoadComponent(this, resourceLocater1);
 		}
 		[System.Diagnostics.DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "4.0.0.0")]

@@ -10,8 +10,8 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 {
     public enum GngPlcNotificationType
     {
-        ActionNotification = 0,
-        EventNotification = 1, ncEvent = 1,
+        ActionNotification = 0, ncEvent = 0,
+        EventNotification = 1,
         TourNotification = 2,
         CycleNotification = 3,
         TimerNotification = 4,

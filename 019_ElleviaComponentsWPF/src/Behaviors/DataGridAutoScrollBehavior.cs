@@ -63,7 +63,7 @@ namespace Ellevia.Components.WPF.Behaviors
         protected override void OnAttached()
         {
             base.OnAttached();
-            this.AssociatedObject.Items.CollectionChanged += AssociatedObject_CollectionChanged;
+            ((INotifyCollectionChanged)this.AssociatedObject.Items).CollectionChanged += AssociatedObject_CollectionChanged;
             if (!this.AutoScrollKeepSelectedItemInViewIfFirstItemIsRemoved)
             {
                 this.AssociatedObject.SelectionChanged += AssociatedObject_SelectionChanged;
@@ -166,7 +166,7 @@ namespace Ellevia.Components.WPF.Behaviors
         protected override void OnDetaching()
         {
             base.OnDetaching();
-            this.AssociatedObject.Items.CollectionChanged -= AssociatedObject_CollectionChanged;
+            ((INotifyCollectionChanged)this.AssociatedObject.Items).CollectionChanged -= AssociatedObject_CollectionChanged;
             this.AssociatedObject.SelectionChanged -= AssociatedObject_SelectionChanged;
         }
 #endregion

@@ -20,7 +20,7 @@ namespace Ellevia.Components.WPF.Behaviors
         protected override void OnAttached()
         {
             base.OnAttached();
-            this.AssociatedObject.Items.CollectionChanged += AssociatedObject_CollectionChanged;
+            ((INotifyCollectionChanged)this.AssociatedObject.Items).CollectionChanged += AssociatedObject_CollectionChanged;
             this.AssociatedObject.SelectionChanged += AssociatedObject_SelectionChanged;
         }
 
@@ -51,7 +51,7 @@ namespace Ellevia.Components.WPF.Behaviors
         protected override void OnDetaching()
         {
             base.OnDetaching();
-            this.AssociatedObject.Items.CollectionChanged -= AssociatedObject_CollectionChanged;
+            ((INotifyCollectionChanged)this.AssociatedObject.Items).CollectionChanged -= AssociatedObject_CollectionChanged;
             this.AssociatedObject.SelectionChanged -= AssociatedObject_SelectionChanged;
         }
     }

@@ -268,7 +268,7 @@ namespace GTectLPRSetup.ViewModels
             switch (e.PlcNotification.GetNotificationType())
             {
                 case GngPlcNotificationType.ncEvent:
-                    string Data = e.PlcNotification.GetEventData();
+                    var Data = e.PlcNotification.GetEventData();
                     try
                     {
                         GngAction Action = GngAction.Create(e.PlcNotification.GetAction());

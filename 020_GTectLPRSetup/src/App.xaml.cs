@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace GTectLPRSetup
+{
+    public partial class App : Application
+    {
+    }
+}
