@@ -36,6 +36,17 @@ public class EmulatorServiceConfigurator
     }
     private static void ReplaceLicenseService(IServiceCollection services) => ReplaceService<ILicensingService, Emulation.Services.EmulationLicenseService>(services);
     private static void ReplaceActionSender(IServiceCollection services) => ReplaceService<IActionSender, Emulation.Services.EmulationActionSender>(services);
+
+    /// <summary>
+    /// The emulated PLC takes over IPLCService, and with it the events and actions services that
+    /// resolve through it; the action sender tells it of each action.
+    /// </summary>
+    private static void EmulatePLCService(IServiceCollection services)
+    {
+        services.AddSingleton<Emulation.Services.EmulationPLCService>();
+        _ = services.RemoveAll(typeof(IPLCService));
+        services.AddSingleton<IPLCService>(provider => provider.GetRequiredService<Emulation.Services.EmulationPLCService>());
+    }
     private static void ReplaceUserRightsService(IServiceCollection services) => ReplaceService<IUserRightsService, Emulation.Services.EmulationUserRightsService>(services);
 
     private static void EmulateExternalDependencies(IServiceCollection services)
@@ -52,6 +63,7 @@ public class EmulatorServiceConfigurator
         EmulateTimersService(services);
         EmulateCyclesService(services);
         EmulateBlockingFiltersService(services);
+        EmulatePLCService(services);
     }
     private static void EmulateServerConnector(IServiceCollection services) => ReplaceService<IServerConnection, Emulation.Entities.EmulationServerConnector>(services);
     private static void EmulateAuthenticationValidation(IServiceCollection services) => ReplaceService<IAuthenticationValidationService, Emulation.Services.EmulationAuthenticationValidationService>(services, ServiceLifetime.Scoped);

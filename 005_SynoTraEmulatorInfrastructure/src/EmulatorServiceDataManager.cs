@@ -3,6 +3,7 @@ using SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject;
 using SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers;
 using SynoTra.Emulator.Infrastructure.Emulation.Repos;
 
+using ALVEZO.Ellevia.Wrapper.DBI;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
@@ -21,7 +22,9 @@ public class EmulatorServiceDataManager
         IServiceProvider serviceProvider = app.ApplicationServices;
         IEmulationConnectionRepository connectionRepository = serviceProvider.GetService<IEmulationConnectionRepository>() ?? throw new NullReferenceException(nameof(IEmulationConnectionRepository));
         IEmulationMediaRepository? mediaRepository = serviceProvider.GetService<IEmulationMediaRepository>() ?? throw new NullReferenceException(nameof(IEmulationMediaRepository));
+        IEmulationUserRightsRepository userRightsRepository = serviceProvider.GetService<IEmulationUserRightsRepository>() ?? throw new NullReferenceException(nameof(IEmulationUserRightsRepository));
         AssignPredefinedCredentials(connectionRepository);
+        AssignUserRights(connectionRepository, userRightsRepository);
         // Channels are stored in a static helper rather than a repository. Each call replaces the
         // previous channel list.
         AssingMediaChannels();
@@ -32,6 +35,17 @@ public class EmulatorServiceDataManager
     {
         var connection = StorageDataReader.ReadCredentials();
         connectionRepository.AddCredentials(connection);
+    }
+
+    /// <summary>
+    /// Every user the emulator lets log in administers it.
+    /// </summary>
+    private static void AssignUserRights(IEmulationConnectionRepository connectionRepository, IEmulationUserRightsRepository userRightsRepository)
+    {
+        foreach (var credentials in connectionRepository.Credentials)
+        {
+            userRightsRepository.RegisterRights(credentials.Name, GngUserRights.UR_ADMIN);
+        }
     }
 
     private static void AssingMediaChannels()

@@ -8,8 +8,6 @@ using AspNetCoreRateLimit;
 using AutoMapper;
 using FluentValidation;
 using FluentValidation.AspNetCore;
-using GenConnect;
-using GngDBINET_SDK.Rest;
 using SynoTra.Business.Core;
 using SynoTra.Business.Options;
 using SynoTra.Business.Profiles;
@@ -23,10 +21,8 @@ using SynoTra.Emulator.Infrastructure;
 using SynoTra.Hubs;
 using SynoTra.Infrastructure;
 using SynoTra.Infrastructure.Authentication;
-using SynoTra.Infrastructure.Persistence.Services;
 using SynoTra.Middlewares;
 using SynoTra.StaticWeb;
-using SynoTra.SystemRights;
 using SynoTra.Swagger;
 using SynoTra.WebSockets;
 using Microsoft.AspNetCore.Authentication.JwtBearer;
@@ -47,8 +43,6 @@ using SynoTra.Business.Stream;
 using SynoTra.Business.Stream.Models;
 using SynoTra.Business.Models;
 using Microsoft.AspNetCore.Mvc;
-using SynoTra.Infrastructure.Persistence;
-using Business.Core;
 using Alvezo.Shared.Modules.Interfaces;
 using Business.Stream;
 using Alvezo.Shared.Modules.Enumerations;
@@ -179,6 +173,11 @@ public partial class Startup
                                     context.Request.Cookies.TryGetValue("Authorization", out var token);
                                     context.Token = token;
                                 }
+                            }
+                            // Browser hub clients send the token as the access_token query.
+                            else if (context.HttpContext.Request.Path.StartsWithSegments("/api/1/stream/plchub"))
+                            {
+                                context.Token = context.Request.Query["access_token"];
                             }
                             return Task.CompletedTask;
                         }
@@ -403,8 +402,8 @@ public partial class Startup
         // "CameraOffsetPageResult". All other types keep their plain name.
         options.CustomSchemaIds(type =>
             customSchemaIds.TryGetValue(type, out var value) ? value :
-                type.Name.StartsWith(nameof(OffsetPageResult)) && type.IsGenericType ? $"{type.GenericTypeArguments[0].Name}OffsetPageResult" :
-                    type.Name.StartsWith(nameof(CursorPageResult)) && type.IsGenericType ? $"{type.GenericTypeArguments[0].Name}CursorPageResult" :
+                type.Name.StartsWith(nameof(OffsetPageResult<object>)) && type.IsGenericType ? $"{type.GenericTypeArguments[0].Name}OffsetPageResult" :
+                    type.Name.StartsWith(nameof(CursorPageResult<object>)) && type.IsGenericType ? $"{type.GenericTypeArguments[0].Name}CursorPageResult" :
                         type.Name);
 
         options.UseOneOfForPolymorphism();
@@ -486,6 +485,10 @@ public partial class Startup
             options.JsonSerializerOptions.Converters.Add(new JsonStringEnumConverter());
             options.JsonSerializerOptions.PropertyNamingPolicy = JsonNamingPolicy.CamelCase;
         });
+
+        // A model property is required where it says [Required]: the code was not written for the
+        // nullable annotations it is built with (an empty search cursor means the first page).
+        services.Configure<MvcOptions>(options => options.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true);
 
         CoreModule.ConfigureOptions(services, configuration);
     }

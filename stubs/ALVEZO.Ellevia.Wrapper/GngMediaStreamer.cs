@@ -42,6 +42,7 @@ namespace ALVEZO.Ellevia
         public uint SrcWidth { get; set; }
         public uint SrcHeight { get; set; }
         public long RefId { get; set; }
+        public long SampleId { get; set; }
         public uint Flags { get; set; }
     }
 

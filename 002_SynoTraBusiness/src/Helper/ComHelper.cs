@@ -6,7 +6,7 @@ namespace SynoTra.Business.Helper;
 /// <summary>
 /// This releases COM wrappers and does nothing on non-Windows platforms or for non-COM objects.
 /// </summary>
-public class ComHelper
+public static class ComHelper
 {
     /// <summary>
     /// Releases COM object. Uses the given object's RCW to decrement the
@@ -22,7 +22,7 @@ public class ComHelper
     /// extra step of releasing the actual underlying COM object and not
     /// the RCW.
     /// </summary>
-    public static void ReleaseComObject(object obj)
+    public static void ReleaseComObject(this object obj)
     {
         // The Windows check comes first because Marshal COM APIs are Windows-only, and IsComObject
         // filters out ordinary managed objects. After release, the wrapper must not be used again.

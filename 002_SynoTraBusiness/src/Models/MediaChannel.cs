@@ -1,3 +1,4 @@
+using Ellevia.GSharedUtilitiesNET;
 using Ellevia.GSharedUtilitiesNET.Extensions;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using FluentValidation;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationException = FluentValidation.ValidationException;
 
 namespace SynoTra.Business.Models;
 
@@ -11,7 +12,7 @@ namespace SynoTra.Business.Models;
 public class PageModel
 {
     private int _pageIndex;
-    private int _pageSizeLimit;
+    private int _pageSizeLimit = 100;
 
     [Required]
     [DefaultValue("100")]

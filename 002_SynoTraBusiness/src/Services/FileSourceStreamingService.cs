@@ -33,8 +33,12 @@ public class FileSourceStreamingService
 		streamOpenProvider.StopStreamCb += StreamOpenProvider_StopStreamCb;
 	}
 
+	/// <summary>
+	/// Playback ends with the next frame.
+	/// </summary>
 	private void StreamOpenProvider_StopStreamCb()
 	{
+		_stopped = true;
 	}
 
 	private bool StreamOpenProvider_StreamOpenAvailableCb(StreamDbFetchParamsWithIdentifier streamDBFetchParams, CancellationToken cancellationToken)
@@ -52,12 +56,12 @@ public class FileSourceStreamingService
 					// frame 50 is due at 2000 ms.
 					var actualTimestampMs = _delayHelper.Wait(picNo * 40); // every 40ms one picture, generate the timestamp
 
-					H26x.TryGetFrameNalOffsets(frame.Span, H26xCodec.H264, out _, out _, out var spsPrefixOffset, out _, out _, out var isKey);
+					var nals = H26x.TryGetFrameNalOffsets(frame.Span, H26xCodec.H264, out _, out _, out var spsIndex, out _, out _, out var isKey);
 					// Width and height come only from key frames that carry an SPS, and are kept
-					// for the frames that follow.
-					if (isKey && spsPrefixOffset != -1)
+					// for the frames that follow. spsIndex points into the list of NALs.
+					if (isKey && spsIndex != -1)
 					{
-						(_width, _height) = Alvezo.Video.H264SPS.Parse(frame.Slice(spsPrefixOffset).ToArray());
+						(_width, _height) = Alvezo.Video.H264SPS.Parse(frame.Slice(nals[spsIndex].Item1, nals[spsIndex].Item2).ToArray());
 					}
 
 					// Frames before the first parsed SPS are dropped, because their size is
@@ -71,7 +75,7 @@ public class FileSourceStreamingService
 						});
 					}
 
-					return true;
+					return !_stopped;
 				}
 			);
 			// The splitting task is not awaited, so this handler returns while playback is still
@@ -86,4 +90,5 @@ public class FileSourceStreamingService
 	H26xFileSplitter.OnNewFrameFromFileAsyncCB _onNewFrameFromFileAsyncCB;
 	private ushort _width;
 	private ushort _height;
+	private volatile bool _stopped;
 }

@@ -22,7 +22,7 @@ public interface IStreamingService
 /// </summary>
 internal enum PauseStreamState
 {
-    Paused,
+    NoPlay,
     Play,
     StartPlay
 }

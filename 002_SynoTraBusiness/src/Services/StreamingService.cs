@@ -320,7 +320,7 @@ namespace SynoTra.Business.Services
 
                 FrameInfo info = new(MediaChannelId, videoHdr.HSize, videoHdr.VSize, videoHdr.DifferentialType == 0, videoHdr.TimeStamp, mediaHdr.SystemTime.AsDateTimeOffset(), mode, frameInfo.RefId.ToString());
 
-                info.Flags = frameInfo.Flags;
+                info.Flags = (Flags)frameInfo.Flags;
 
                 // The frame gets its own copy of the native buffer, so it no longer depends on the
                 // data pointer after this callback.
@@ -367,7 +367,7 @@ namespace SynoTra.Business.Services
             try
             {
                 // The returned task is not awaited, so its exceptions are not observed here.
-                _ = _writer.OnStreamState(s);
+                _ = _writer.OnStreamState(s == Ellevia.StreamState.EndOfStream ? Stream.Models.StreamState.NoData : Stream.Models.StreamState.Stopped);
             }
             catch
             {

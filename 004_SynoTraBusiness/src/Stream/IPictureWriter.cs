@@ -6,7 +6,7 @@ namespace SynoTra.Business.Stream
   {
     Task WritePictureAsync(Frame frame);
     /// <summary>
-    /// Receives state changes such as Bod, Eod or Disconnect, separately from frame data.
+    /// Receives state changes such as Bod, NoData or DbClosed, separately from frame data.
     /// </summary>
     Task OnStreamState(StreamState state);
 

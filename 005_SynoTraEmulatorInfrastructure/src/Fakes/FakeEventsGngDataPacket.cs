@@ -89,7 +89,7 @@ public class FakeEventsGngDataPacket : CGngDataPacket
         value = eventFieldIndex switch
         {
             FakesEventFieldIndexes.EventTypeID => _events[recordIndex].EventTypeID,
-            FakesEventFieldIndexes.EventID => _events[recordIndex].EventID,
+            FakesEventFieldIndexes.EventId => _events[recordIndex].EventID,
             FakesEventFieldIndexes.ForeignKey => _events[recordIndex].ForeignKey.GetValueOrDefault(),
             FakesEventFieldIndexes.StopHintID => _events[recordIndex].StopHintID.GetValueOrDefault(),
             _ => throw new ArgumentException(errorMessage),
@@ -174,9 +174,9 @@ public class FakeEventsGngDataPacket : CGngDataPacket
 
         filteredStats = [.. filteredStats.Where(e =>
         {
-            // An event missing a start or stop time never meets the time condition, even when the
-            // query has no time filter.
-            var timeCondition = e is { StartTime: not null, StopTime: not null } && (timeSplit == null ? !singleFilterRequiredToMatch : EventTimeInRange(e.StartTime.Value, e.StopTime.Value, from, to));
+            // An event missing a start time never meets the time condition, even when the query
+            // has no time filter. A running event has no stop time yet and lasts until now.
+            var timeCondition = e is { StartTime: not null } && (timeSplit == null ? !singleFilterRequiredToMatch : EventTimeInRange(e.StartTime.Value, e.StopTime ?? DateTimeOffset.UtcNow, from, to));
             var eventTypeCondition = eventTypeIds?.Contains(e.EventTypeID) ?? !singleFilterRequiredToMatch;
             // A null channel list likewise always fails the channel condition, whatever the query
             // holds.

@@ -6,7 +6,6 @@ using SynoTra.DBI.Abstractions;
 using SynoTra.Emulator.Infrastructure.Fakes.Extensions;
 using SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers;
 using Microsoft.Win32.SafeHandles;
-using MonoMod.Utils;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -117,7 +116,7 @@ namespace SynoTra.Emulator.Infrastructure.Fakes
             // The seed headers are keyed by EventID, but lookups elsewhere pass a type id, so seed
             // events match only where the two numbers are equal. Duplicate EventIDs in the seed
             // make ToDictionary throw.
-            _eventsByTypeId.AddRange(_eventHeaders.ToDictionary(x => x.EventID, x => x));
+            foreach (var header in _eventHeaders.ToDictionary(x => x.EventID, x => x)) _eventsByTypeId.Add(header.Key, header.Value);
 
             // Must run after the AddRange calls; the counter starts just past the highest seeded
             // id.

@@ -11,14 +11,20 @@ namespace SynoTra.Emulator.Infrastructure.Fakes;
 internal class FakeGngPlcNotification : IGngPlcNotification
 {
     private readonly EventData _eventData;
+    private IntPtr _eventDataBuffer;
 
     public FakeGngPlcNotification(EventData eventData)
     {
         _eventData = eventData;
     }
 
+    /// <summary>
+    /// Frees the event data buffer, which the returned event data points to until then.
+    /// </summary>
     public void Dispose()
     {
+        Marshal.FreeHGlobal(_eventDataBuffer);
+        _eventDataBuffer = IntPtr.Zero;
     }
 
     public byte[] GetAction()
@@ -49,10 +55,11 @@ internal class FakeGngPlcNotification : IGngPlcNotification
         // Throws if the event has no data set or no payload bytes, because both are dereferenced
         // without a null check.
         var data = _eventData.EventDataSet!.EventData!;
-        var intPtrData = Marshal.AllocHGlobal(data.Length);
-        Marshal.Copy(data, 0, intPtrData, data.Length);
-        eventDataSet.EventData = intPtrData;
-        Marshal.FreeHGlobal(intPtrData);
+        Marshal.FreeHGlobal(_eventDataBuffer);
+        _eventDataBuffer = Marshal.AllocHGlobal(data.Length);
+        Marshal.Copy(data, 0, _eventDataBuffer, data.Length);
+        eventDataSet.EventData = _eventDataBuffer;
+        eventDataSet.EventDataSize = data.Length;
 
         // EventHeader must be non-null here. Only the ID, type ID and name are copied into the
         // header.

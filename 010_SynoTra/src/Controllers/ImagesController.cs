@@ -81,9 +81,9 @@ namespace SynoTra.Controllers
                 // Alternates between requests: an even counter gives "<id>_refernz.jpg" and an odd
                 // one gives "<id>_live.jpg". For example, the first call for "a.jpg" serves
                 // "a.jpg_refernz.jpg".
-                var path = counter%2 == 0 ? directory + "\\" + mediaChannelIdentifier + "_refernz.jpg" : directory + "\\" + mediaChannelIdentifier + "_live.jpg";
+                var path = Path.Combine(directory, counter%2 == 0 ? mediaChannelIdentifier + "_refernz.jpg" : mediaChannelIdentifier + "_live.jpg");
                 counter++;
-                var baseFolder = Path.GetFullPath(directory + "\\");
+                var baseFolder = Path.GetFullPath(directory + Path.DirectorySeparatorChar);
                 // Rejects any identifier whose full path resolves outside the assembly folder, for
                 // example one built with "..\" segments.
                 if (!Path.GetFullPath(path).StartsWith(baseFolder, StringComparison.OrdinalIgnoreCase))

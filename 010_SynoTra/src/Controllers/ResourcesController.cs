@@ -14,6 +14,7 @@ using SynoTra.Business;
 using SynoTra.Business.Models;
 using SynoTra.Business.Services;
 using MediaChannel = SynoTra.Business.Models.MediaChannel;
+using Timer = Ellevia.GSharedUtilitiesNET.Timer;
 
 #pragma warning disable CS1591
 

@@ -18,6 +18,13 @@ public class ActionsHub : Hub<IActionsHubClient>, IActionsSubscriber
     private readonly ILogger<ActionsHub> _logger;
     private readonly IActionsService _actionsService;
     private IActionsHubClient? _client;
+    /// <summary>
+    /// SignalR makes a new hub object for the disconnect: equal connection ids make it equal to the
+    /// subscriber registered on connect, so that the deregistration removes that one.
+    /// </summary>
+    private string _connectionId;
+    public override bool Equals(object obj) => obj is ActionsHub hub && hub._connectionId == _connectionId;
+    public override int GetHashCode() => _connectionId?.GetHashCode() ?? 0;
 
     private List<int> _FilterCodes = new();
 
@@ -95,7 +102,7 @@ public class ActionsHub : Hub<IActionsHubClient>, IActionsSubscriber
                 BuildFilterList(subscriptions);
             }
         }
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Subscribe actions, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Create a typed hub client
         _client = Clients.Client(connectionId);
@@ -105,7 +112,7 @@ public class ActionsHub : Hub<IActionsHubClient>, IActionsSubscriber
 
     public override async Task OnDisconnectedAsync(Exception exception)
     {
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe actions, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Deregistering before clearing the client stops the service from calling a hub whose
         // connection is gone.

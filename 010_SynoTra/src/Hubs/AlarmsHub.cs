@@ -19,6 +19,11 @@ public class AlarmsHub :  Hub<IAlarmsHubClient>
     private readonly ILogger<AlarmsHub> _logger;
     private readonly IAuthenticationService _authenticationService;
     private readonly IAlarmHandler _alarmHandler;
+    /// <summary>
+    /// The handler that delivers to each connection: the disconnect runs on another hub object
+    /// with another handler, and stops this one.
+    /// </summary>
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, IAlarmHandler> RunningHandlers = new();
 
     public AlarmsHub(ILogger<AlarmsHub> logger, IAuthenticationService authenticationService, IAlarmHandler alarmHandler)
     {
@@ -76,9 +81,9 @@ public class AlarmsHub :  Hub<IAlarmsHubClient>
         {
             // -1 starts delivery from the oldest alarm.
             await _alarmHandler.StartAsync(Clients.Client(connectionId), -1); // start from oldest
+            RunningHandlers[connectionId] = _alarmHandler;
 
-            // For rejected tokens base.OnConnectedAsync is skipped, yet StopAsync still runs on
-            // disconnect.
+            // For rejected tokens base.OnConnectedAsync is skipped.
             await base.OnConnectedAsync();
         }
     }
@@ -87,7 +92,8 @@ public class AlarmsHub :  Hub<IAlarmsHubClient>
     {
         var connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe events, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
-        await _alarmHandler.StopAsync();
+        if (RunningHandlers.TryRemove(connectionId, out var alarmHandler))
+            await alarmHandler.StopAsync();
         await base.OnDisconnectedAsync(exception);
     }
 }

@@ -16,6 +16,13 @@ public class BlockingFiltersHub : Hub<IBlockingFiltersHubClient>, IBlockingFilte
     private readonly ILogger<BlockingFiltersHub> _logger;
     private readonly IBlockingFiltersService _blockingFiltersService;
     private IBlockingFiltersHubClient? _client;
+    /// <summary>
+    /// SignalR makes a new hub object for the disconnect: equal connection ids make it equal to the
+    /// subscriber registered on connect, so that the deregistration removes that one.
+    /// </summary>
+    private string _connectionId;
+    public override bool Equals(object obj) => obj is BlockingFiltersHub hub && hub._connectionId == _connectionId;
+    public override int GetHashCode() => _connectionId?.GetHashCode() ?? 0;
 
     public BlockingFiltersHub(ILogger<BlockingFiltersHub> logger, IBlockingFiltersService blockingFiltersService)
     {
@@ -34,7 +41,7 @@ public class BlockingFiltersHub : Hub<IBlockingFiltersHubClient>, IBlockingFilte
     {
         var context = Context.GetHttpContext();
 
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Subscribe blockingFilters, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Create a typed hub client
         _client = Clients.Client(connectionId);
@@ -44,7 +51,7 @@ public class BlockingFiltersHub : Hub<IBlockingFiltersHubClient>, IBlockingFilte
 
     public override async Task OnDisconnectedAsync(Exception exception)
     {
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe blockingFilters, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Deregistering first stops the service from calling a hub whose client is about to be
         // cleared.

@@ -15,6 +15,13 @@ public class CyclesHub : Hub<ICyclesHubClient>, ICyclesSubscriber
     private readonly ILogger<CyclesHub> _logger;
     private readonly ICyclesService _cyclesService;
     private ICyclesHubClient? _client;
+    /// <summary>
+    /// SignalR makes a new hub object for the disconnect: equal connection ids make it equal to the
+    /// subscriber registered on connect, so that the deregistration removes that one.
+    /// </summary>
+    private string _connectionId;
+    public override bool Equals(object obj) => obj is CyclesHub hub && hub._connectionId == _connectionId;
+    public override int GetHashCode() => _connectionId?.GetHashCode() ?? 0;
 
     public CyclesHub(ILogger<CyclesHub> logger, ICyclesService cyclesService)
     {
@@ -32,7 +39,7 @@ public class CyclesHub : Hub<ICyclesHubClient>, ICyclesSubscriber
     {
         var context = Context.GetHttpContext();
 
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Subscribe cycles, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Create a typed hub client
         _client = Clients.Client(connectionId);
@@ -42,7 +49,7 @@ public class CyclesHub : Hub<ICyclesHubClient>, ICyclesSubscriber
 
     public override async Task OnDisconnectedAsync(Exception exception)
     {
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe cycles, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Deregister before clearing the client so no notification reaches a disconnected hub.
         _cyclesService.DeregisterSubscriber(this);

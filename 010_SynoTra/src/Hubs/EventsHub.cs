@@ -21,6 +21,13 @@ public class EventsHub : Hub<IEventsHubClient>, IEventsSubscriber
     private readonly IEventsService _eventsService;
 
     private IEventsHubClient? _client;
+    /// <summary>
+    /// SignalR makes a new hub object for the disconnect: equal connection ids make it equal to the
+    /// subscriber registered on connect, so that the deregistration removes that one.
+    /// </summary>
+    private string _connectionId;
+    public override bool Equals(object obj) => obj is EventsHub hub && hub._connectionId == _connectionId;
+    public override int GetHashCode() => _connectionId?.GetHashCode() ?? 0;
     private Task? _senderTask;
     CancellationTokenSource _cancellationTokenSource = new();
     Channel<EventAndIndex>? _queue = null;
@@ -134,7 +141,7 @@ public class EventsHub : Hub<IEventsHubClient>, IEventsSubscriber
             BuildFilterList(subscriptions);
         }
 
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Subscribe events, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Create a typed hub client
         _client = Clients.Client(connectionId);
@@ -142,7 +149,8 @@ public class EventsHub : Hub<IEventsHubClient>, IEventsSubscriber
         await base.OnConnectedAsync();
 
         // The reader starts only after registration, and events queued before it starts are kept.
-        _senderTask = ReadChannelAndSend(_cancellationTokenSource.Token);
+        // It ends with the connection: the disconnect runs on another hub object.
+        _senderTask = ReadChannelAndSend(Context.ConnectionAborted);
     }
 
     private async Task ReadChannelAndSend(CancellationToken cancellationToken)
@@ -169,7 +177,7 @@ public class EventsHub : Hub<IEventsHubClient>, IEventsSubscriber
 
     public override async Task OnDisconnectedAsync(Exception exception)
     {
-        var connectionId = Context.ConnectionId;
+        var connectionId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe events, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         _eventsService.DeregisterSubscriber(this);
         _client = null;

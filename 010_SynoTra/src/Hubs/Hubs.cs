@@ -36,6 +36,13 @@ public class PLCHub : Hub<IPLCHubClient>, IToursSubscriber, ITimersSubscriber, I
     /// task, so a late notification after disconnect is dropped instead of throwing.
     /// </summary>
     private IPLCHubClient _client;
+    /// <summary>
+    /// SignalR makes a new hub object for the disconnect: equal connection ids make it equal to the
+    /// subscriber registered on connect, so that the deregistration removes that one.
+    /// </summary>
+    private string _connectionId;
+    public override bool Equals(object obj) => obj is PLCHub hub && hub._connectionId == _connectionId;
+    public override int GetHashCode() => _connectionId?.GetHashCode() ?? 0;
 
     public PLCHub(ILogger<TimersHub> logger, IPLCService plcService)
     {
@@ -120,7 +127,7 @@ public class PLCHub : Hub<IPLCHubClient>, IToursSubscriber, ITimersSubscriber, I
     public override async Task OnConnectedAsync()
     {
         var httpCtx = Context.GetHttpContext();
-        var connectId = Context.ConnectionId;
+        var connectId = _connectionId = Context.ConnectionId;
 
         // Bound to this one connection id, so each subscriber sends only to its own client and not
         // to all clients.
@@ -155,7 +162,7 @@ public class PLCHub : Hub<IPLCHubClient>, IToursSubscriber, ITimersSubscriber, I
     /// </summary>
     public override async Task OnDisconnectedAsync(Exception exception)
     {
-        var connectId = Context.ConnectionId;
+        var connectId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe actions, ConnectionId:" + connectId);
         _plcService.DeregisterSubscriber((IActionsSubscriber)this);
 
@@ -190,6 +197,13 @@ public class TimersHub : Hub<ITimersHubClient>, ITimersSubscriber
     private readonly ILogger<TimersHub> _logger;
     private readonly ITimersService _timersService;
     private ITimersHubClient _client;
+    /// <summary>
+    /// SignalR makes a new hub object for the disconnect: equal connection ids make it equal to the
+    /// subscriber registered on connect, so that the deregistration removes that one.
+    /// </summary>
+    private string _connectionId;
+    public override bool Equals(object obj) => obj is TimersHub hub && hub._connectionId == _connectionId;
+    public override int GetHashCode() => _connectionId?.GetHashCode() ?? 0;
 
     public TimersHub(ILogger<TimersHub> logger, ITimersService timersService)
     {
@@ -207,7 +221,7 @@ public class TimersHub : Hub<ITimersHubClient>, ITimersSubscriber
     public override async Task OnConnectedAsync()
     {
         var httpCtx = Context.GetHttpContext();
-        var connectId = Context.ConnectionId;
+        var connectId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Subscribe timers, ConnectionId:" + connectId);
 
         // Client is set before registering so that the first timer notification can be delivered.
@@ -218,7 +232,7 @@ public class TimersHub : Hub<ITimersHubClient>, ITimersSubscriber
 
     public override async Task OnDisconnectedAsync(Exception exception)
     {
-        var connectId = Context.ConnectionId;
+        var connectId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe timers, ConnectionId:" + connectId);
         _timersService.DeregisterSubscriber(this);
         // Cleared after deregistration; notifications still in flight then become no-ops.
@@ -236,6 +250,13 @@ public class ToursHub : Hub<IToursHubClient>, IToursSubscriber
     private readonly ILogger<ToursHub> _logger;
     private readonly IToursService _toursService;
     private IToursHubClient _client;
+    /// <summary>
+    /// SignalR makes a new hub object for the disconnect: equal connection ids make it equal to the
+    /// subscriber registered on connect, so that the deregistration removes that one.
+    /// </summary>
+    private string _connectionId;
+    public override bool Equals(object obj) => obj is ToursHub hub && hub._connectionId == _connectionId;
+    public override int GetHashCode() => _connectionId?.GetHashCode() ?? 0;
 
     public ToursHub(ILogger<ToursHub> logger, IToursService toursService)
     {
@@ -251,7 +272,7 @@ public class ToursHub : Hub<IToursHubClient>, IToursSubscriber
     public override async Task OnConnectedAsync()
     {
         var httpCtx = Context.GetHttpContext();
-        var connectId = Context.ConnectionId;
+        var connectId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Subscribe tours, ConnectionId:" + connectId);
 
         // Must be assigned before RegisterSubscriber for the same reason as in TimersHub.
@@ -262,7 +283,7 @@ public class ToursHub : Hub<IToursHubClient>, IToursSubscriber
 
     public override async Task OnDisconnectedAsync(Exception exception)
     {
-        var connectId = Context.ConnectionId;
+        var connectId = _connectionId = Context.ConnectionId;
         _logger.LogInformation("Unsubscribe tours, ConnectionId:" + connectId);
         _toursService.DeregisterSubscriber(this);
         _client = null;

@@ -1,5 +1,4 @@
 using ALVEZO.Ellevia.Wrapper.DBI;
-using GngDBINET_SDK;
 using SynoTra.Business.Core;
 using SynoTra.DBI.Abstractions;
 

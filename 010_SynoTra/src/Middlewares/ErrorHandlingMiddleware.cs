@@ -51,23 +51,23 @@ public class ErrorHandlingMiddleware
         var problemDetailsFactory = context.RequestServices.GetRequiredService<ProblemDetailsFactory>();
 
         ProblemDetails? details = null;
-        var errorCode = ApiErrorCode.None;
+        var errorCode = ApiErrorCode.Unknown;
         switch (exception)
         {
             case ConnectionException:
                 httpResponse.StatusCode = (int)System.Net.HttpStatusCode.ServiceUnavailable;
-                errorCode = ApiErrorCode.ConnectionException;
+                errorCode = ApiErrorCode.NotConnected;
                 break;
             case ResourceNotFoundException:
                 httpResponse.StatusCode = (int)System.Net.HttpStatusCode.NotFound;
-                errorCode = ApiErrorCode.ResourceNotFoundException;
+                errorCode = ApiErrorCode.ResourceNotFound;
                 break;
             // Each validation failure becomes a model-state entry keyed by property name, giving a
             // validation problem body.
             case ValidationException validationEX:
                 {
                     httpResponse.StatusCode = (int)System.Net.HttpStatusCode.BadRequest;
-                    errorCode = ApiErrorCode.ValidationException;
+                    errorCode = ApiErrorCode.ValidationFailed;
                     var modelStateDictionary = new Microsoft.AspNetCore.Mvc.ModelBinding.ModelStateDictionary();
                     foreach (var error in validationEX.Errors)
                         modelStateDictionary.TryAddModelError(error.PropertyName, error.ErrorMessage);
@@ -79,11 +79,11 @@ public class ErrorHandlingMiddleware
                 break;
             case PermissionDeniedException:
                 httpResponse.StatusCode = (int)System.Net.HttpStatusCode.Forbidden;
-                errorCode = ApiErrorCode.PermissionDeniedException;
+                errorCode = ApiErrorCode.PermissionDenied;
                 break;
             case UnlicensedException:
                 httpResponse.StatusCode = (int)System.Net.HttpStatusCode.ServiceUnavailable;
-                errorCode = ApiErrorCode.LicenseException;
+                errorCode = ApiErrorCode.Unlicensed;
                 break;
             // Rethrowing through ExceptionDispatchInfo keeps the original stack trace; the 500
             // status set just before stays on the response for outer handlers.

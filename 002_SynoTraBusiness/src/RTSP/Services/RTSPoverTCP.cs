@@ -1,11 +1,11 @@
 using AutoMapper;
-using Alvezo.Codecs.Nalu;
 using SynoTra.Business.Core;
 using SynoTra.Business.Core.Options;
 using SynoTra.Business.Options;
 using SynoTra.Business.Services;
 using SynoTra.Business.Stream.Models;
 using SynoTra.Business.Stream.Services;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
@@ -25,9 +25,10 @@ public class RTSPoverTCP : BackgroundService
     private readonly IOptions<ConnectionOptions> _connectionOptions;
     private readonly IOptions<StreamingOptions> _streamingOptions;
     private readonly RTSPAuthenticator _rtspAuthenticator;
+    private readonly IFileMediaChannelService _fileChannels;
     private TcpListener _listener;
 
-    public RTSPoverTCP(IServerConnection serverConnection, ILogger<RTSPStreamingService> logger, IMapper mapper, IOptions<RTSPServerOptions> options, IStreamingStatisticsServices streams, IOptions<ConnectionOptions> connectionOptions, IOptions<StreamingOptions> streamingOptions)
+    public RTSPoverTCP(IServerConnection serverConnection, ILogger<RTSPStreamingService> logger, IMapper mapper, IOptions<RTSPServerOptions> options, IStreamingStatisticsServices streams, IOptions<ConnectionOptions> connectionOptions, IOptions<StreamingOptions> streamingOptions, IFileMediaChannelService fileChannels, IServiceScopeFactory scopes)
     {
         _logger = logger ?? throw new ArgumentNullException(nameof(logger));
         _serverConnection = serverConnection ?? throw new ArgumentNullException(nameof(serverConnection));
@@ -36,6 +37,7 @@ public class RTSPoverTCP : BackgroundService
         _streams = streams ?? throw new ArgumentNullException(nameof(streams));
         _connectionOptions = connectionOptions ?? throw new ArgumentNullException(nameof(connectionOptions));
         _streamingOptions = streamingOptions ?? throw new ArgumentNullException(nameof(streamingOptions));
+        _fileChannels = fileChannels ?? throw new ArgumentNullException(nameof(fileChannels));
 
         var address = "localhost";
         if (!string.IsNullOrEmpty(_connectionOptions.Value.Address))
@@ -43,9 +45,9 @@ public class RTSPoverTCP : BackgroundService
             address = _connectionOptions.Value.Address;
         }
 
-        _rtspAuthenticator = new RTSPAuthenticator(address);
+        _rtspAuthenticator = new RTSPAuthenticator(address, scopes);
 
-        _listener = new TcpListener(IPAddress.Any, _options.Value.ListenPort);
+        _listener = new TcpListener(IPAddress.Parse(_options.Value.ListenV4), _options.Value.ListenPort);
     }
 
     protected override async Task ExecuteAsync(CancellationToken cancellationToken)
@@ -75,7 +77,7 @@ public class RTSPoverTCP : BackgroundService
                 };
 
 
-                var rtspStreamer = new RTSPStreamingService(_logger, _rtspAuthenticator);
+                var rtspStreamer = new RTSPStreamingService(_logger, _rtspAuthenticator, _fileChannels, _streamingOptions);
                 var newStreamingService = new StreamingService(_logger, rtspStreamer, rtspStreamer, _serverConnection, ownerClient, _streamingOptions);
 
                 // Code below executes async

@@ -3,60 +3,87 @@ using System;
 namespace SynoTra.Business.Stream.Models
 {
   /// <summary>
-  /// Unknown is zero, so an unset or default value reads as Unknown.
+  /// None is zero, so an unset or default value reads as None. Undefined means no frame was seen yet.
   /// </summary>
   public enum CodecType
   {
-    Unknown = 0,
-    JPEG = 1,
+    None = 0,
+    Jpeg = 1,
     H264 = 2,
-    H265 = 3
-
+    H265 = 3,
+    Mpeg4 = 4,
+    Undefined = -1
   }
   public enum StreamingMode
   {
     Live = 0,
-    Database = 1
+    DB = 1
   }
   public enum StreamingFormat
   {
-    MP4 = 0,
+    Mp4 = 0,
     H26x = 1,
   }
   /// <summary>
-  /// Eod is separate from Failed; only Failed is below zero.
+  /// EndOfStream is separate from InvalidMessage; only InvalidMessage is below zero.
   /// </summary>
   public enum StreamingErrorCode
   {
-    Ok = 0,
-    Eod = 1,
-    Failed = -1
+    NoError = 0,
+    EndOfStream = 1,
+    InvalidMessage = -1
   }
   public enum StreamingPlaymode
   {
-    Play = 0,
+    Normal = 0,
     Pause = 1,
-    NextPacket = 2
+    JustOneFrame = 2
   }
   public enum StreamState
   {
     Stopped = 0,
     Bod = 1,
-    Eod = 2,
+    NoData = 2,
     Refresh = 3,
     TreadStopped = 4,
-    Disconnect = 5
+    DbClosed = 5
   }
 
   /// <summary>
   /// Flags combine bitwise, so Eod | LastFrameOfPacket gives 0x00C0; test members by mask.
   /// </summary>
   [Flags]
-  public enum FrameInfoFlags
+  public enum Flags
   {
     None = 0x0000,
     Eod = 0x0040, // dieses Packet beinhaltet das EOD Flag
-    LastFrameOfPacket = 0x0080
+    LastFrameOfPacket = 0x0080,
+    Stills = 0x0100
+  }
+
+  /// <summary>
+  /// One encoded picture with its description.
+  /// </summary>
+  public class Frame
+  {
+    public FrameInfo Info { get; set; }
+    public ReadOnlyMemory<byte> Data { get; set; }
+  }
+
+  public class FrameInfo(long mediaChannelId, int width, int height, bool keyFrame, long timestamp, DateTimeOffset dateTime, CodecType codecType, string bookmark)
+  {
+    public long MediaChannelId { get; } = mediaChannelId;
+    public int Width { get; } = width;
+    public int Height { get; } = height;
+    public bool KeyFrame { get; } = keyFrame;
+    /// <summary>
+    /// Milliseconds; paced playback replaces it with the time the frame is sent at.
+    /// </summary>
+    public long Timestamp { get; set; } = timestamp;
+    public DateTimeOffset DateTime { get; } = dateTime;
+    public CodecType CodecType { get; } = codecType;
+    public string Bookmark { get; } = bookmark;
+    public Flags Flags { get; set; }
   }
 
 }

@@ -76,8 +76,11 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.Entities
         /// <inheritdoc cref="IServerConnection.CurrentSetupId"/>
         public string CurrentSetupId()
         {
-            throw new NotSupportedException();
+            // The emulated setup is made in code and never changes while the process runs.
+            return SetupId;
         }
+
+        private static readonly string SetupId = $"1:{DateTime.UtcNow}";
 
         /// <inheritdoc cref="IServerConnection.Disconnect"/>
         public void Disconnect()
@@ -129,7 +132,13 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.Entities
         public SendDirectImageFeedPictureReturnValue SendDirectImageFeedPicture(byte[] ImageBinaryBuffer,
             long mediaChannel, SendDirectImageFeedPictureType Type, int Flags)
         {
-            // Always reports Ok and ignores the buffer, channel, type and flags.
+            // A fed picture becomes the emulated channel's picture; type and flags are ignored.
+            if (!MediaChannelHelper.Items.Any(i => i.MappedID == mediaChannel))
+            {
+                return SendDirectImageFeedPictureReturnValue.SendDirectImageFeedPictureResult_MediaChannelIsNotDirectImageFeed;
+            }
+            using var image = System.Drawing.Image.FromStream(new MemoryStream(ImageBinaryBuffer));
+            _emulationMediaRepository.SetImage(mediaChannel, new EmulationImage { Width = image.Width, Height = image.Height, Data = ImageBinaryBuffer });
             return SendDirectImageFeedPictureReturnValue.Ok;
         }
     }

@@ -3,17 +3,17 @@ using System.Collections.ObjectModel;
 
 namespace SynoTra.Emulator.Infrastructure.Emulation.Helpers;
 
-public class CollectionHelper
+public static class CollectionHelper
 {
     /// <summary>
     /// Wrapping a ConcurrentQueue keeps the FIFO order of the source items.
     /// </summary>
-    public static BlockingCollection<T> ToBlockingCollection<T>(IEnumerable<T> items)
+    public static BlockingCollection<T> ToBlockingCollection<T>(this IEnumerable<T> items)
     {
         return new BlockingCollection<T>(new ConcurrentQueue<T>(items));
     }
 
-    public static IReadOnlyList<T> ToReadOnlyCollection<T>(IList<T> collection)
+    public static IReadOnlyList<T> ToReadOnlyCollection<T>(this IList<T> collection)
     {
         return new ReadOnlyCollection<T>(collection);
     }
@@ -22,7 +22,7 @@ public class CollectionHelper
     /// Copies the items first, so the read-only view does not follow later changes to the
     /// collection.
     /// </summary>
-    public static IReadOnlyList<T> ToReadOnlyCollection<T>(BlockingCollection<T> collection)
+    public static IReadOnlyList<T> ToReadOnlyCollection<T>(this BlockingCollection<T> collection)
     {
         return ToReadOnlyCollection(collection.ToList());
     }

@@ -3,13 +3,13 @@ using Newtonsoft.Json;
 
 namespace SynoTra.Emulator.Infrastructure.Emulation.Helpers;
 
-public class DataHelper
+public static class DataHelper
 {
     /// <summary>
     /// Clamps value into [min, max]; for example (15, 0, 10) gives 10 and (-3, 0, 10) gives 0. If
     /// min exceeds max, min wins.
     /// </summary>
-    public static int GetValueWithMinMaxVaidation(int value, int min, int max)
+    public static int GetValueWithMinMaxVaidation(this int value, int min, int max)
     {
         return (value > min) ? ((value < max) ? value : max) : min;
     }
@@ -19,7 +19,7 @@ public class DataHelper
     /// </summary>
     /// <param name="value"></param>
     /// <returns></returns>
-    public static bool IsOdd(int value)
+    public static bool IsOdd(this int value)
     {
         // Masking the low bit also works for negatives, where value % 2 would give -1.
         return (value & 1) == 1;
@@ -30,12 +30,12 @@ public class DataHelper
     /// </summary>
     /// <param name="value"></param>
     /// <returns></returns>
-    public static bool IsEven(int value)
+    public static bool IsEven(this int value)
     {
         return (value & 1) == 0;
     }
 
-    public static byte[] SerializeObject(object value)
+    public static byte[] SerializeObject<T>(T value)
     {
         return Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(value));
     }

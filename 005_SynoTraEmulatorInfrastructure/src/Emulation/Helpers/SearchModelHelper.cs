@@ -1,3 +1,5 @@
+using SynoTra.Business.Core.Models;
+using SynoTra.Business.Models;
 using SynoTra.Emulator.Infrastructure.Emulation.Search;
 
 namespace SynoTra.Emulator.Infrastructure.Emulation.Helpers;
@@ -10,8 +12,8 @@ public class SearchModelHelper
     public static Dictionary<string, string> DefaultPageModel =>
         new()
         {
-            { nameof(PageParameter.PageIndex), "0" },
-            { nameof(PageParameter.PageSizeLimit), "180" }
+            { nameof(PageModel.PageIndex), "0" },
+            { nameof(PageModel.PageSizeLimit), "180" }
         };
 
     public static List<KeyValuePair<string, string>> CreateIdsKeyValuePairs(string parameterName, List<long> ids)
@@ -43,7 +45,7 @@ public class SearchModelHelper
         // even when searchParams is empty.
         var pairs = new List<KeyValuePair<string, string>>()
         {
-            new(nameof(SearchCursor.SingleFilterRequiredToMatch), singleFilterRequiredToMatch.ToString())
+            new(nameof(EventSearchCursorModel.SingleFilterRequiredToMatch), singleFilterRequiredToMatch.ToString())
         };
 
         foreach (var searchIds in searchParams)

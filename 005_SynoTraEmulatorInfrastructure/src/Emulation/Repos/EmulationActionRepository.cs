@@ -30,10 +30,12 @@ public class EmulationActionRepository : IEmulationActionRepository
         _history = history;
     }
 
-    public void Send(GngAction action)
+    public string Send(GngAction action)
     {
-        var actionSerialized = JsonSerializer.Serialize(action, _jsonSerializerOptions);
+        // Serialized as its own type, so the action's parameters are kept with it.
+        var actionSerialized = JsonSerializer.Serialize<object>(action, _jsonSerializerOptions);
         _history.AddAction(actionSerialized);
+        return actionSerialized;
     }
 
     public ActionAndIndex Receive(long index)

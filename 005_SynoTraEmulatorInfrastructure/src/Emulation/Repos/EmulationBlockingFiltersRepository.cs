@@ -46,7 +46,7 @@ public class EmulationBlockingFiltersRepository : IEmulationBlockingFiltersRepos
             {
                 FilterID = Guid.NewGuid(),
                 FilterName = $"Emulation BlockingFilter {index}",
-                Active = true
+                Active = isActive(index)
             };
 
             emulationBlockingFilters.Add(blockingFilterData);

@@ -66,6 +66,6 @@ public class EmulationEventRepository : IEmulationEventRepository
 
     public Event CreateEvent(int index)
     {
-        return EventHelper.CreateEvent(index: index, entityID: index);
+        return EventHelper.CreateEvent(index: index, order: index);
     }
 }

@@ -39,6 +39,11 @@ public class EmulationMediaRepository : IEmulationMediaRepository
         _images.Clear();
     }
 
+    public void SetImage(long channelId, EmulationImage image)
+    {
+        _images[channelId] = image;
+    }
+
     public EmulationImage GetImageByChannelId(long channelId)
     {
         // Throws on an empty store before the modulo below could divide by zero.

@@ -10,7 +10,10 @@ public interface IEmulationActionRepository
     /// </summary>
     long CurrentIndex { get; }
 
-    void Send(GngAction action);
+    /// <summary>
+    /// Returns the action's JSON as stored in the history.
+    /// </summary>
+    string Send(GngAction action);
     ActionAndIndex Receive(long index);
 
     void AddDefaultAction();

@@ -17,5 +17,10 @@ public interface IEmulationMediaRepository
 
     void Clear();
 
+    /// <summary>
+    /// Replaces the channel's image.
+    /// </summary>
+    void SetImage(long channelId, EmulationImage image);
+
     EmulationImage GetImageByChannelId(long channelId);
 }

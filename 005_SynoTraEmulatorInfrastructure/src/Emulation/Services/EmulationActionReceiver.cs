@@ -67,5 +67,33 @@ public class EmulationActionReceiver : IActionReceiver
         });
     }
 
+    /// <summary>
+    /// The history keeps its index from the start, so there is no first item to wait for.
+    /// </summary>
+    public Task WaitForFirstAction()
+    {
+        return Task.CompletedTask;
+    }
+
+    public Task WaitForFirstEvent()
+    {
+        return Task.CompletedTask;
+    }
+
+    /// <summary>
+    /// Like WaitForNextAction, a default action is sent; its JSON is returned.
+    /// </summary>
+    public async Task<string> ReadActions(CancellationToken cancellationToken)
+    {
+        await WaitForNextAction();
+        return GetAction(_emulationActionRepository.CurrentIndex).ActionJsonFormat;
+    }
+
+    public async Task<string> ReadEvents(CancellationToken cancellationToken)
+    {
+        await WaitForNextEvent();
+        return GetEvent(_emulationEventRepository.CurrentIndex).EventAsJson;
+    }
+
     #endregion
 }

@@ -10,14 +10,16 @@ public class EmulationActionSender : IActionSender
     #region -- Fields --
 
     private readonly IEmulationActionRepository _emulationActionRepository;
+    private readonly EmulationPLCService _plcService;
 
     #endregion
 
     #region -- Ctors --
 
-    public EmulationActionSender(IEmulationActionRepository emulationActionRepository)
+    public EmulationActionSender(IEmulationActionRepository emulationActionRepository, EmulationPLCService plcService)
     {
         _emulationActionRepository = emulationActionRepository;
+        _plcService = plcService;
     }
 
     #endregion
@@ -25,11 +27,14 @@ public class EmulationActionSender : IActionSender
     #region -- Public methods --
 
     /// <summary>
-    /// Always reports success, since the repository send returns no status.
+    /// Always reports success. The emulated PLC hears of the action, and starts or stops the event
+    /// that a StartEvent or StopEvent action names (an unknown event type throws).
     /// </summary>
     public bool SendAction(GngAction action)
     {
-        _emulationActionRepository.Send(action);
+        _plcService.NotifyNewAction(action.ActionCode, _emulationActionRepository.Send(action));
+        if (action is ALVEZO.Ellevia.Actions.System.StartEvent { TypeID: { } startType }) _plcService.StartEvent(startType.EventTypeID);
+        if (action is ALVEZO.Ellevia.Actions.System.StopEvent { TypeID: { } stopType }) _plcService.StopEvent(stopType.EventTypeID);
         return true;
     }
 

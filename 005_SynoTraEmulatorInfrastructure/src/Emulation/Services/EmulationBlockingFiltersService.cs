@@ -1,3 +1,4 @@
+using System.Collections.Immutable;
 using ALVEZO.Ellevia.Actions;
 using SynoTra.Business.Core;
 using SynoTra.Business.Core.Models;
@@ -10,6 +11,7 @@ public class EmulationBlockingFiltersService : IBlockingFiltersService
     #region -- Fields --
 
     private readonly IEmulationBlockingFiltersRepository _emulationBlockingFiltersRepository;
+    private ImmutableList<IBlockingFiltersSubscriber> _subscribers = ImmutableList<IBlockingFiltersSubscriber>.Empty;
 
     #endregion
 
@@ -30,22 +32,22 @@ public class EmulationBlockingFiltersService : IBlockingFiltersService
     /// </summary>
     public void ActivateBlockingFilter(Guid blockingFilterID)
     {
-        ActivateBlockingFIlter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterID));
+        Notify(ActivateBlockingFIlter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterID)));
     }
 
     public void ActivateBlockingFilter(string blockingFilterName)
     {
-        ActivateBlockingFIlter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterName));
+        Notify(ActivateBlockingFIlter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterName)));
     }
 
     public void DeactivateBlockingFilter(Guid blockingFilterID)
     {
-        DeactivateBlockingFilter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterID));
+        Notify(DeactivateBlockingFilter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterID)));
     }
 
     public void DeactivateBlockingFilter(string blockingFilterName)
     {
-        DeactivateBlockingFilter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterName));
+        Notify(DeactivateBlockingFilter(_emulationBlockingFiltersRepository.GetBlockingFilter(blockingFilterName)));
     }
 
     /// <summary>
@@ -67,22 +69,46 @@ public class EmulationBlockingFiltersService : IBlockingFiltersService
         return _emulationBlockingFiltersRepository.GetBlockingFilters();
     }
 
+    /// <summary>
+    /// Subscribers are told each change an activation or deactivation makes.
+    /// </summary>
+    public void RegisterSubscriber(IBlockingFiltersSubscriber subscriber)
+    {
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Add(subscriber));
+    }
+
+    public void DeregisterSubscriber(IBlockingFiltersSubscriber subscriber)
+    {
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Remove(subscriber));
+    }
+
     #endregion
 
     #region -- Private methods --
+
+    private void Notify(BlockingFilterData blockingFilter)
+    {
+        foreach (var subscriber in _subscribers)
+        {
+            // Not awaited, like the server's notifications.
+            _ = subscriber.NotifyNewBlockingFilterDataAsync(blockingFilter);
+        }
+    }
 
     /// <summary>
     /// Static setter used by both overloads above; setting a filter that is already active changes
     /// nothing.
     /// </summary>
-    private static void ActivateBlockingFIlter(BlockingFilterData blockingFilter)
+    private static BlockingFilterData ActivateBlockingFIlter(BlockingFilterData blockingFilter)
     {
         blockingFilter.Active = true;
+        return blockingFilter;
     }
 
-    private static void DeactivateBlockingFilter(BlockingFilterData blockingFilter)
+    private static BlockingFilterData DeactivateBlockingFilter(BlockingFilterData blockingFilter)
     {
         blockingFilter.Active = false;
+        return blockingFilter;
     }
 
     #endregion

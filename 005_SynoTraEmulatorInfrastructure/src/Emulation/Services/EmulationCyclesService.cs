@@ -1,7 +1,7 @@
+using System.Collections.Immutable;
 using ALVEZO.Ellevia.Wrapper.DBI;
 using SynoTra.Business.Core;
 using SynoTra.Business.Core.Models;
-using SynoTra.Business.Enums;
 using SynoTra.Emulator.Infrastructure.Emulation.Entities;
 using SynoTra.Emulator.Infrastructure.Emulation.Repos;
 using SynoTra.Emulator.Infrastructure.Emulation.Services.PlcDataMappers.Base;
@@ -14,6 +14,7 @@ public class EmulationCyclesService : ICyclesService
 
     private readonly IEmulationCyclesRepository _emulationCycleRepository;
     private readonly IPlcDataMapper<GngPlcCycleData, EmulationCycle> _plcDataMapper;
+    private ImmutableList<ICyclesSubscriber> _subscribers = ImmutableList<ICyclesSubscriber>.Empty;
 
     #endregion
 
@@ -65,12 +66,41 @@ public class EmulationCyclesService : ICyclesService
     /// </summary>
     public void StartCycle(string cycleName, int viewerID)
     {
-        StartCycle(_emulationCycleRepository.GetCycle(cycleName));
+        Notify(StartCycle(_emulationCycleRepository.GetCycle(cycleName)));
     }
 
     public void StartCycle(int cycleID, int viewerID)
     {
-        StartCycle(_emulationCycleRepository.GetCycle(cycleID));
+        Notify(StartCycle(_emulationCycleRepository.GetCycle(cycleID)));
+    }
+
+    /// <summary>
+    /// Sets the notification type a server reports for the change; Running stays as it is.
+    /// </summary>
+    public void ChangeCycleState(int viewerID, CycleChangeAction cycleChangeAction)
+    {
+        var cycle = _emulationCycleRepository.FindCycleByViewerID(viewerID);
+        cycle.CycleNotificationType = cycleChangeAction switch
+        {
+            CycleChangeAction.Next => GngPlcCycleNotificationType.ST_NextPos,
+            CycleChangeAction.Prev => GngPlcCycleNotificationType.ST_PrevPos,
+            CycleChangeAction.Pause => GngPlcCycleNotificationType.Paused,
+            _ => GngPlcCycleNotificationType.ST_Resume,
+        };
+        Notify(cycle);
+    }
+
+    /// <summary>
+    /// Subscribers are told each change a start, stop or state change makes.
+    /// </summary>
+    public void RegisterSubscriber(ICyclesSubscriber subscriber)
+    {
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Add(subscriber));
+    }
+
+    public void DeregisterSubscriber(ICyclesSubscriber subscriber)
+    {
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Remove(subscriber));
     }
 
     /// <summary>
@@ -81,6 +111,7 @@ public class EmulationCyclesService : ICyclesService
         var cycle = _emulationCycleRepository.FindCycleByViewerID(viewerID);
         cycle.Running = false;
         cycle.CycleNotificationType = GngPlcCycleNotificationType.Stopped;
+        Notify(cycle);
     }
 
     #endregion
@@ -91,12 +122,22 @@ public class EmulationCyclesService : ICyclesService
     /// Running is set before the check, but the check reads only the previous notification type, so
     /// a cycle that was stopped or paused is flagged UnknownToRestart.
     /// </summary>
-    private static void StartCycle(EmulationCycle cycle)
+    private static EmulationCycle StartCycle(EmulationCycle cycle)
     {
         cycle.Running = true;
         cycle.CycleNotificationType = IsCycleStoppedOrPaused(cycle)
             ? GngPlcCycleNotificationType.UnknownToRestart
             : GngPlcCycleNotificationType.Started;
+        return cycle;
+    }
+
+    private void Notify(EmulationCycle cycle)
+    {
+        foreach (var subscriber in _subscribers)
+        {
+            // Not awaited, like the server's notifications.
+            _ = subscriber.NotifyNewCycleDataAsync(_plcDataMapper.CreatePlcData(cycle));
+        }
     }
 
     private static bool IsCycleStoppedOrPaused(EmulationCycle cycle)

@@ -4,7 +4,6 @@ using SynoTra.Emulator.Infrastructure.Emulation.Repos;
 using SynoTra.Emulator.Infrastructure.Fakes;
 using Microsoft.AspNetCore.Http.HttpResults;
 using Microsoft.Win32.SafeHandles;
-using System.Diagnostics;
 
 namespace SynoTra.Emulator.Infrastructure.Emulation.Services;
 
@@ -61,26 +60,8 @@ public class EmulationGngServer : IGngServer
 
     public CGngDataPacket CreateDataPacket()
     {
-        // The packet type depends on the name of the calling method (stack frame 1). Renaming the
-        // caller, or the JIT inlining it, can change which branch runs.
-        var methodName = new StackTrace()?.GetFrame(1)?.GetMethod()?.Name;
-        if (string.IsNullOrEmpty(methodName))
-        {
-            throw new NotSupportedException();
-        }
-
-        // EventData must be tested before Event, because every name that contains EventData also
-        // contains Event.
-        if (methodName.Contains(@"EventData"))
-        {
-            return new FakeEventDataGngDataPacket();
-        }
-        if (methodName.Contains(@"Event"))
-        {
-            return new FakeEventsGngDataPacket();
-        }
-
-        throw new NotSupportedException();
+        // The packet picks events or event data by the query it is fetched with.
+        return new FakeGngDataPacket();
     }
 
     public CGngDataSet CreateDataSet()

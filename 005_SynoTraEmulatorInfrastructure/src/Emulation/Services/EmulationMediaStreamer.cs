@@ -40,26 +40,26 @@ public class EmulationMediaStreamer : IGngMediaStreamer
         // Copy the image data to native memory
 
         byte[] data = image.Data;
-        // The native buffer is not freed in this method, so each call holds data.Length bytes of
-        // unmanaged memory.
+        // The callback copies the frame, so the native buffer is freed once it returns.
         var imageNativePointer = Marshal.AllocHGlobal(data.Length);
         Marshal.Copy(data, 0, imageNativePointer, data.Length);
 
         // Get the media header
         var mediaHeader = new TMediaHdr()
         {
-            SubClass = 8,
+            SubClass = (int)GngVideoSubClass.gvscMJPEG,
             SystemTime = new TGLibDateTime(DateTimeOffset.Now)
         };
 
         // Get the video header
-        var videoHeader = new TVideoHdr() { HSize = 800, VSize = 600 };
+        var videoHeader = new TVideoHdr() { HSize = (ushort)image.Width, VSize = (ushort)image.Height };
 
         // Get the frame info
         var frameInfo = new TFrameInfo() { SrcWidth = (uint)image.Width, SrcHeight = (uint)image.Height };
 
         // Send the image through the specified live callback
         callback.OnFrame(_mediaChannelId, mediaHeader, videoHeader, imageNativePointer, data.Length, frameInfo);
+        Marshal.FreeHGlobal(imageNativePointer);
 
         return _emulationMediaRepository.IsTimeout ? -1 : 1;
     }
@@ -74,6 +74,26 @@ public class EmulationMediaStreamer : IGngMediaStreamer
     }
 
     public void SetOutputFormat(OutputFormatFlag flag) { }
+
+    /// <summary>
+    /// Streaming is not emulated: the stored images are only served as snapshots, so these calls
+    /// change nothing and no frame callback is ever made.
+    /// </summary>
+    public void SetSize(int width, int height) { }
+
+    public void SetLiveStreamSize(int width, int height) { }
+
+    public void SetPlayMode(Ellevia.TCPlaymode playMode, int speed, string bookmark, int flags) { }
+
+    public void SetFrameCallback(IGngMediaStreamerCallback callback, IntPtr userData) { }
+
+    public bool PlaySnippet(ref TGLibDateTime start, ref TGLibDateTime end, uint skipSeconds, int maxRecordCount, int maxTransferSize) => false;
+
+    public bool NextSnippet(uint skipSeconds) => false;
+
+    public void CloseSnippet() { }
+
+    public void Stop() { }
 
     #endregion
 }

@@ -1,3 +1,4 @@
+using System.Collections.Immutable;
 using ALVEZO.Ellevia.Wrapper.DBI;
 using SynoTra.Business.Core;
 using SynoTra.Emulator.Infrastructure.Emulation.Entities;
@@ -14,6 +15,7 @@ public class EmulationTimersService : ITimersService
 {
     private readonly IEmulationTimersRepository _emulationTimersRepository;
     private readonly IPlcDataMapper<GngPlcTimerData, EmulationTimer> _plcDataMapper;
+    private ImmutableList<ITimersSubscriber> _subscribers = ImmutableList<ITimersSubscriber>.Empty;
 
     public EmulationTimersService(
         IEmulationTimersRepository emulationTimersRepository,
@@ -27,30 +29,22 @@ public class EmulationTimersService : ITimersService
     {
         // This changes the repository's own instance, so later reads of this timer see the new
         // Running value.
-        _emulationTimersRepository
-            .GetTimer(timerID)
-            .Running = true;
+        SetRunning(_emulationTimersRepository.GetTimer(timerID), true);
     }
 
     public void StartTimer(string timerName)
     {
-        _emulationTimersRepository
-            .GetTimer(timerName)
-            .Running = true;
+        SetRunning(_emulationTimersRepository.GetTimer(timerName), true);
     }
 
     public void StopTimer(int timerID)
     {
-        _emulationTimersRepository
-            .GetTimer(timerID)
-            .Running = false;
+        SetRunning(_emulationTimersRepository.GetTimer(timerID), false);
     }
 
     public void StopTimer(string timerName)
     {
-        _emulationTimersRepository
-            .GetTimer(timerName)
-            .Running = false;
+        SetRunning(_emulationTimersRepository.GetTimer(timerName), false);
     }
 
     public IEnumerable<GngPlcTimerData> GetTimers()
@@ -75,15 +69,25 @@ public class EmulationTimersService : ITimersService
     }
 
     /// <summary>
-    /// Subscribers are not supported, so no timer change notifications are ever raised.
+    /// Subscribers are told each change a start or stop makes.
     /// </summary>
     public void RegisterSubscriber(ITimersSubscriber subscriber)
     {
-        throw new NotSupportedException();
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Add(subscriber));
     }
 
     public void DeregisterSubscriber(ITimersSubscriber subscriber)
     {
-        throw new NotSupportedException();
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Remove(subscriber));
+    }
+
+    private void SetRunning(EmulationTimer timer, bool running)
+    {
+        timer.Running = running;
+        foreach (var subscriber in _subscribers)
+        {
+            // Not awaited, like the server's notifications.
+            _ = subscriber.NotifyNewTimerDataAsync(_plcDataMapper.CreatePlcData(timer));
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Immutable;
 using ALVEZO.Ellevia.Wrapper.DBI;
 using SynoTra.Business.Core;
 using SynoTra.Business.Core.Models;
@@ -15,6 +16,7 @@ public class EmulationToursService : IToursService
 {
     private readonly IEmulationToursRepository _emulationTourRepository;
     private readonly IPlcDataMapper<GngPlcTourData, EmulationTour> _plcDataMapper;
+    private ImmutableList<IToursSubscriber> _subscribers = ImmutableList<IToursSubscriber>.Empty;
 
     public EmulationToursService(
         IEmulationToursRepository emulationTourRepository,
@@ -31,7 +33,7 @@ public class EmulationToursService : IToursService
 
     public void DeregisterSubscriber(IToursSubscriber subscriber)
     {
-        throw new NotSupportedException();
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Remove(subscriber));
     }
 
     /// <summary>
@@ -63,9 +65,21 @@ public class EmulationToursService : IToursService
             .Select(_plcDataMapper.CreatePlcData);
     }
 
+    /// <summary>
+    /// Subscribers are told each change a start or stop makes.
+    /// </summary>
     public void RegisterSubscriber(IToursSubscriber subscriber)
     {
-        throw new NotSupportedException();
+        ImmutableInterlocked.Update(ref _subscribers, s => s.Add(subscriber));
+    }
+
+    private void Notify(EmulationTour tour)
+    {
+        foreach (var subscriber in _subscribers)
+        {
+            // Not awaited, like the server's notifications.
+            _ = subscriber.NotifyNewTourDataAsync(_plcDataMapper.CreatePlcData(tour));
+        }
     }
 
     /// <summary>
@@ -76,12 +90,14 @@ public class EmulationToursService : IToursService
     {
         var tour = _emulationTourRepository.GetTour(tourName);
         StartTour(tour);
+        Notify(tour);
     }
 
     public void StartTour(int tourID, int globalNo)
     {
         var tour = _emulationTourRepository.GetTour(tourID);
         StartTour(tour);
+        Notify(tour);
     }
 
     public void StopTour(int globalNo)
@@ -90,6 +106,7 @@ public class EmulationToursService : IToursService
         tour.Running = false;
         // Setting STOP makes the next StartTour report START rather than CHANGE.
         tour.TourNotificationType = GngPlcTourNotificationType.STOP;
+        Notify(tour);
     }
 
     private static void StartTour(EmulationTour tour)

@@ -24,11 +24,12 @@ public class EmulationUserRightsService : IUserRightsService
     }
 
     /// <summary>
-    /// Per-alarm and per-channel checks are not supported and always throw.
+    /// Emulated users block no alarm: a user known to the emulator gets every alarm. Per-channel
+    /// checks are not supported and throw.
     /// </summary>
     public bool IsAllowed_AlarmNotification(string username, Guid alarmId)
     {
-        throw new NotSupportedException();
+        return UserRights(username) != GngUserRights.GngUserRightsNone;
     }
 
     public bool IsAllowed_DatabaseViewing(string username, string mediaChannelIdentifer)

@@ -3,7 +3,7 @@ using ALVEZO.Ellevia.Wrapper.DBI;
 
 namespace SynoTra.Emulator.Infrastructure.Fakes.Extensions;
 
-public class FieldHelper
+public static class FieldHelper
 {
     /// <summary>
     /// Looks up only non-public instance fields on the runtime type. A missing field throws
@@ -19,7 +19,7 @@ public class FieldHelper
     /// <summary>
     /// Unwraps a nullable value. Null throws ArgumentException with the given message.
     /// </summary>
-    public static T GetValue<T>(T? value, string errorMessage) where T : struct
+    public static T GetValue<T>(this T? value, string errorMessage) where T : struct
     {
         if (value is null)
         {
@@ -33,7 +33,7 @@ public class FieldHelper
     /// Needs exactly this format with a comma before the milliseconds, for example "2024/01/05
     /// 13:04:05,123". The result is read as UTC.
     /// </summary>
-    public static DateTimeOffset ParseDateTime(string sqlString)
+    public static DateTimeOffset ParseDateTime(this string sqlString)
     {
         return new DateTimeOffset(
             DateTime.ParseExact(sqlString, "yyyy/MM/dd HH:mm:ss,fff", null, System.Globalization.DateTimeStyles.None), 
@@ -43,7 +43,7 @@ public class FieldHelper
     /// <summary>
     /// Both ends count as in range.
     /// </summary>
-    public static bool DateTimeInRange(DateTimeOffset time, DateTimeOffset from, DateTimeOffset to)
+    public static bool DateTimeInRange(this DateTimeOffset time, DateTimeOffset from, DateTimeOffset to)
     {
         return time >= from && time <= to;
     }
@@ -52,7 +52,7 @@ public class FieldHelper
     /// Reads the text inside "Utc(source) between (" up to the next ")", removes double quotes and
     /// splits on ", ". Returns null when the marker is not found.
     /// </summary>
-    public static string[]? GetTimeSplit(string sqlQuery, string source)
+    public static string[]? GetTimeSplit(this string sqlQuery, string source)
     {
         string? data = sqlQuery.Split($"Utc({source}) between (", StringSplitOptions.None).ElementAtOrDefault(1);
         
@@ -65,7 +65,7 @@ public class FieldHelper
     /// Reads the comma-separated list after "source in (". Returns null when the marker is missing.
     /// A value that is not a number makes long.Parse throw.
     /// </summary>
-    public static List<long>? GetIdsFromQuery(string sqlQuery, string source)
+    public static List<long>? GetIdsFromQuery(this string sqlQuery, string source)
     {
         var idsString = sqlQuery.Split($"{source} in (", StringSplitOptions.None).ElementAtOrDefault(1);
         

@@ -93,13 +93,13 @@ namespace SynoTra.Controllers.Media
             [SwaggerParameter("Action parameters as json")]
             [FromBody]
             [DefaultValue("{ \"int\": 0, \"string\": \"string\" }")]
-            IDictionary<string, JToken> actionJson)
+            IDictionary<string, System.Text.Json.JsonElement> actionJson)
         {
             // The bound dictionary is turned back into JSON text because the per-code
             // deserializers take a string, not a token tree; an empty object {} still serializes
             // to "{}" and is passed on, so missing fields are left to the deserializer to default
             // or reject.
-            string actionEncoded = JObject.FromObject(actionJson).ToString();
+            string actionEncoded = System.Text.Json.JsonSerializer.Serialize(actionJson);
             // The indexer throws KeyNotFoundException for any code that has no registered
             // deserializer, so a valid enum value is not enough; a code only works here once it
             // has an entry in this table.

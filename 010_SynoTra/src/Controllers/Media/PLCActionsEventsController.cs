@@ -2,15 +2,8 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc;
-using SynoTra.Business.Abstractions;
-using SynoTra.Helpers;
 using SynoTra.Models;
-using SynoTra.Security;
-using SynoTra.Security.Authentication;
-using SynoTra.Security.Authentication.Challenge;
-using SynoTra.Security.Resources;
 using ALVEZO.Ellevia.Actions;
-using SynoTra.Maps;
 using AutoMapper;
 using Microsoft.Extensions.Options;
 using Microsoft.AspNetCore.Authorization;
@@ -44,6 +37,7 @@ namespace SynoTra.Controllers.Media
         /// instance fills each one depends on how the container resolves them.
         /// </summary>
         private readonly IActionReceiver _eventReceiver;
+        private readonly SynoTra.Business.Core.IEventsService _eventsService;
         private JsonSerializerOptions _jsonOptions;
         /// <summary>
         /// The default route value of -1 is used when no index is given. It is the starting point
@@ -51,8 +45,9 @@ namespace SynoTra.Controllers.Media
         /// </summary>
         private const long InvalidIndex = -1;
 
-        public PLCActionsEventsController(IActionReceiver actionReceiver, IActionReceiver eventReceiver)
+        public PLCActionsEventsController(IActionReceiver actionReceiver, IActionReceiver eventReceiver, SynoTra.Business.Core.IEventsService eventsService)
         {
+            _eventsService = eventsService;
             _actionReceiver = actionReceiver;
             _eventReceiver = eventReceiver;
             _jsonOptions = new JsonSerializerOptions
@@ -114,6 +109,16 @@ namespace SynoTra.Controllers.Media
             // The property name used here is EventAsJson, while actions use ActionJsonFormat.
             // Clients see different keys for the two kinds of item.
             return Content(Encapsulate(itemDetails.Index, "EventAsJson", itemDetails.EventAsJson), "application/json");
+        }
+
+        /// <summary>
+        /// Search events
+        /// </summary>
+        /// <remarks>A POST request, as a GET request's body is not shown in the swagger documentation.</remarks>
+        [HttpPost("Events/Search"), SwaggerOperation(Summary = "Search events", OperationId = "SearchEvents")]
+        public SynoTra.Common.CursorPageResult<EventHeader> SearchEvents([FromBody] EventSearchCursorModel searchCursorModel)
+        {
+            return _eventsService.SearchEvents(searchCursorModel);
         }
 
         /// <summary>

@@ -61,6 +61,8 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers
                     Guid = Guid.NewGuid(),
                     Active = isActive(itemNumber),
                     Name = $"Alarm {itemNumber}",
+                    // Alarm n is raised by event n, while there is one.
+                    Event = EventHelper.Items.ElementAtOrDefault(i)?.RegNode ?? Guid.Empty,
                     AlarmMessage = $"Test Alarm message {itemNumber}",
                     AlarmScene = $"Test Alarm scene {itemNumber}"
                 };

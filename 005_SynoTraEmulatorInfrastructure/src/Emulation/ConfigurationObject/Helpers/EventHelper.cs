@@ -97,6 +97,9 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers
                     EventID = s,
                     EventTypeID = item.Settings.EventTypeID,
                     EventName = item.Name,
+                    // Running since s hours ago, on media channel s.
+                    StartTime = DateTimeOffset.UtcNow.AddHours(-s),
+                    MediaChannels = [s],
                 },
                 EventDataSetAvailable = true,
                 EventDataSet = new()

@@ -11,6 +11,7 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Patcher
             // A static flag makes repeat calls no-ops. It is not synchronised across threads.
             if (IsPatched) return;
             var instance = new Harmony("GSetConfigurationObjectPatcher");
+            instance.PatchAll(typeof(GSetConfigurationObjectPatcher).Assembly);
             IsPatched = true;
         }
     }

@@ -3,6 +3,7 @@ using Ellevia.GSharedUtilitiesNET;
 using SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers;
 using SynoTra.Emulator.Infrastructure.Emulation.Helpers;
 using HarmonyLib;
+using Timer = Ellevia.GSharedUtilitiesNET.Timer;
 
 namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Patcher.Props
 {
