@@ -155,7 +155,7 @@ namespace SynoTra.Business.Core
                     {
                         // The blob bytes are copied into a managed array so they stay usable after
                         // the packet is released.
-                        eventData.EventData = eventdata?.Data.ToArray();
+                        eventData.EventData = eventdata.Data.ToArray((int)eventdata.Size);
                     }
                 }
 

@@ -606,7 +606,7 @@ namespace SynoTra.Business.Core
 				int recordNo = 0;
 				// Only the first record is read, matching MaxRecordCount = 1 in FetchEvent. The
 				// blob is copied into managed memory before the action is decoded.
-				GngSQLFieldDef eventDataDef = dataSet.FieldByName("EventData.EventData");
+				GngSQLFieldDef eventDataDef = dataSet.FieldByName("Eventdata.Eventdata");
 				GngDBIBlobFieldPtr fieldPtr;
 				dataPacket.AsBlob(out fieldPtr, recordNo, eventDataDef.FieldIndex);
 

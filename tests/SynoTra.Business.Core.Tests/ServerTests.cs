@@ -4,8 +4,10 @@ using ALVEZO.Ellevia.Wrapper.DBI;
 using ALVEZO.Ellevia.Wrapper.Licences;
 using AutoMapper;
 using Microsoft.Extensions.Logging.Abstractions;
+using System.Runtime.InteropServices;
 using MsOptions = Microsoft.Extensions.Options.Options;
 using SynoTra.Business.Core.Exceptions;
+using SynoTra.Business.Core.Models;
 using SynoTra.Business.Core.Options;
 using SynoTra.Business.Core.Profiles;
 using SynoTra.Business.Core.Services;
@@ -60,6 +62,19 @@ public class ServerTests
         Assert.False(licensing.GetLicense(TypeID.WebAPIServer, Guid.NewGuid()));
         Assert.Throws<UnlicensedException>(() => licensing.CheckIsWebAPILicensed());
         Assert.Throws<UnlicensedException>(() => licensing.CheckIsWebAPIPLCLicensed());
+    }
+
+    [Fact]
+    public void Event_data_keeps_its_whole_payload_as_GetEvents_maps_it()
+    {
+        var payload = Enumerable.Range(1, 20).Select(i => (byte)i).ToArray();
+        var pinned = GCHandle.Alloc(payload, GCHandleType.Pinned);
+        var mapper = new MapperConfiguration(c => c.AddProfile<PlcDataProfile>()).CreateMapper();
+
+        var mapped = mapper.Map<EventDataSet>(new GngPlcEventDataSet { EventData = pinned.AddrOfPinnedObject(), EventDataSize = payload.Length });
+        pinned.Free();
+
+        Assert.Equal(payload, mapped.EventData);
     }
 
     [Fact]

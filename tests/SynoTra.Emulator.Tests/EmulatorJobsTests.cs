@@ -104,6 +104,21 @@ public class EmulatorJobsTests(EmulatorFixture emulator)
     }
 
     [Fact]
+    public void EventStartedByAnActionGivesThatActionBack()
+    {
+        var events = emulator.Get<IEventsService>();
+        events.StopEvent(1);
+        emulator.Get<IActionSender>().SendAction(new StartEvent { TypeID = new() { EventTypeID = 1 }, ForeignKey = 4242 });
+        var eventID = emulator.Get<IActionReceiver>().GetEvent(-1).EventHeader.EventID;
+
+        var action = events.GetEventAction(eventID);
+        events.StopEvent(1);
+
+        Assert.Contains("\"ForeignKey\":4242", action);
+        Assert.Contains("\"EventTypeID\":1", action);
+    }
+
+    [Fact]
     public void EventSearchMatchesAllOfTwoFilters()
     {
         var search = new EventSearchCursorModel

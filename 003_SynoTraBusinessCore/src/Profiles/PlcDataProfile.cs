@@ -21,7 +21,7 @@ public class PlcDataProfile : Profile {
       // EventDataSize are ignored, so a model never writes a pointer or a size back into the
       // library record.
       CreateMap<GngPlcEventDataSet, EventDataSet>()
-        .ForMember(dest => dest.EventData, opt => opt.MapFrom(src => src.EventData != IntPtr.Zero ? src.EventData.ToArray() : Array.Empty<byte>()))
+        .ForMember(dest => dest.EventData, opt => opt.MapFrom(src => src.EventData != IntPtr.Zero ? src.EventData.ToArray(src.EventDataSize) : Array.Empty<byte>()))
         .ForMember(dest => dest.EventInt32_A, opt => opt.MapFrom(src => src.EventInt32_A))
         .ForMember(dest => dest.EventInt32_B, opt => opt.MapFrom(src => src.EventInt32_B))
         .ForMember(dest => dest.EventInt32_C, opt => opt.MapFrom(src => src.EventInt32_C))

@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 
 namespace SynoTra.Emulator.Infrastructure.Fakes;
 
@@ -32,6 +33,10 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
     /// any fetch.
     /// </summary>
     private int _endIndex = -1;
+    /// <summary>
+    /// Blobs handed out, on the pinned heap so that their pointers stay valid while the packet lives.
+    /// </summary>
+    private readonly List<byte[]> _blobs = [];
 
     /// <summary>
     /// The bookmark is the record position as 4 bytes in the machine's byte order, which is what
@@ -227,18 +232,19 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
     }
 
     /// <summary>
-    /// Minimal implementation for AsBlob.
+    /// Points at a pinned copy of the record's EventData bytes; any other column throws.
     /// </summary>
     public override bool AsBlob(out GngDBIBlobFieldPtr data, int recordIndex, long fieldIndex)
     {
         var errorMessage = $"Property {fieldIndex} of EventData is not of type {nameof(GngDBIBlobFieldPtr)}";
-        // Blob content is not emulated: the EventData column yields an empty pointer and any other
-        // column throws.
-        data = GetEventDataFieldIndex(fieldIndex, errorMessage) switch
+        var blob = GetEventDataFieldIndex(fieldIndex, errorMessage) switch
         {
-            FakesEventDataFieldIndexes.EventData => new GngDBIBlobFieldPtr(),
+            FakesEventDataFieldIndexes.EventData => GC.AllocateArray<byte>(_eventData[recordIndex].EventData?.Length ?? 0, pinned: true),
             _ => throw new ArgumentException(errorMessage),
         };
+        _eventData[recordIndex].EventData?.CopyTo(blob, 0);
+        _blobs.Add(blob);
+        data = new GngDBIBlobFieldPtr { Data = Marshal.UnsafeAddrOfPinnedArrayElement(blob, 0), Size = blob.Length };
         return true;
     }
     #endregion

@@ -87,11 +87,11 @@ namespace SynoTra.Emulator.Infrastructure.Fakes
         }
 
         /// <summary>
-        /// Returns the seed data sets only. Data sets added by StartEvent are not included.
+        /// Returns the seed data sets and those added by StartEvent.
         /// </summary>
         internal IReadOnlyCollection<EventDataSet> GetEventData()
         {
-            return EventHelper.EventDataSetItems;
+            return _eventData;
         }
 
         /// <summary>

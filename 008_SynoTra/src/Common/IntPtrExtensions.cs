@@ -5,10 +5,8 @@ namespace SynoTra.Common;
 
 public static class IntPtrExtensions 
 {
-    public static byte[] ToArray(this IntPtr ptr)
+    public static byte[] ToArray(this IntPtr ptr, int arraySize)
     {
-        int arraySize = Marshal.SizeOf(ptr);
-
         byte[] arr = new byte[arraySize];
         
         Marshal.Copy(ptr, arr, 0, arraySize);

@@ -1,5 +1,6 @@
 using ALVEZO.Ellevia.Actions;
 using ALVEZO.Ellevia.Wrapper.GServer;
+using SynoTra.Business.Core.Models;
 using SynoTra.Business.Core.Services;
 using SynoTra.Emulator.Infrastructure.Emulation.Repos;
 
@@ -28,12 +29,13 @@ public class EmulationActionSender : IActionSender
 
     /// <summary>
     /// Always reports success. The emulated PLC hears of the action, and starts or stops the event
-    /// that a StartEvent or StopEvent action names (an unknown event type throws).
+    /// that a StartEvent or StopEvent action names (an unknown event type throws). A started event
+    /// keeps the StartEvent action's bytes as its event data, as the server stores them.
     /// </summary>
     public bool SendAction(GngAction action)
     {
         _plcService.NotifyNewAction(action.ActionCode, _emulationActionRepository.Send(action));
-        if (action is ALVEZO.Ellevia.Actions.System.StartEvent { TypeID: { } startType }) _plcService.StartEvent(startType.EventTypeID);
+        if (action is ALVEZO.Ellevia.Actions.System.StartEvent { TypeID: { } startType }) _plcService.StartEvent(startType.EventTypeID, new EventDataSet { EventData = action });
         if (action is ALVEZO.Ellevia.Actions.System.StopEvent { TypeID: { } stopType }) _plcService.StopEvent(stopType.EventTypeID);
         return true;
     }

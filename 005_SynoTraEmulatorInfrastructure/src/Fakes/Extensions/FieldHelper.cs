@@ -62,15 +62,17 @@ public static class FieldHelper
     }
     
     /// <summary>
-    /// Reads the comma-separated list after "source in (". Returns null when the marker is missing.
-    /// A value that is not a number makes long.Parse throw.
+    /// Reads the comma-separated list after "source in (", else the one id after "source=" (in any
+    /// case). Returns null when both markers are missing. A value that is not a number makes
+    /// long.Parse throw.
     /// </summary>
     public static List<long>? GetIdsFromQuery(this string sqlQuery, string source)
     {
-        var idsString = sqlQuery.Split($"{source} in (", StringSplitOptions.None).ElementAtOrDefault(1);
-        
-        return idsString?.Split(")", StringSplitOptions.None)[0]
-            .Split(", ")
+        var idsString = sqlQuery.Split($"{source} in (", StringSplitOptions.None).ElementAtOrDefault(1)?.Split(")", StringSplitOptions.None)[0];
+        var equals = sqlQuery.IndexOf($"{source}=", StringComparison.OrdinalIgnoreCase);
+        idsString ??= equals < 0 ? null : sqlQuery[(equals + source.Length + 1)..].Split(' ')[0];
+
+        return idsString?.Split(", ")
             .Select(x => long.Parse(x))
             .ToList();
     }
