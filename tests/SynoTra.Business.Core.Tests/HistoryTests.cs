@@ -70,6 +70,23 @@ public class HistoryTests
     }
 
     [Fact]
+    public async Task Waiters_registering_at_once_are_all_released()
+    {
+        using var history = NewHistory(persistent: false);
+        using var barrier = new Barrier(8);
+        var registering = Enumerable.Range(0, 8).Select(_ => Task.Run(() =>
+        {
+            barrier.SignalAndWait();
+            return Enumerable.Range(0, 100).SelectMany(_ => new[] { history.WaitForNextEvent(), history.WaitForNextAction() }).ToArray();
+        }));
+        var waiters = (await Task.WhenAll(registering)).SelectMany(w => w).ToArray();
+
+        history.AddEvent("{}", GngPlcEventNotificationType.ST_Start);
+        history.AddAction("{}");
+        await Task.WhenAll(waiters).WaitAsync(TimeSpan.FromSeconds(10));
+    }
+
+    [Fact]
     public void Index_writer_value_is_read_back_by_index_reader()
     {
         using (var writer = new IndexWriter("WriterTest"))

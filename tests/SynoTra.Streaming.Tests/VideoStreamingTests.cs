@@ -13,8 +13,8 @@ using SynoTra.Tests;
 namespace SynoTra.Streaming.Tests;
 
 /// <summary>
-/// The program in emulator mode with one file channel (an H.264 file made by Debian's ffmpeg, which
-/// starts each frame with an AUD) and RTSP on 127.0.0.1.
+/// The program in emulator mode with one file channel (an H.264 file made by Debian's ffmpeg: no
+/// AUD, one key frame) and RTSP on 127.0.0.1.
 /// </summary>
 public sealed class StreamingFixture : IDisposable
 {
@@ -25,7 +25,7 @@ public sealed class StreamingFixture : IDisposable
     public StreamingFixture()
     {
         var file = Path.Combine(_dir, "testsrc.h264");
-        Run("ffmpeg", $"-v error -f lavfi -i testsrc=size=320x240:rate=25 -t 8 -c:v libx264 -g 25 -bf 0 -pix_fmt yuv420p -bsf:v h264_metadata=aud=insert {file}");
+        Run("ffmpeg", $"-v error -f lavfi -i testsrc=size=320x240:rate=25 -t 8 -c:v libx264 -bf 0 -pix_fmt yuv420p {file}");
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         RtspPort = ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -150,6 +150,7 @@ public class VideoStreamingTests(StreamingFixture fixture) : IClassFixture<Strea
     [Theory]
     [InlineData(StreamingFixture.FileChannel, "not-a-token", HttpStatusCode.Unauthorized)]
     [InlineData("4711", null, HttpStatusCode.NotFound)]
+    [InlineData("101", null, HttpStatusCode.NotFound)]
     public async Task WrongTokenOrChannel_IsRefused(string channel, string token, HttpStatusCode status)
     {
         var error = await Assert.ThrowsAsync<WebSocketException>(() => OpenAsync($"MediaChannelIdentifier={channel}&Format=H26x", token ?? fixture.Token));

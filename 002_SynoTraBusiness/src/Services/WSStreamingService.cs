@@ -25,6 +25,7 @@ namespace SynoTra.Business.Services
         private WebSocketConnection _webSocketConnection;
         private GngMediaPlayer.IMP4Stream? _mp4Stream = null;
         private Alvezo.Video.MP4Stream? _mp4 = null;
+        private H26xCodec? _h26xCodec;
         private bool _isMP4;
 
         /// <summary>
@@ -283,7 +284,8 @@ namespace SynoTra.Business.Services
             }
             else
             {
-                var h26xCodec = H26x.TryGetCodec(frame.Data.Span);
+                // Like the Mp4 branch, the codec is detected once, from the first frame.
+                var h26xCodec = _h26xCodec ??= H26x.TryGetCodec(frame.Data.Span);
 
                 // Frames whose SEI insertion fails are silently not sent.
                 if (H26xSEI.TryInsert(h26xCodec, frame.Data.Span, info, out byte[] content))

@@ -92,9 +92,7 @@ namespace SynoTra.Business.Core.Services
         public async Task WaitForNextEvent()
         {
             TaskCompletionSource taskCompleted = new(TaskCreationOptions.RunContinuationsAsynchronously);
-            // The queue is read before Interlocked.Exchange, so two waiters registering at once
-            // can overwrite each other and one may never be released.
-            Interlocked.Exchange(ref _actionWaiterListItemsEvents, _actionWaiterListItemsEvents.Enqueue(taskCompleted));
+            ImmutableInterlocked.Enqueue(ref _actionWaiterListItemsEvents, taskCompleted);
             await taskCompleted.Task;
         }
 
@@ -102,7 +100,7 @@ namespace SynoTra.Business.Core.Services
         public async Task WaitForNextAction()
         {
             TaskCompletionSource taskCompleted = new(TaskCreationOptions.RunContinuationsAsynchronously);
-            Interlocked.Exchange(ref _actionWaiterListItemsActions, _actionWaiterListItemsActions.Enqueue(taskCompleted));
+            ImmutableInterlocked.Enqueue(ref _actionWaiterListItemsActions, taskCompleted);
             await taskCompleted.Task;
         }
 

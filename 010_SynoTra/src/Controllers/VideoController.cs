@@ -81,10 +81,12 @@ public class VideoController : ControllerBase
         ResourceConsumer? consumer = null;
         if (fileChannel == null)
         {
-            var channel = _serverConnection.GetSetup().FindMediaChannel(streamOpen.MediaChannelIdentifier)
+            var setup = _serverConnection.GetSetup();
+            var channel = (streamOpen.IsGlobalNumber ? setup.FindMediaChannel(streamOpen.MediaChannelIdentifier)
+                : setup?.MediaChannels.FirstOrDefault(c => c.MappedID.ToString() == streamOpen.MediaChannelIdentifier))
                 ?? throw new ResourceNotFoundException($"media channel {streamOpen.MediaChannelIdentifier} not found");
-            var allowed = live ? _userRightsService.IsAllowed_LiveViewing(user.User, streamOpen.MediaChannelIdentifier)
-                : _userRightsService.IsAllowed_DatabaseViewing(user.User, streamOpen.MediaChannelIdentifier);
+            var allowed = live ? _userRightsService.IsAllowed_LiveViewing(user.User, channel.MappedID.ToString())
+                : _userRightsService.IsAllowed_DatabaseViewing(user.User, channel.MappedID.ToString());
             if (!allowed)
                 throw new PermissionDeniedException($"{user.User} may not view media channel {streamOpen.MediaChannelIdentifier}");
             consumer = new ResourceConsumer(Guid.NewGuid(), user.RemoteIpAddress, user.User, DateTimeOffset.Now);

@@ -30,6 +30,7 @@ namespace SynoTra.Business.Stream.Services
     private readonly MediaStreamStatisticService _statistic = new("RTSP");
     private readonly SemaphoreSlim _sendLock = new(1, 1);
     private readonly TaskCompletionSource<Frame> _firstKeyFrame = new(TaskCreationOptions.RunContinuationsAsynchronously);
+    private readonly TaskCompletionSource _play = new(TaskCreationOptions.RunContinuationsAsynchronously);
     private readonly uint _ssrc = (uint)Random.Shared.Next();
     private readonly string _session = Random.Shared.NextInt64().ToString("X");
     private System.IO.Stream? _stream;
@@ -106,6 +107,7 @@ namespace SynoTra.Business.Stream.Services
             case "PLAY":
               _playing = true;
               await ReplyAsync(cseq, "200 OK", $"Session: {_session}\r\nRange: npt=0.000-\r\n", cancellationToken);
+              _play.TrySetResult();
               break;
             case "PAUSE":
               _playing = false;
@@ -127,6 +129,7 @@ namespace SynoTra.Business.Stream.Services
       finally
       {
         _playing = false;
+        _play.TrySetResult();
         if (opened)
           StopStreamCb?.Invoke();
         _fileChannel?.Stop();
@@ -138,6 +141,9 @@ namespace SynoTra.Business.Stream.Services
       // The SDP is built from this frame later, so it keeps a copy of the data.
       if (frame.Info.KeyFrame)
         _firstKeyFrame.TrySetResult(new Frame { Info = frame.Info, Data = frame.Data.ToArray() });
+      // A file plays from its first picture at PLAY: its playback waits here until then.
+      if (_fileChannel != null)
+        await _play.Task;
       if (!_playing || (!_sentKeyFrame && !frame.Info.KeyFrame) || frame.Info.CodecType is not (CodecType.H264 or CodecType.H265))
         return;
       _sentKeyFrame = true;
