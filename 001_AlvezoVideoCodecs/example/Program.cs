@@ -10,7 +10,24 @@ if (args.Length < 2)
 }
 if (!AVCodecsDll.StartUp()) return 1;
 
-var data = AVUtils.ReadH26xToMemoryAndSplitIntoFrames(args[0], out var info, out var codec, out var pictures);
+H26xInfo info;
+CodecType codec;
+List<(int offset, int size)> pictures;
+byte[] data;
+try
+{
+    data = AVUtils.ReadH26xToMemoryAndSplitIntoFrames(args[0], out info, out codec, out pictures);
+}
+catch (Exception e) when (e is IOException or UnauthorizedAccessException)
+{
+    Console.Error.WriteLine($"{args[0]}: {e.Message}");
+    return 1;
+}
+if (data.Length == 0)
+{
+    Console.Error.WriteLine($"{args[0]}: no H.264 or H.265 stream found");
+    return 1;
+}
 using var decoder = new VideoDecoder();
 using var resizer = new VideoResizeAndConvert(info.width / 2, info.height / 2, FrameFormat.YV12);
 using var encoder = new VideoEncoder();
@@ -25,12 +42,23 @@ long time = 0;
 foreach (var (offset, size) in pictures)
 {
     decoder.Push(data.AsSpan(offset, size));
-    if (decoder.Pop(out var frame) != 0 || resizer.Execute(frame, out var small) != 0) continue;
-    int n = encoder.Encode(small, encoded);
-    if (n <= 0) continue;
-    fragmenter.Push(encoded.AsSpan(0, n), time, $"{{\"time\":{time}}}");
-    mp4.Write(fragment, 0, fragmenter.Read(ref fragment));
-    time += 40;
+    PopAll();
 }
+// An empty push drains the decoder of the pictures it still holds (B-frames reorder).
+decoder.Push(ReadOnlySpan<byte>.Empty);
+PopAll();
 Console.WriteLine($"{args[0]}: {pictures.Count} pictures {info.width}x{info.height} -> {args[1]}: {time / 40} pictures {info.width / 2}x{info.height / 2}");
 return 0;
+
+void PopAll()
+{
+    while (decoder.Pop(out var frame) == 0)
+    {
+        if (resizer.Execute(frame, out var small) != 0) continue;
+        int n = encoder.Encode(small, encoded);
+        if (n <= 0) continue;
+        fragmenter.Push(encoded.AsSpan(0, n), time, $"{{\"time\":{time}}}");
+        mp4.Write(fragment, 0, fragmenter.Read(ref fragment));
+        time += 40;
+    }
+}

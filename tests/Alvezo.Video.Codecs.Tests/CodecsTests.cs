@@ -125,6 +125,17 @@ public class CodecsTests(Media media)
         Assert.Equal(meta, json);
     }
 
+    [Fact]
+    public void ExampleWritesEveryPictureOfAStreamWithBFramesAndRefusesAMissingFile()
+    {
+        media.Run("ffmpeg", "-v error -y -f lavfi -i testsrc=size=320x240:rate=25 -t 1 -c:v libx264 -bf 2 -g 12 -pix_fmt yuv420p b.h264");
+        var example = System.Reflection.Assembly.Load("Alvezo.Video.Codecs.Example").EntryPoint;
+
+        Assert.Equal(0, example.Invoke(null, [new[] { media["b.h264"], media["b.mp4"] }]));
+        Assert.Equal("160,120,25", media.Run("ffprobe", "-v error -count_frames -show_entries stream=width,height,nb_read_frames -of csv=p=0 b.mp4").Trim());
+        Assert.Equal(1, example.Invoke(null, [new[] { media["none.h264"], media["none.mp4"] }]));
+    }
+
     [Theory]
     [InlineData("t264.h264", CodecType.H264, 50)]
     [InlineData("t265.h265", CodecType.H265, 25)]
