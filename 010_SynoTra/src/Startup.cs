@@ -486,10 +486,6 @@ public partial class Startup
             options.JsonSerializerOptions.PropertyNamingPolicy = JsonNamingPolicy.CamelCase;
         });
 
-        // A model property is required where it says [Required]: the code was not written for the
-        // nullable annotations it is built with (an empty search cursor means the first page).
-        services.Configure<MvcOptions>(options => options.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true);
-
         CoreModule.ConfigureOptions(services, configuration);
     }
 

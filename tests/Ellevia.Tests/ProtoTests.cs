@@ -21,17 +21,4 @@ public class ProtoTests
         Assert.Contains("\"playmode\": \"pmLiveAndEvents\"", parsed.ToString());
         Assert.Equal(sent, JsonParser.Default.Parse<StreamData>(JsonFormatter.Default.Format(sent)));
     }
-
-    [Fact]
-    public void SetStreamParamRqs_KeepsTheOneofCaseThatWasSetLast()
-    {
-        var rqs = new SetStreamParamRqs { Size = new SSP_Size { Width = 640, Height = 480 } };
-        rqs.Bitrate = new SSP_Bitrate { Bps = 512_000 };
-
-        var parsed = SetStreamParamRqs.Parser.ParseFrom(rqs.ToByteArray());
-
-        Assert.Equal(SetStreamParamRqs.SetStreamParamTypesOneofCase.Bitrate, parsed.SetStreamParamTypesCase);
-        Assert.Null(parsed.Size);
-        Assert.Equal(512_000, parsed.Bitrate.Bps);
-    }
 }

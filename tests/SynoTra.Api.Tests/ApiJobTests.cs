@@ -90,7 +90,7 @@ public class ApiJobTests(ApiFixture fixture) : IClassFixture<ApiFixture>
     }
 
     [Fact]
-    public async Task Events_StartedAndStoppedByAction_AreReadByIndexAndSearched()
+    public async Task Events_StartedAndStoppedByAction_AreReadByIndex()
     {
         Assert.Equal(HttpStatusCode.OK, await PostAsync("Media/PLC/Actions/System/StartEvent", new { typeID = new { eventTypeID = 4 } }));
         var started = await GetJsonAsync("Media/PLC/Events/-1");
@@ -101,10 +101,6 @@ public class ApiJobTests(ApiFixture fixture) : IClassFixture<ApiFixture>
         Assert.Equal((4, 1), (header.GetProperty("EventTypeID").GetInt64(), started.GetProperty("EventAsJson").GetProperty("NotificationType").GetInt32()));
         Assert.Equal(2, stopped.GetProperty("EventAsJson").GetProperty("NotificationType").GetInt32());
         Assert.Equal(header.GetProperty("EventID").GetInt64(), stopped.GetProperty("EventAsJson").GetProperty("Event").GetProperty("EventID").GetInt64());
-
-        var search = new { from = DateTimeOffset.UtcNow.AddDays(-1), to = DateTimeOffset.UtcNow, eventTypeIDs = new[] { 2, 3 }, mediaChannelIDs = new[] { 2 } };
-        var found = await (await _client.PostAsJsonAsync("/api/1/Media/PLC/Events/Search", search)).Content.ReadFromJsonAsync<JsonElement>();
-        Assert.Equal([2], found.GetProperty("pagedItems").EnumerateArray().Select(e => e.GetProperty("eventTypeID").GetInt32()));
 
         Assert.Equal(HttpStatusCode.NotFound, await PostAsync("Media/PLC/Actions/System/StartEvent", new { typeID = new { eventTypeID = 99 } }));
     }

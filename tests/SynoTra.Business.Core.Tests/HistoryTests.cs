@@ -93,8 +93,12 @@ public class HistoryTests
         {
             writer.WriteIndex(1234);
             writer.WriteIndex(99);
+            Assert.True(SpinWait.SpinUntil(() => new IndexReader("WriterTest").CurrentIndex() == 99, 5000));
+            // A deleted index file is written anew.
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "G-Core Web API Service", "WriterTestLastIndex.config"));
+            writer.WriteIndex(7);
         }
 
-        Assert.Equal(99, new IndexReader("WriterTest").CurrentIndex());
+        Assert.Equal(7, new IndexReader("WriterTest").CurrentIndex());
     }
 }

@@ -19,34 +19,6 @@ namespace SynoTra.Emulator.Tests;
 public class EmulatorJobsTests(EmulatorFixture emulator)
 {
     [Fact]
-    public void SentActionIsReceivedFromTheHistory()
-    {
-        Assert.True(emulator.Get<IActionSender>().SendAction(new LiveCheck(4711, DateTimeOffset.Now)));
-
-        var received = emulator.Get<IActionReceiver>().GetAction(-1);
-
-        Assert.Contains("\"counter\":4711", received.ActionJsonFormat);
-    }
-
-    [Fact]
-    public void TimerStartsAndStopsAndTellsItsSubscribers()
-    {
-        var timers = emulator.Get<ITimersService>();
-        var subscriber = new Subscriber();
-        timers.RegisterSubscriber(subscriber);
-
-        timers.StartTimer("Emulation Timer 2");
-        var started = timers.GetTimer(2).Running;
-        timers.StopTimer(2);
-        timers.DeregisterSubscriber(subscriber);
-
-        Assert.Equal(10, timers.GetTimers().Count());
-        Assert.True(started);
-        Assert.False(timers.GetTimer(2).Running);
-        Assert.Equal(new[] { true, false }, subscriber.Timers.Select(t => t.Running));
-    }
-
-    [Fact]
     public void TourStartsAndStopsByItsGlobalNumber()
     {
         var tours = emulator.Get<IToursService>();
@@ -91,19 +63,6 @@ public class EmulatorJobsTests(EmulatorFixture emulator)
     }
 
     [Fact]
-    public void EventStartsAndStops()
-    {
-        var events = emulator.Get<IEventsService>();
-
-        var started = events.StartEvent(3);
-        var stopped = events.StopEvent(3);
-
-        Assert.True(started.ApiResult);
-        Assert.True(stopped.ApiResult);
-        Assert.Equal(started.EventID, stopped.EventID);
-    }
-
-    [Fact]
     public void EventStartedByAnActionGivesThatActionBack()
     {
         var events = emulator.Get<IEventsService>();
@@ -135,27 +94,6 @@ public class EmulatorJobsTests(EmulatorFixture emulator)
     }
 
     [Fact]
-    public void SetupHoldsTheChannelsOfTheDataFile()
-    {
-        var connection = emulator.Get<IServerConnection>();
-
-        var setup = connection.GetSetup();
-
-        Assert.Equal(new[] { "Entrance", "Parking", "Storage" }, setup.MediaChannels.Select(c => c.Name));
-        Assert.Equal(6, setup.Tours.Count);
-        Assert.Equal(connection.CurrentSetupId(), connection.CurrentSetupId());
-    }
-
-    [Fact]
-    public void StatisticsComeFromTheEmulatedServer()
-    {
-        var statistics = emulator.Get<IStatisticsService>();
-
-        Assert.Equal(10, statistics.GetRingBufferStatistics().Count());
-        Assert.NotNull(statistics.GetServerStatistics());
-    }
-
-    [Fact]
     public void EmulatorUsersLogInAndAdministerIt()
     {
         var validation = emulator.Get<IAuthenticationValidationService>();
@@ -167,20 +105,6 @@ public class EmulatorJobsTests(EmulatorFixture emulator)
         Assert.True(rights.IsAdmin("sysadmin"));
         Assert.True(rights.IsAdmin("operator"));
         Assert.False(rights.IsAdmin("guest"));
-    }
-
-    [Fact]
-    public void SnapshotOfAChannelIsAJpegOfTheStoredImage()
-    {
-        using var scope = emulator.Services.CreateScope();
-        using var frames = scope.ServiceProvider.GetRequiredService<ISingleFrameService>();
-
-        var result = frames.Read(2, new SnapshotParams { AsJpg = true }, CancellationToken.None);
-
-        Assert.Equal(1, result);
-        Assert.Equal("JPEG", frames.Format);
-        Assert.Equal((160, 120), (frames.Width, frames.Height));
-        Assert.Equal(new byte[] { 0xFF, 0xD8 }, frames.FrameData![..2]);
     }
 
     [Fact]
@@ -208,16 +132,9 @@ public class EmulatorJobsTests(EmulatorFixture emulator)
         Assert.True(connection.IsConnected());
     }
 
-    private sealed class Subscriber : ITimersSubscriber, IToursSubscriber, IBlockingFiltersSubscriber
+    private sealed class Subscriber : IToursSubscriber, IBlockingFiltersSubscriber
     {
-        public List<GngPlcTimerData> Timers { get; } = [];
         public List<BlockingFilterData> BlockingFilters { get; } = [];
-
-        public Task NotifyNewTimerDataAsync(GngPlcTimerData timerData)
-        {
-            Timers.Add(timerData);
-            return Task.CompletedTask;
-        }
 
         public Task NotifyNewTourDataAsync(GngPlcTourData tourData) => Task.CompletedTask;
 

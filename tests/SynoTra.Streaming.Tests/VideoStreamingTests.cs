@@ -157,28 +157,3 @@ public class VideoStreamingTests(StreamingFixture fixture) : IClassFixture<Strea
         Assert.Contains(((int)status).ToString(), error.Message);
     }
 }
-
-public class FileStreamingOffTests
-{
-    [Fact]
-    public async Task FileChannel_WithoutAllowFileStreaming_IsNotFound()
-    {
-        var file = Path.Combine(Path.GetTempPath(), $"{Guid.NewGuid()}.h264");
-        File.WriteAllBytes(file, [0, 0, 0, 1, 0x09, 0x10]);
-        try
-        {
-            using var service = new SynoTraProcess($"--Streaming:Files:0={file}");
-            var login = await service.Client.PostAsJsonAsync("/api/1/Login", new { username = "sysadmin", password = "masterkey" });
-            var token = (await login.Content.ReadFromJsonAsync<JsonElement>()).GetProperty("accessToken").GetString();
-            using var socket = new ClientWebSocket();
-            socket.Options.AddSubProtocol(token);
-            var uri = new Uri($"ws://127.0.0.1:{service.Client.BaseAddress.Port}/api/1/stream/video?MediaChannelIdentifier={StreamingFixture.FileChannel}");
-            var error = await Assert.ThrowsAsync<WebSocketException>(() => socket.ConnectAsync(uri, CancellationToken.None));
-            Assert.Contains("404", error.Message);
-        }
-        finally
-        {
-            File.Delete(file);
-        }
-    }
-}

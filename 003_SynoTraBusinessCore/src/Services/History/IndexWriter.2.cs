@@ -52,6 +52,9 @@ public partial class IndexWriter : IDisposable
     private StreamWriter GetFile()
     {
         var fileName = IndexDirectoryPath.IndexPath(_prefix);
+        // When the file is missing (for example deleted), the cached writer is dropped so a new
+        // file is written.
+        if (!File.Exists(fileName)) { _writer?.Dispose(); _writer = null; }
         EnsureDirectoryAndFileCreated(fileName);
         AssignStreamWriter(fileName);
         return _writer;

@@ -37,7 +37,6 @@ namespace SynoTra.Controllers.Media
         /// instance fills each one depends on how the container resolves them.
         /// </summary>
         private readonly IActionReceiver _eventReceiver;
-        private readonly SynoTra.Business.Core.IEventsService _eventsService;
         private JsonSerializerOptions _jsonOptions;
         /// <summary>
         /// The default route value of -1 is used when no index is given. It is the starting point
@@ -45,9 +44,8 @@ namespace SynoTra.Controllers.Media
         /// </summary>
         private const long InvalidIndex = -1;
 
-        public PLCActionsEventsController(IActionReceiver actionReceiver, IActionReceiver eventReceiver, SynoTra.Business.Core.IEventsService eventsService)
+        public PLCActionsEventsController(IActionReceiver actionReceiver, IActionReceiver eventReceiver)
         {
-            _eventsService = eventsService;
             _actionReceiver = actionReceiver;
             _eventReceiver = eventReceiver;
             _jsonOptions = new JsonSerializerOptions
@@ -109,16 +107,6 @@ namespace SynoTra.Controllers.Media
             // The property name used here is EventAsJson, while actions use ActionJsonFormat.
             // Clients see different keys for the two kinds of item.
             return Content(Encapsulate(itemDetails.Index, "EventAsJson", itemDetails.EventAsJson), "application/json");
-        }
-
-        /// <summary>
-        /// Search events
-        /// </summary>
-        /// <remarks>A POST request, as a GET request's body is not shown in the swagger documentation.</remarks>
-        [HttpPost("Events/Search"), SwaggerOperation(Summary = "Search events", OperationId = "SearchEvents")]
-        public SynoTra.Common.CursorPageResult<EventHeader> SearchEvents([FromBody] EventSearchCursorModel searchCursorModel)
-        {
-            return _eventsService.SearchEvents(searchCursorModel);
         }
 
         /// <summary>
