@@ -133,7 +133,14 @@ namespace Certes.Acme
     {
         public string Token => token;
         public string KeyAuthz => ((Key)ctx.AccountKey).KeyAuthorization(token);
-        public async Task<Challenge> Validate() => Json.Read<Challenge>((await ctx.Post(location, new JsonObject())).Body);
+        private bool _validating;
+        /// <summary>Asks for the validation once; later calls get the challenge's current state, as an ACME server answers for a challenge already being processed.</summary>
+        public async Task<Challenge> Validate()
+        {
+            var payload = _validating ? null : new JsonObject();
+            _validating = true;
+            return Json.Read<Challenge>((await ctx.Post(location, payload)).Body);
+        }
         public async Task<Challenge> Resource() => Json.Read<Challenge>((await ctx.Post(location, null)).Body);
     }
 }

@@ -54,6 +54,7 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
                 var installed = Assert.Single(Installed());
                 Assert.True(installed.HasPrivateKey);
                 Assert.Equal(installed.Thumbprint, await PresentedThumbprint(port + 1));
+                Assert.StartsWith("-----BEGIN CERTIFICATE-----", await client.GetStringAsync($"http://127.0.0.1:{port}/api/1/Acme/{pebble.Email}?url={_domain}"));
             });
         }
         finally
