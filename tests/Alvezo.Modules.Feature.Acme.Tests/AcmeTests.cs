@@ -67,18 +67,25 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
     public async Task JobRenewsExpiringCertificateAndLeavesFreshOne()
     {
         var expiring = Install(SelfSigned(days: 10));
-        var config = new ConfigurationBuilder().AddInMemoryCollection(Settings(("LetsEncrypt:active", "true"))).Build();
+        var port = FreePort();
+        var settings = Settings(("LetsEncrypt:active", "true"), ("Kestrel:Endpoints:Https:Url", $"https://127.0.0.1:{port + 1}"), ("HttpsInlineCertStore:Certificate:Subject", _domain));
+        var config = new ConfigurationBuilder().AddInMemoryCollection(settings).Build();
         try
         {
-            await NewJob(config).Execute(null);
+            await RunHostAsync(port, settings, async _ =>
+            {
+                Assert.Equal(expiring.Thumbprint, await PresentedThumbprint(port + 1));
+                await NewJob(config).Execute(null);
 
-            var renewed = Assert.Single(Installed());
-            Assert.NotEqual(expiring.Thumbprint, renewed.Thumbprint);
-            Assert.Contains("Pebble", renewed.Issuer);
+                var renewed = Assert.Single(Installed());
+                Assert.NotEqual(expiring.Thumbprint, renewed.Thumbprint);
+                Assert.Contains("Pebble", renewed.Issuer);
+                Assert.Equal(renewed.Thumbprint, await PresentedThumbprint(port + 1));
 
-            await NewJob(config).Execute(null);
+                await NewJob(config).Execute(null);
 
-            Assert.Equal(renewed.Thumbprint, Assert.Single(Installed()).Thumbprint);
+                Assert.Equal(renewed.Thumbprint, Assert.Single(Installed()).Thumbprint);
+            });
         }
         finally
         {

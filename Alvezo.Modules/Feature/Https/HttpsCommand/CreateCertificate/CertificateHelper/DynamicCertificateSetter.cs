@@ -18,9 +18,7 @@ internal class DynamicCertificateSetter(IConfiguration configuration) : IDynamic
 {
     public const string Section = "HttpsInlineCertStore:Certificate";
 
-    private X509Certificate2? _certificate;
-
-    public X509Certificate2? Certificate => _certificate ??= Load();
+    public X509Certificate2? Certificate => Load();
 
     private X509Certificate2? Load()
     {
