@@ -1,5 +1,6 @@
 using Alvezo.Shared.Modules.Interfaces;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using Serilog;
 using Serilog.Extensions.Logging;
 using Serilog.Settings.Configuration;
@@ -26,6 +27,7 @@ public class FeatureSerilog : IMainBase
             .ReadFrom.Configuration(serviceConfiguration.Configuration)
             .CreateLogger();
 
+        serviceConfiguration.Services.AddLogging(loggingBuilder => loggingBuilder.ClearProviders());
         // dispose: true lets the logging provider dispose the logger, flushing sinks when the
         // service provider shuts down.
         serviceConfiguration.Services.AddLogging(loggingBuilder =>

@@ -16,6 +16,7 @@ public class FeatureSerilogTests
             .AddModule<FeatureSerilog>()
             .ConfigureServices(c =>
             {
+                Assert.Single(c.ApplicationServices.GetServices<ILoggerProvider>());
                 var logger = c.ApplicationServices.GetRequiredService<ILogger<FeatureSerilogTests>>();
                 logger.LogWarning("probe {Kind}", "warning");
                 logger.LogDebug("probe debug");
