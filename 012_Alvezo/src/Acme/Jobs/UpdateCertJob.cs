@@ -334,8 +334,8 @@ namespace Acme.Jobs
         }
 
         /// <summary>
-        /// With restart disabled nothing happens here, and the new certificate exists only in the
-        /// store.
+        /// With restart disabled nothing happens here: the HTTPS endpoint takes the new certificate
+        /// from the store.
         /// </summary>
         private async Task SetNewCertificateOrRestart(X509Certificate2 newListenCertificate)
         {
