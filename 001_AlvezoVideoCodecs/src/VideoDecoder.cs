@@ -14,7 +14,7 @@ namespace Alvezo.Video.Codecs
         public static bool HasExifData(string jpgFile)
         {
             //another method to detect if file contains EXIF data
-            using FileStream fs = new FileStream(jpgFile, FileMode.Open);
+            using FileStream fs = new FileStream(jpgFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             byte[] filebytes = new byte[4096];
             // Read never returns a negative count, so a short file is checked against zeros left
             // in the buffer.
