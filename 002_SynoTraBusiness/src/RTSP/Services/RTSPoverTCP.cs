@@ -84,8 +84,18 @@ public class RTSPoverTCP : BackgroundService
                 var c = Task.Factory.StartNew(async () =>
                 {
                     var streamingId = _streams.Add(rtspStreamer);
-                    await rtspStreamer.HandleRtspClientAsync(client, null, cancellationToken);
-                    _streams.Remove(streamingId);
+                    try
+                    {
+                        await rtspStreamer.HandleRtspClientAsync(client, null, cancellationToken);
+                    }
+                    catch (Exception ex)
+                    {
+                        _logger.LogError(ex.Message);
+                    }
+                    finally
+                    {
+                        _streams.Remove(streamingId);
+                    }
                 }, TaskCreationOptions.LongRunning);
 
                 streamingClients.Add(c, rtspStreamer);
