@@ -106,6 +106,7 @@ namespace SynoTra.Business.Services
         /// </summary>
         private void StreamOpenProvider_StopStreamCb()
         {
+            _playerCts?.Cancel();
             lock (_lock)
             {
                 if (_streamer != null)
@@ -131,6 +132,7 @@ namespace SynoTra.Business.Services
 
         private uint _skipInSeconds;
         private Task? player;
+        private CancellationTokenSource? _playerCts;
         /// <summary>
         /// Holds at most four pending step requests. If the client asks faster than the worker
         /// advances, the oldest requests are dropped, so a burst of clicks never queues more than
@@ -169,25 +171,60 @@ namespace SynoTra.Business.Services
             // Each new playback resets the step to the request's StepInSeconds, with 0 when none
             // is given.
             _skipInSeconds = fetchParams.StepInSeconds ?? 0;
+            var streamer = _streamer;
 
-            if (_streamer!.PlaySnippet(ref start, ref end, _skipInSeconds, fetchParams.MaxRecordCount, fetchParams.MaxTransferSize))
+            try
             {
-                while (!cancellationToken.IsCancellationRequested)
+                bool playing;
+                lock (_lock)
                 {
-                    if (waitForNextCmd)
+                    playing = streamer != null && _streamer == streamer && !cancellationToken.IsCancellationRequested
+                        && streamer.PlaySnippet(ref start, ref end, _skipInSeconds, fetchParams.MaxRecordCount, fetchParams.MaxTransferSize);
+                }
+                if (playing)
+                {
+                    while (!cancellationToken.IsCancellationRequested)
                     {
-                        await _nextPacketChannel.Reader.ReadAsync(cancellationToken);
-                    }
+                        if (waitForNextCmd)
+                        {
+                            await _nextPacketChannel.Reader.ReadAsync(cancellationToken);
+                        }
 
-                    if (!_streamer.NextSnippet(_skipInSeconds))
-                    {
-                        OnStreamState(Ellevia.StreamState.EndOfStream);
-                        break;
+                        bool more;
+                        lock (_lock)
+                        {
+                            if (_streamer != streamer)
+                            {
+                                break;
+                            }
+                            more = streamer!.NextSnippet(_skipInSeconds);
+                        }
+                        if (!more)
+                        {
+                            OnStreamState(Ellevia.StreamState.EndOfStream);
+                            break;
+                        }
                     }
                 }
             }
-            _streamer?.CloseSnippet();
-            await _writer.OnStreamState(Stream.Models.StreamState.Stopped);
+            catch (OperationCanceledException)
+            {
+            }
+            catch (Exception ex)
+            {
+                _logger.LogError(ex, "PlayerWorker");
+            }
+            finally
+            {
+                lock (_lock)
+                {
+                    if (streamer != null && _streamer == streamer)
+                    {
+                        streamer.CloseSnippet();
+                    }
+                }
+                await _writer.OnStreamState(Stream.Models.StreamState.Stopped);
+            }
         }
 
         private int _dbStreamDelay;
@@ -202,7 +239,9 @@ namespace SynoTra.Business.Services
             var waitForNextCmd = fetchParams.End == null;
             // Runs on the thread pool so the open callback returns at once. True is returned
             // before PlaySnippet has run, so its failure only shows up as a Stopped state.
-            player = Task.Run(() => PlayerWorker(fetchParams, start, end, waitForNextCmd, cancellationToken));
+            _playerCts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
+            var playerToken = _playerCts.Token;
+            player = Task.Run(() => PlayerWorker(fetchParams, start, end, waitForNextCmd, playerToken));
             return true;
         }
 
@@ -246,11 +285,15 @@ namespace SynoTra.Business.Services
                 return false;
             }
 
-            if (_streamer != null)
+            _playerCts?.Cancel();
+            lock (_lock)
             {
-                _streamer.Stop();
-                _streamer.ReleaseComObject();
-                _streamer = null;
+                if (_streamer != null)
+                {
+                    _streamer.Stop();
+                    _streamer.ReleaseComObject();
+                    _streamer = null;
+                }
             }
 
             try
