@@ -365,7 +365,14 @@ namespace SynoTra.Business.Services
             catch (Exception)
             {
                 resp.Result = StreamingErrorCode.InvalidMessage;
-                await _webSocketConnection.SendAsync(JsonSerializer.Serialize(resp), CancellationToken.None);
+                try
+                {
+                    await _webSocketConnection.SendAsync(JsonSerializer.Serialize(resp), CancellationToken.None);
+                }
+                catch (Exception ex)
+                {
+                    _logger.LogError(ex, "_websocketConnetion_OnText");
+                }
             }
         }
 
