@@ -24,6 +24,7 @@ public class GngPlcEventDataSetExt : GngPlcEventDataSet
         // object is disposed.
         set
         {
+            if (_eventDataHandle.IsAllocated) _eventDataHandle.Free();
             _eventDataArray = value;
             _eventDataHandle = GCHandle.Alloc(_eventDataArray, GCHandleType.Pinned);
             
