@@ -55,21 +55,29 @@ namespace SynoTra.Business.Core
 
         public bool Valid => _refCountedObject != null;
 
-        public int AddRef() => Interlocked.Increment(ref _refCounter);
+        public int AddRef()
+        {
+            lock (_sync)
+                return Interlocked.Increment(ref _refCounter);
+        }
 
         public int Release()
         {
             // Only the caller that brings the count to zero disposes; Exchange keeps a second
             // Dispose from happening even if the count later moves again.
-            var refCount = Interlocked.Decrement(ref _refCounter);
-            if (refCount == 0)
-                Interlocked.Exchange(ref _refCountedObject, null)?.Dispose();
-            return refCount;
+            lock (_sync)
+            {
+                var refCount = Interlocked.Decrement(ref _refCounter);
+                if (refCount == 0)
+                    Interlocked.Exchange(ref _refCountedObject, null)?.Dispose();
+                return refCount;
+            }
         }
 
         public T Pointer => _refCountedObject;
 
         private int _refCounter = 0;
+        private readonly object _sync = new object();
         private T _refCountedObject;
     }
 
