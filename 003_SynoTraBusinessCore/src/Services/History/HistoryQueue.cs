@@ -45,7 +45,7 @@ namespace SynoTra.Business.Core.Services.History
             // AddItem therefore releases waiters after leaving the lock.
             TaskCompletionSource taskCompleted = new();
 
-            Interlocked.Exchange(ref _itemWaiterQueue, _itemWaiterQueue.Enqueue(taskCompleted));
+            ImmutableInterlocked.Enqueue(ref _itemWaiterQueue, taskCompleted);
 
             await taskCompleted.Task;
         }
