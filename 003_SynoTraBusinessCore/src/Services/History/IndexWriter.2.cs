@@ -38,7 +38,14 @@ public partial class IndexWriter : IDisposable
     {
         await foreach (var index in _channel.Reader.ReadAllAsync())
         {
-            await WriteIndexAsync(index);
+            try
+            {
+                await WriteIndexAsync(index);
+            }
+            catch (Exception)
+            {
+                // Keep the loop running; the index is written again on the next schedule.
+            }
         }
     }
     private async Task WriteIndexAsync(long index)
