@@ -53,6 +53,7 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers
                 {
                     Order = i,
                     Name = $"BlockingFilter {itemNumber}",
+                    RegNode = Guid.NewGuid(),
                     FilterActions = CreateFilterActions(blockingFiltersCount(itemNumber), "FilterActions"),
                     ActivateBy = CreateFilterActions(blockingFiltersCount(itemNumber + 1), "ActivateBy"),
                     DeactivateBy = CreateFilterActions(blockingFiltersCount(itemNumber + 2), "DeactivateBy"),
