@@ -113,6 +113,6 @@ public class EmulatorServiceConfigurator
     private static void ReplaceService<I, T>(IServiceCollection services, ServiceLifetime lifetime = ServiceLifetime.Singleton) where T : class where I : class
     {
         _ = services.RemoveAll(typeof(I));
-        services.AddSingleton(typeof(I), typeof(T));
+        services.Add(new ServiceDescriptor(typeof(I), typeof(T), lifetime));
     }
 }
