@@ -23,6 +23,11 @@ public class FakeEventsGngDataPacket : CGngDataPacket
     private int _endIndex = -1;
 
     /// <summary>
+    /// Holds the position in the full event list of each record of the current page.
+    /// </summary>
+    private List<int> _positions = [];
+
+    /// <summary>
     /// Writes the record position as 4 bytes in the machine's byte order, matching the
     /// BitConverter.ToInt32 read in ProcessEventSearch.
     /// </summary>
@@ -132,9 +137,9 @@ public class FakeEventsGngDataPacket : CGngDataPacket
         {
             throw new InvalidOperationException("The bookmark is not set before fetching the data.");
         }
-        // Non-negative indexes count from the page start, negative ones back from the exclusive
-        // end. With start 3 and end 8, index -1 gives 7.
-        return CreateBookmark(recordIndex >= 0 ? _startIndex + recordIndex : _endIndex + recordIndex);
+        // Non-negative indexes count from the page start, negative ones back from the page end.
+        // The bookmark holds the position of that record in the full event list.
+        return CreateBookmark(_positions[recordIndex >= 0 ? recordIndex : _events.Count + recordIndex]);
     }
 
     /// <summary>
@@ -204,6 +209,8 @@ public class FakeEventsGngDataPacket : CGngDataPacket
             // page the first entry has the highest position.
             _startIndex = dataSet.Events.ToList().IndexOf(_events.First());
             _endIndex = dataSet.Events.ToList().IndexOf(_events.Last()) + 1;
+            var allEvents = dataSet.Events.ToList();
+            _positions = [.. _events.Select(e => allEvents.IndexOf(e))];
         }
         else
         {
@@ -211,6 +218,7 @@ public class FakeEventsGngDataPacket : CGngDataPacket
             // finds records.
             _startIndex = -1;
             _endIndex = 0;
+            _positions = [];
         }
     }
 
