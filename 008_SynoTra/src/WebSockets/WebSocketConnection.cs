@@ -32,8 +32,8 @@ public class WebSocketConnection
     {
         if (WebSocket.State == WebSocketState.Open)
         {
-            var bytes = Encoding.ASCII.GetBytes(message);
-            var arraySegment = new ArraySegment<byte>(bytes, 0, message.Length);
+            var bytes = Encoding.UTF8.GetBytes(message);
+            var arraySegment = new ArraySegment<byte>(bytes, 0, bytes.Length);
             await WebSocket.SendAsync(arraySegment, WebSocketMessageType.Text, true, cancellationToken);
         }
     }
