@@ -33,13 +33,10 @@ public class WebSocketConnectionsService : IWebSocketConnectionsService
 
     public void AddToGroup(string connectionId, string groupId)
     {
-        if (_groups.ContainsKey(groupId))
+        var group = _groups.GetOrAdd(groupId, _ => new List<string>());
+        lock (group)
         {
-            _groups[groupId].Add(connectionId);
-        }
-        else
-        {
-            _groups.TryAdd(groupId, new List<string>{ connectionId });
+            group.Add(connectionId);
         }
     }
 
