@@ -25,7 +25,17 @@ namespace SynoTra.Extensions
             using var reader = new StreamReader(bodyStream);
             var bodyAsText = await reader.ReadToEndAsync();
 
-            var specColl = JsonSerializer.Deserialize<T>(bodyAsText, _jsonSerializerOptions);
+            T? specColl;
+            try
+            {
+                specColl = JsonSerializer.Deserialize<T>(bodyAsText, _jsonSerializerOptions);
+            }
+            catch (JsonException ex)
+            {
+                bindingContext.ModelState.AddModelError(bindingContext.ModelName, ex.Message);
+                bindingContext.Result = ModelBindingResult.Failed();
+                return;
+            }
             // Success is reported even when deserialization yields null, for example for a body of
             // "null".
             bindingContext.Result = ModelBindingResult.Success(specColl);
