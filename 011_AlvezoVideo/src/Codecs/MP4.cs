@@ -40,12 +40,12 @@ public class MP4
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static Boolean IsH264(ReadOnlySpan<Byte> data)
-        => FindFourCC(data, "avc1") >= 0;
+        => FindFourCC(data, "avc1", 0, 1) >= 0;
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static Boolean IsH265(ReadOnlySpan<Byte> data)
-        => FindFourCC(data, "hev1") >= 0;
+        => FindFourCC(data, "hev1", 0, 1) >= 0 || FindFourCC(data, "hvc1", 0, 1) >= 0;
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
