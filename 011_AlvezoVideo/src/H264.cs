@@ -52,7 +52,7 @@ public class H264
 					foundAUD = true;
 					break;
 				case NUT.IDR:
-					if( !foundAUD )
+					if( !foundAUD && (val + 4 >= data.Length || (data[val + 4] & 0x80) != 0) )
 					{
 						if( spsOfs < 0 || ppsOfs < 0 )
 						{
@@ -64,7 +64,7 @@ public class H264
 					}
 					break;
 				case NUT.P:
-					if( !foundAUD )
+					if( !foundAUD && (val + 4 >= data.Length || (data[val + 4] & 0x80) != 0) )
 					{
 						ofsList.Add( val );
 						spsOfs = ppsOfs = -1;
