@@ -72,7 +72,7 @@ public class H26x
 						idxPps = cnt;
 						break;
 				}
-				if( H265.IsFrameStart( type, frame[startOfs + 5] ) )
+				if( startOfs + 5 < nextOfs && H265.IsFrameStart( type, frame[startOfs + 5] ) )
 				{
 					idxSlice = cnt;
 					keyframe = H265.IsKeyFrame( type );
