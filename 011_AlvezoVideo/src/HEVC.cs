@@ -358,7 +358,7 @@ public class HEVC
                 this.extension_5bits = bs.u(5);
             }
 
-            return false;
+            return true;
         }
     }
 
@@ -614,7 +614,38 @@ public class HEVC
                 return false;
 
             for (int i = 0; i < this.num_short_term_ref_pic_sets; i++)
-                this.short_term_ref_pic_set[i].num_delta_pocs = bs.ue();
+            {
+                // inter_ref_pic_set_prediction_flag is present for every set except the first.
+                bool inter_ref_pic_set_prediction_flag = i != 0 && bs.b();
+                if (inter_ref_pic_set_prediction_flag)
+                {
+                    bs.b(); // delta_rps_sign
+                    bs.ue(); // abs_delta_rps_minus1
+                    int num_delta_pocs = 0;
+                    for (int j = 0; j <= this.short_term_ref_pic_set[i - 1].num_delta_pocs; j++)
+                    {
+                        // use_delta_flag is present only when used_by_curr_pic_flag is 0.
+                        bool used_by_curr_pic_flag = bs.b();
+                        if (used_by_curr_pic_flag || bs.b())
+                            num_delta_pocs++;
+                    }
+                    this.short_term_ref_pic_set[i].num_delta_pocs = num_delta_pocs;
+                }
+                else
+                {
+                    int num_negative_pics = bs.ue();
+                    int num_positive_pics = bs.ue();
+                    // Each entry takes at least two bits: delta_poc ue(v) and used flag u(1).
+                    if ((long)num_negative_pics + num_positive_pics > bs.Remain)
+                        return false;
+                    for (int j = 0; j < num_negative_pics + num_positive_pics; j++)
+                    {
+                        bs.ue(); // delta_poc_s0_minus1 / delta_poc_s1_minus1
+                        bs.b(); // used_by_curr_pic_s0_flag / used_by_curr_pic_s1_flag
+                    }
+                    this.short_term_ref_pic_set[i].num_delta_pocs = num_negative_pics + num_positive_pics;
+                }
+            }
 
             //---------------------
 
