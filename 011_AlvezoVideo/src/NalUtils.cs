@@ -76,8 +76,8 @@ namespace Alvezo.Video
             // apart from a match at offset 0.
             if (!Bmi1.IsSupported) return 0;
             if (!Sse41.IsSupported) return 0;
-            // Only whole eight-byte blocks are scanned, so a code in the last Length mod 8 bytes
-            // is not found.
+            // Only eight-byte blocks with sixteen readable bytes from their start are scanned, so
+            // a code near the end of the array may not be found.
             var pos = data.Length & (-8);
 
             var zero = Vector128<short>.Zero;
@@ -85,7 +85,7 @@ namespace Alvezo.Video
 
             fixed (byte* bp = data)
             {
-                for (var i = 0; i < pos; i += 8)
+                for (var i = 0; i < pos && i + 16 <= data.Length; i += 8)
                 {
                     var inDwords2 = Sse2.LoadVector128(bp + i).AsInt16();
                     var shiftedInDwords2 = Sse2.ShiftRightLogical128BitLane(inDwords2, 3);
@@ -127,7 +127,7 @@ namespace Alvezo.Video
 
             fixed (byte* bp = data)
             {
-                for (var i = 0; i < pos; i += 8 * 2)
+                for (var i = 0; i < pos && i + 32 <= data.Length; i += 8 * 2)
                 {
                     var inDwords2 = Avx.LoadVector256(bp + i).AsInt16();
 
@@ -181,15 +181,14 @@ namespace Alvezo.Video
                 result.Add(headRemovedBytes + pos);
                 if (stopOnFrameStart == H26xCodec.H264)
                 {
-                    // data[pos] is the first byte of the start code, not the unit header that
-                    // follows it.
-                    var nut = H264.AsNUT(data[pos]);
+                    // data[pos + 3] is the unit header that follows the three start-code bytes.
+                    var nut = H264.AsNUT(data[pos + 3]);
                     if (H264.IsFrameStart(nut)) break;
                 }
                 else if (stopOnFrameStart == H26xCodec.H265)
                 {
-                    var nut = H265.AsNUT(data[pos]);
-                    if (H265.IsFrameStart(nut, data[pos + 2])) break;
+                    var nut = H265.AsNUT(data[pos + 3]);
+                    if (pos + 5 < data.Length && H265.IsFrameStart(nut, data[pos + 5])) break;
                 }
 
                 // The search restarts after the three start-code bytes, so a four-byte code 00 00
