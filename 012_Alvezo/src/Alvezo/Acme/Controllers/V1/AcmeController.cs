@@ -1,5 +1,6 @@
 using Alvezo.Acme.Services;
 using Alvezo.Shared.Modules.Attributes;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Swashbuckle.AspNetCore.Annotations;
 
@@ -31,6 +32,7 @@ namespace Alvezo.Acme.Controllers.V1
         }
 
         [HttpPost("environment")]
+        [Authorize]
         [SwaggerOperation(
             Summary = "sets the environment stage/live",
             OperationId = "environment")]
