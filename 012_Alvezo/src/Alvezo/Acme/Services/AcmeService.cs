@@ -163,7 +163,7 @@ namespace Alvezo.Acme.Services
                 var challengeValidation = await httpChallenge.Resource();
                 _logger.LogInformation($"Check challenge status: {challengeValidation.Status}");
 
-                if (challengeValidation.Status != ChallengeStatus.Pending)
+                if (challengeValidation.Status != ChallengeStatus.Pending && challengeValidation.Status != ChallengeStatus.Processing)
                 {
                     // Once we've got a result, validation is no longer needed, let's close the HTTP listener
                     StopListener();
