@@ -49,7 +49,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             // The handlers run synchronously on the caller's thread, in the order they were
             // subscribed, and get the same sender and argument objects. If one handler throws, the
             // later ones do not run, and the exception reaches the caller of this method.
-            this._OnSMRPViewerCleared(sender, e);
+            this._OnSMRPViewerCleared?.Invoke(sender, e);
             // The reachability guard comes after the invocation so the dispatcher stays alive for
             // as long as the handlers are running.
             GC.KeepAlive(this);
@@ -77,7 +77,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // The handlers are called in subscription order with the caller's sender and argument,
             // passed through unchanged.
-            this._OnSMRPViewerConnected(sender, e);
+            this._OnSMRPViewerConnected?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -103,7 +103,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // This forwards to every attached handler. Nothing here filters or changes the event
             // arguments.
-            this._OnSMSCardReaderNotification(sender, e);
+            this._OnSMSCardReaderNotification?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -128,7 +128,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // The handlers share one argument instance, so a change one handler makes to it is
             // visible to the handlers after it.
-            this._OnSMSDoorEvent(sender, e);
+            this._OnSMSDoorEvent?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -153,7 +153,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // This runs synchronously. A slow handler holds up the thread that raised the intercom
             // notification.
-            this._OnSMSIntercomNotification(sender, e);
+            this._OnSMSIntercomNotification?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -176,7 +176,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSMSIONotification(object sender, SelroLix_Action_SMSIONotificationEventArgs e)
         {
             // The handlers run in the order they were attached.
-            this._OnSMSIONotification(sender, e);
+            this._OnSMSIONotification?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -201,7 +201,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // The caller's sender is passed on unchanged. This method does not put the dispatcher
             // in its place.
-            this._OnSMSOperatorNotification(sender, e);
+            this._OnSMSOperatorNotification?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -225,7 +225,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSMSSystemInformation(object sender, SelroLix_Action_SMSSystemInformationEventArgs e)
         {
             // An exception from a handler is not caught here.
-            this._OnSMSSystemInformation(sender, e);
+            this._OnSMSSystemInformation?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -250,7 +250,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // This raise method only passes the action to the listeners. Whatever the action is
             // meant to do depends on what the handlers do.
-            this._OnSMTPMailSend(sender, e);
+            this._OnSMTPMailSend?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -275,7 +275,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // Handlers run synchronously. Long work started from a handler blocks the caller until
             // the handler returns.
-            this._OnStartAutoBackup(sender, e);
+            this._OnStartAutoBackup?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -298,7 +298,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnStartEventEx(object sender, SelroLix_Action_StartEventExEventArgs e)
         {
             // The argument object goes to every handler as it is.
-            this._OnStartEventEx(sender, e);
+            this._OnStartEventEx?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -322,7 +322,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnStartRemoteExport(object sender, SelroLix_Action_StartRemoteExportEventArgs e)
         {
             // This invokes the current invocation list one time.
-            this._OnStartRemoteExport(sender, e);
+            this._OnStartRemoteExport?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -345,7 +345,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnStartSceneStore(object sender, SelroLix_Action_StartSceneStoreEventArgs e)
         {
             // The sender and arguments are forwarded unchanged.
-            this._OnStartSceneStore(sender, e);
+            this._OnStartSceneStore?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -369,7 +369,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // Raising this event calls only the handlers of this event. It does not go on to raise
             // the individual stop events.
-            this._OnStopAllEvents(sender, e);
+            this._OnStopAllEvents?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -392,7 +392,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnStopEvent(object sender, SelroLix_Action_StopEventEventArgs e)
         {
             // This runs synchronously in the raising thread.
-            this._OnStopEvent(sender, e);
+            this._OnStopEvent?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -415,7 +415,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnStopEventByID(object sender, SelroLix_Action_StopEventByIDEventArgs e)
         {
             // The argument object is shared across all the handlers.
-            this._OnStopEventByID(sender, e);
+            this._OnStopEventByID?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -439,7 +439,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // If an error handler throws, that exception takes the place of normal return to the
             // caller.
-            this._OnSystemError(sender, e);
+            this._OnSystemError?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -462,7 +462,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemInfo(object sender, SelroLix_Action_SystemInfoEventArgs e)
         {
             // Handlers are invoked in subscription order.
-            this._OnSystemInfo(sender, e);
+            this._OnSystemInfo?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -485,7 +485,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemSettingsChanged(object sender, SelroLix_Action_SystemSettingsChangedEventArgs e)
         {
             // The same settings argument object is handed to every handler.
-            this._OnSystemSettingsChanged(sender, e);
+            this._OnSystemSettingsChanged?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -509,7 +509,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemStarted(object sender, SelroLix_Action_SystemStartedEventArgs e)
         {
             // This runs synchronously on the raising thread.
-            this._OnSystemStarted(sender, e);
+            this._OnSystemStarted?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -532,7 +532,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemTerminating(object sender, SelroLix_Action_SystemTerminatingEventArgs e)
         {
             // The caller waits until every termination handler has returned.
-            this._OnSystemTerminating(sender, e);
+            this._OnSystemTerminating?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -556,7 +556,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemTimerStart(object sender, SelroLix_Action_SystemTimerStartEventArgs e)
         {
             // This forwards to the start handlers only.
-            this._OnSystemTimerStart(sender, e);
+            this._OnSystemTimerStart?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -579,7 +579,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemTimerStop(object sender, SelroLix_Action_SystemTimerStopEventArgs e)
         {
             // This forwards to the stop handlers only.
-            this._OnSystemTimerStop(sender, e);
+            this._OnSystemTimerStop?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -603,7 +603,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemWarning(object sender, SelroLix_Action_SystemWarningEventArgs e)
         {
             // The arguments are forwarded unchanged.
-            this._OnSystemWarning(sender, e);
+            this._OnSystemWarning?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -626,7 +626,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnTemperature(object sender, SelroLix_Action_TemperatureEventArgs e)
         {
             // Only the handlers of the Temperature event run.
-            this._OnTemperature(sender, e);
+            this._OnTemperature?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -649,7 +649,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnTemperatureDetection(object sender, SelroLix_Action_TemperatureDetectionEventArgs e)
         {
             // The handlers run synchronously, in subscription order.
-            this._OnTemperatureDetection(sender, e);
+            this._OnTemperatureDetection?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -672,7 +672,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnTerminalArticleData(object sender, SelroLix_Action_TerminalArticleDataEventArgs e)
         {
             // This forwards the article data argument as it is.
-            this._OnTerminalArticleData(sender, e);
+            this._OnTerminalArticleData?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -695,7 +695,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnTerminalPaymentData(object sender, SelroLix_Action_TerminalPaymentDataEventArgs e)
         {
             // Every handler receives the same payment argument object.
-            this._OnTerminalPaymentData(sender, e);
+            this._OnTerminalPaymentData?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -719,7 +719,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnTiltDown(object sender, SelroLix_Action_TiltDownEventArgs e)
         {
             // This only notifies the listeners. It issues no camera command by itself.
-            this._OnTiltDown(sender, e);
+            this._OnTiltDown?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -743,7 +743,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnTiltStop(object sender, SelroLix_Action_TiltStopEventArgs e)
         {
             // The handlers run in subscription order.
-            this._OnTiltStop(sender, e);
+            this._OnTiltStop?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -766,7 +766,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnTiltUp(object sender, SelroLix_Action_TiltUpEventArgs e)
         {
             // This forwards the sender and arguments unchanged.
-            this._OnTiltUp(sender, e);
+            this._OnTiltUp?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -790,7 +790,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // The buffer argument is shared by all the handlers, so a handler that changes it
             // affects the ones after it.
-            this._OnTransferBinaryBuffer(sender, e);
+            this._OnTransferBinaryBuffer?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -813,7 +813,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataControl(object sender, SelroLix_Action_SkidataControlEventArgs e)
         {
             // This forwards to the handlers held in this field, one after another.
-            this._OnSkidataControl(sender, e);
+            this._OnSkidataControl?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -836,7 +836,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataDeviceEvent(object sender, SelroLix_Action_SkidataDeviceEventEventArgs e)
         {
             // The handlers run synchronously.
-            this._OnSkidataDeviceEvent(sender, e);
+            this._OnSkidataDeviceEvent?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -859,7 +859,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataEntry(object sender, SelroLix_Action_SkidataEntryEventArgs e)
         {
             // This forwards the entry argument unchanged.
-            this._OnSkidataEntry(sender, e);
+            this._OnSkidataEntry?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -882,7 +882,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataExit(object sender, SelroLix_Action_SkidataExitEventArgs e)
         {
             // The handlers run in the order they were subscribed.
-            this._OnSkidataExit(sender, e);
+            this._OnSkidataExit?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -905,7 +905,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataTransaction(object sender, SelroLix_Action_SkidataTransactionEventArgs e)
         {
             // An exception from any transaction handler propagates to the caller.
-            this._OnSkidataTransaction(sender, e);
+            this._OnSkidataTransaction?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
