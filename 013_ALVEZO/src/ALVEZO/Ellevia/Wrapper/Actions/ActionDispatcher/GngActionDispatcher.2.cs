@@ -149,7 +149,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// after it.
         /// </summary>
         public void raise_OnABCConnect(object sender, SelroLix_Action_ABCConnectEventArgs e)
-        { OnABCConnect(sender, e); }
+        { OnABCConnect?.Invoke(sender, e); }
         /// <summary>
         /// The sender and event arguments are passed through as given, so every handler receives
         /// the same argument instance for one notification.
