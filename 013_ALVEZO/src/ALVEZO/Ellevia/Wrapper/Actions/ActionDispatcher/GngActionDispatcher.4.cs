@@ -18,7 +18,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		{
 			// Handlers run in the order they were subscribed. If one throws, the rest are skipped
 			// and the exception reaches the caller of this method.
-			_OnTransferBinaryChannelBuffer(sender, e);
+			var handler = _OnTransferBinaryChannelBuffer;
+			if (handler != null) handler(sender, e);
 			// Keeps this dispatcher reachable until the handlers have returned, so the garbage
 			// collector cannot finalize it part-way through dispatch. Every accessor and raise
 			// method below ends with the same call for the same reason, so keep it last if you add
@@ -59,7 +60,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		{
 			// The backing delegate holds a strong reference to each subscriber's target object. A
 			// subscriber stays alive as long as this dispatcher does, until it unsubscribes.
-			_OnUserLogin(sender, e);
+			var handler = _OnUserLogin;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnUserLogin ()
 
@@ -89,7 +91,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnUserLoginFailed(Object sender, SelroLix_Action_UserLoginFailedEventArgs e)
 		{
-			_OnUserLoginFailed(sender, e);
+			var handler = _OnUserLoginFailed;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnUserLoginFailed ()
 
@@ -116,7 +119,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnUserLogout(Object sender, SelroLix_Action_UserLogoutEventArgs e)
 		{
-			_OnUserLogout(sender, e);
+			var handler = _OnUserLogout;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnUserLogout ()
 
@@ -144,7 +148,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnVCAAlarm(Object sender, SelroLix_Action_VCAAlarmEventArgs e)
 		{
-			_OnVCAAlarm(sender, e);
+			var handler = _OnVCAAlarm;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarm ()
 
@@ -212,7 +217,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAAlarmFire(Object sender, SelroLix_Action_VCAAlarmFireEventArgs e)
 		{
-			_OnVCAAlarmFire(sender, e);
+			var handler = _OnVCAAlarmFire;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarmFire ()
 
@@ -321,7 +327,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnVCAlarmQueueConfirm(Object sender, SelroLix_Action_VCAlarmQueueConfirmEventArgs e)
 		{
-			_OnVCAlarmQueueConfirm(sender, e);
+			var handler = _OnVCAlarmQueueConfirm;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueConfirm ()
 
@@ -561,7 +568,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCASetArmed(Object sender, SelroLix_Action_VCASetArmedEventArgs e)
 		{
-			_OnVCASetArmed(sender, e);
+			var handler = _OnVCASetArmed;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCASetArmed ()
 
@@ -790,7 +798,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		{
 			// Like every raise method here, this runs handlers in subscription order and then
 			// keeps the dispatcher alive past the call.
-			_OnVCSceneChanged(sender, e);
+			var handler = _OnVCSceneChanged;
+			if (handler != null) handler(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCSceneChanged ()
 	} // partial class GngActionDispatcher
