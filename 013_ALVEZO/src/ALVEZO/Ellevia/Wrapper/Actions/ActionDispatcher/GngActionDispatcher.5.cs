@@ -129,62 +129,62 @@ public partial class GngActionDispatcher : IDisposable
 	}
 
 	/// <summary>
-	/// Every raise method invokes its backing delegate directly with no null check, so raising with
-	/// no subscribers throws NullReferenceException.
+	/// Every raise method invokes its backing delegate only when it is not null, so raising with
+	/// no subscribers does nothing.
 	/// </summary>
 	public void raise_OnViewerShowAlarmByType(object sender, SelroLix_Action_ViewerShowAlarmByTypeEventArgs e)
 	{
 		// Handlers run synchronously on the caller's thread in subscription order; an exception
 		// from one handler stops the remaining ones.
-		_OnViewerShowAlarmByType(sender, e);
+		_OnViewerShowAlarmByType?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnViewerSyncAudioAndVideo(object sender, SelroLix_Action_ViewerSyncAudioAndVideoEventArgs e)
 	{
-		_OnViewerSyncAudioAndVideo(sender, e);
+		_OnViewerSyncAudioAndVideo?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnViewerTextOutput(object sender, SelroLix_Action_ViewerTextOutputEventArgs e)
 	{
-		_OnViewerTextOutput(sender, e);
+		_OnViewerTextOutput?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnWatchdogActivate(object sender, SelroLix_Action_WatchdogActivateEventArgs e)
 	{
-		_OnWatchdogActivate(sender, e);
+		_OnWatchdogActivate?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnWatchdogDeactivate(object sender, SelroLix_Action_WatchdogDeactivateEventArgs e)
 	{
-		_OnWatchdogDeactivate(sender, e);
+		_OnWatchdogDeactivate?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnWatchdogTrigger(object sender, SelroLix_Action_WatchdogTriggerEventArgs e)
 	{
-		_OnWatchdogTrigger(sender, e);
+		_OnWatchdogTrigger?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnZoomIn(object sender, SelroLix_Action_ZoomInEventArgs e)
 	{
-		_OnZoomIn(sender, e);
+		_OnZoomIn?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnZoomOut(object sender, SelroLix_Action_ZoomOutEventArgs e)
 	{
-		_OnZoomOut(sender, e);
+		_OnZoomOut?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
 	public void raise_OnZoomStop(object sender, SelroLix_Action_ZoomStopEventArgs e)
 	{
-		_OnZoomStop(sender, e);
+		_OnZoomStop?.Invoke(sender, e);
 		GC.KeepAlive((object)this);
 	}
 
