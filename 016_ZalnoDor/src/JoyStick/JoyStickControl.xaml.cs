@@ -250,6 +250,7 @@ namespace ZalnoDor.JoyStick
         /// </summary>
         private void Update()
         {
+            _drawContext.Children.Clear();
             DrawBack();
             DrawButtons();
             DrawButtonControls();
