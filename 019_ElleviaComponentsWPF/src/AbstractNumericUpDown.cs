@@ -95,7 +95,11 @@ namespace Ellevia.Components.WPF
             base.OnPreviewKeyDown(e);
         }
 
-        protected override void OnTextChanged(TextChangedEventArgs e) => OnTextChanged(Text);
+        protected override void OnTextChanged(TextChangedEventArgs e)
+        {
+            base.OnTextChanged(e);
+            OnTextChanged(Text);
+        }
 
         protected void OnTextChanged(string Text) => SyncTextAndValueProperties(TextBox.TextProperty);
 
@@ -196,8 +200,11 @@ namespace Ellevia.Components.WPF
                 }
 
                 // The buttons are enabled only if one more whole step would still stay in range.
-                UpDown.IsUpButtonEnabled = GetValue() + Increment <= Maximum;
-                UpDown.IsDownButtonEnabled = GetValue() - Increment >= Minimum;
+                if (UpDown != null)
+                {
+                    UpDown.IsUpButtonEnabled = GetValue() + Increment <= Maximum;
+                    UpDown.IsDownButtonEnabled = GetValue() - Increment >= Minimum;
+                }
 
                 CaretIndex = Text.Length;
             }
@@ -218,8 +225,11 @@ namespace Ellevia.Components.WPF
                     SetValue(GetValue() + Increment);
                 }
 
-                UpDown.IsUpButtonEnabled = GetValue() + Increment <= Maximum;
-                UpDown.IsDownButtonEnabled = GetValue() - Increment >= Minimum;
+                if (UpDown != null)
+                {
+                    UpDown.IsUpButtonEnabled = GetValue() + Increment <= Maximum;
+                    UpDown.IsDownButtonEnabled = GetValue() - Increment >= Minimum;
+                }
 
                 CaretIndex = Text.Length;
             }
