@@ -367,7 +367,10 @@ namespace Ellevia.Components.WPF
 			KeyEventArgs kea = param as KeyEventArgs;
 			//Ein Tab-Key darf den Aufstarten der PW-Bearbeitung nicht anstoßen
 			if (kea != null)
-				if (kea.Key == Key.Tab)
+				if (kea.Key == Key.Tab || kea.Key == Key.LeftShift || kea.Key == Key.RightShift
+					|| kea.Key == Key.LeftCtrl || kea.Key == Key.RightCtrl || kea.Key == Key.LeftAlt
+					|| kea.Key == Key.RightAlt || kea.Key == Key.System || kea.Key == Key.Escape
+					|| kea.Key == Key.Left || kea.Key == Key.Right || kea.Key == Key.Up || kea.Key == Key.Down)
 					return;
 			// Bei der Return-Taste ist der Bearbeitungsvorgang im Prinzip durch
 			// den Benutzer bereits beendet
