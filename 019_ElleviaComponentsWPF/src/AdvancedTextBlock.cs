@@ -42,7 +42,14 @@ namespace Ellevia.Components.WPF
 								// example, "Name:" with old suffix ":" becomes "Name".
 								int lastIndex = blockValue.LastIndexOf(oldValue);
 								string txtValue = blockValue.Remove(lastIndex);
-								Do_AppendText(block, txtValue);
+								if (e.NewValue is string newValue && newValue.Length > 0)
+								{
+									Do_AppendText(block, txtValue);
+								}
+								else
+								{
+									block.SetCurrentValue(TextProperty, txtValue);
+								}
 							}
 						}
 					}
@@ -93,7 +100,7 @@ namespace Ellevia.Components.WPF
 				{
 					return;
 				}
-				block.SetValue(TextProperty, stringValue + AppendStringValue);
+				block.SetCurrentValue(TextProperty, stringValue + AppendStringValue);
 			}
 		}
 
