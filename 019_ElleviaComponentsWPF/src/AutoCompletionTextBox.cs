@@ -24,11 +24,24 @@ namespace Ellevia.Components.WPF
 
 		public AutoCompletionTextBox()
 		{
-			if (Application.Current != null)
+			Loaded += (s, e) =>
 			{
-				Application.Current.Activated += Current_Activated;
-				Application.Current.Deactivated += Current_Deactivated;
-			}
+				if (Application.Current != null)
+				{
+					Application.Current.Activated -= Current_Activated;
+					Application.Current.Deactivated -= Current_Deactivated;
+					Application.Current.Activated += Current_Activated;
+					Application.Current.Deactivated += Current_Deactivated;
+				}
+			};
+			Unloaded += (s, e) =>
+			{
+				if (Application.Current != null)
+				{
+					Application.Current.Activated -= Current_Activated;
+					Application.Current.Deactivated -= Current_Deactivated;
+				}
+			};
 		}
 
 		~AutoCompletionTextBox()
