@@ -76,7 +76,7 @@ namespace Ellevia.Components.WPF.Behaviors
         /// </summary>
         private void initScrollViewerIfNeccessary()
         {
-            if (AssociatedScrollViewer == null)
+            if (AssociatedScrollViewer == null && VisualTreeHelper.GetChildrenCount(this.AssociatedObject) > 0)
             {
                 if(VisualTreeHelper.GetChild(this.AssociatedObject, 0) is Border)
                 {
@@ -156,7 +156,8 @@ namespace Ellevia.Components.WPF.Behaviors
                     this.AssociatedObject.Dispatcher.InvokeAsync(() =>
                     {
                         this.AssociatedObject.UpdateLayout();
-                        this.AssociatedObject.ScrollIntoView(this.AssociatedObject.Items[this.AssociatedObject.Items.Count - 1]);
+                        if (this.AssociatedObject.Items.Count > 0)
+                            this.AssociatedObject.ScrollIntoView(this.AssociatedObject.Items[this.AssociatedObject.Items.Count - 1]);
                     });
                 }
             }
