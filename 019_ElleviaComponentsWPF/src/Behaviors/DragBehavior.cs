@@ -17,7 +17,7 @@ namespace Ellevia.Components.WPF.Behaviors
 
             this.AssociatedObject.MouseLeftButtonDown += (sender, e) =>
             {
-                this.elementStartPosition = this.AssociatedObject.TranslatePoint(new Point(), parent);
+                this.elementStartPosition = new Point(this.transform.X, this.transform.Y);
                 this.mouseStartPosition = e.GetPosition(parent);
                 this.AssociatedObject.CaptureMouse();
             };
@@ -30,15 +30,15 @@ namespace Ellevia.Components.WPF.Behaviors
             this.AssociatedObject.MouseMove += (sender, e) =>
             {
                 var currentPosition = e.GetPosition(parent);
-                // The offset is taken from the press point, so each drag starts again from the
-                // element's layout position rather than adding to the last drag.
+                // The offset is taken from the press point and added to the offset the element
+                // had at the press, so each drag continues from where the last one ended.
                 var delta = currentPosition - this.mouseStartPosition;
 
                 // Without capture, such as before a press or after release, moves are ignored.
                 if (this.AssociatedObject.IsMouseCaptured)
                 {
-                    this.transform.X = delta.X;
-                    this.transform.Y = delta.Y;
+                    this.transform.X = this.elementStartPosition.X + delta.X;
+                    this.transform.Y = this.elementStartPosition.Y + delta.Y;
                 }
             };
 
