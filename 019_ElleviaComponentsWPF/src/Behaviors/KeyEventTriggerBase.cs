@@ -6,7 +6,7 @@ using System.Windows;
 namespace Ellevia.Components.WPF.Behaviors
 {
     /// <summary>
-    /// Fires only for Return; the Key property is never compared, so setting it has no effect.
+    /// Fires for the key set in the Key property, or for Return when no key is set.
     /// </summary>
     public class KeyEventTriggerBase : System.Windows.Interactivity.EventTrigger
     {
@@ -34,7 +34,7 @@ namespace Ellevia.Components.WPF.Behaviors
             else if (EventArgs is RoutedEventArgs) args = (EventArgs as RoutedEventArgs).OriginalSource as KeyEventArgs;
             if (args != null)
             {
-                if (args.Key == Key.Return)
+                if (args.Key == (Key == Key.None ? Key.Return : Key))
                 {
                     base.OnEvent(EventArgs);
                 }
