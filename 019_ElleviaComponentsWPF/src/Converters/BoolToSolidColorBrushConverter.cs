@@ -11,11 +11,11 @@ namespace Ellevia.Components.WPF.Converters {
         private const string GrayString = "#686868";
         private const string GreenString = "#83bb25";
         /// <summary>
-        /// The owner type passed here is BoolToSolidColorBrushConverter, not this class, so the
-        /// property is registered under that type's name.
+        /// The owner type passed here is this class, so the property is registered under this
+        /// type's name.
         /// </summary>
-        public static readonly DependencyProperty TrueValueProperty = DependencyProperty.Register("TrueValue", typeof(SolidColorBrush), typeof(BoolToSolidColorBrushConverter), new PropertyMetadata(null));
-        public static readonly DependencyProperty FalseValueProperty = DependencyProperty.Register("FalseValue", typeof(SolidColorBrush), typeof(BoolToSolidColorBrushConverter), new PropertyMetadata(null));
+        public static readonly DependencyProperty TrueValueProperty = DependencyProperty.Register("TrueValue", typeof(SolidColorBrush), typeof(BoolToSolidColorBrushConverterTrueFalse), new PropertyMetadata(null));
+        public static readonly DependencyProperty FalseValueProperty = DependencyProperty.Register("FalseValue", typeof(SolidColorBrush), typeof(BoolToSolidColorBrushConverterTrueFalse), new PropertyMetadata(null));
 
         public SolidColorBrush TrueValue
         {
@@ -72,12 +72,12 @@ namespace Ellevia.Components.WPF.Converters {
         private const string State3String = "#A3bb25";
         private const string State0String = "#000000";
         /// <summary>
-        /// These three are also registered with BoolToSolidColorBrushConverter as owner. Each name
+        /// These three are registered with this class as owner. Each name
         /// must be unique for that owner type.
         /// </summary>
-        public static readonly DependencyProperty State1Property = DependencyProperty.Register("State1", typeof(SolidColorBrush), typeof(BoolToSolidColorBrushConverter), new PropertyMetadata(null));
-        public static readonly DependencyProperty State2Property = DependencyProperty.Register("State2", typeof(SolidColorBrush), typeof(BoolToSolidColorBrushConverter), new PropertyMetadata(null));
-        public static readonly DependencyProperty State3Property = DependencyProperty.Register("State3", typeof(SolidColorBrush), typeof(BoolToSolidColorBrushConverter), new PropertyMetadata(null));
+        public static readonly DependencyProperty State1Property = DependencyProperty.Register("State1", typeof(SolidColorBrush), typeof(TriStateToSolidColorBrushConverter), new PropertyMetadata(null));
+        public static readonly DependencyProperty State2Property = DependencyProperty.Register("State2", typeof(SolidColorBrush), typeof(TriStateToSolidColorBrushConverter), new PropertyMetadata(null));
+        public static readonly DependencyProperty State3Property = DependencyProperty.Register("State3", typeof(SolidColorBrush), typeof(TriStateToSolidColorBrushConverter), new PropertyMetadata(null));
 
         public SolidColorBrush State1
         {
