@@ -244,9 +244,10 @@ namespace Ellevia.Components.WPF.Converters
 			if (values.Count() >= 2 && (values[0] != null || values[1] != null) && values[0] != DependencyProperty.UnsetValue && values[1] != DependencyProperty.UnsetValue)
 			{
 				// The enumerable may come in either position. The other value is the search key.
-				int listIndex = values[0] is IEnumerable ? 0 : 1;
+				int listIndex = values[0] is IEnumerable && !(values[0] is string) ? 0 : 1;
 				object search = values[1- listIndex];
 				IEnumerable items = values[listIndex] as IEnumerable;
+				if (items == null) return null;
 
 				// The first item whose property equals the key is returned. If none matches, null
 				// is returned, not UnsetValue.
