@@ -66,7 +66,7 @@ namespace Ellevia.Components.WPF
 									// Unfiltered results under a root are made relative by cutting
 									// the root and its separator. For example, "C:\Data\Sub"
 									// becomes "Sub".
-									AllFoundDirs.Add(directoryInfo.FullName.Substring(DirectoryRootPath.Length + 1));
+									AllFoundDirs.Add(directoryInfo.FullName.Substring(DirectoryRootPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Length + 1));
 								}
 								else
 								{
