@@ -63,7 +63,7 @@ namespace Ellevia.Components.WPF
 							{
 								if (!string.IsNullOrEmpty(DirectoryRootPath))
 								{
-									AllFoundDirs.Add(directoryInfo.FullName.Substring(DirectoryRootPath.Length + 1));
+									AllFoundDirs.Add(directoryInfo.FullName.Substring(DirectoryRootPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Length + 1));
 								}
 								else
 								{
