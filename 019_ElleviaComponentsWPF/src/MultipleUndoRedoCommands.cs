@@ -19,15 +19,15 @@ namespace Ellevia.Components.WPF
         }
 
         /// <summary>
-        /// Runs the stored commands in order. The redo composite holds their inverses in the same
-        /// order, and it is built only when needsRedo is set.
+        /// Runs the stored commands in reverse order. The redo composite holds their inverses in the
+        /// order they ran, and it is built only when needsRedo is set.
         /// </summary>
         public IUndoRedoCommand Execute(bool needsRedo = false)
         {
             MultipleUndoRedoCommands redo = needsRedo ? new MultipleUndoRedoCommands(): null;
-            foreach (var toExecute in list)
+            for (int i = list.Count - 1; i >= 0; i--)
             {
-                var backup = toExecute.Execute(needsRedo);
+                var backup = list[i].Execute(needsRedo);
                 if (redo!=null)     // if we need a redo we store the redo-command, else we do NOT create and add null
                     redo.Add(backup);
             }

@@ -37,15 +37,15 @@ namespace Ellevia.Components.WPF
 
         protected override void ClearItems()
         {
-            // Records one remove command per item in ascending index order and then folds them
+            // Records one remove command per item in descending index order and then folds them
             // into a single undo entry, so one undo restores the whole list.
             if (!undoRedoCommandList.RecursionBlock)
             {
-                for (int index = 0; index < Count; index++)
+                for (int index = Count - 1; index >= 0; index--)
                 {
-                    // Each command keeps its original index; replaying them in the same ascending
-                    // order rebuilds the list exactly, e.g. [a,b] gives Insert(0,a) then
-                    // Insert(1,b).
+                    // Each command keeps its original index; the composite replays them in reverse,
+                    // that is ascending, order, which rebuilds the list exactly, e.g. [a,b] gives
+                    // Insert(0,a) then Insert(1,b).
                     undoRedoCommandList.ListUndo.Add(new UndoRedoListRemoveCommand(this, this[index], index));
                 }
                 // Count is still the pre-clear size here because base.ClearItems runs afterwards;
