@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
@@ -69,9 +70,10 @@ namespace Ellevia.Components.WPF
                 // undo writes back.
                 var toAdd = field;
                 // isSet is false when the value is unchanged and also when no PropertyChanged
-                // handler is attached. In both cases no entry is recorded.
+                // handler is attached. An entry is recorded whenever the value changes.
+                bool changed = !EqualityComparer<T>.Default.Equals(field, value);
                 bool isSet = InternalSetProperty(ref field, value, name);
-                if (isSet && !recursion && addToUndo != AddToUndo.DontAdd)
+                if (changed && !recursion && addToUndo != AddToUndo.DontAdd)
                 {
                     recursion = true;
                     // Null when no list is attached or while an undo or redo runs. Changes made by

@@ -6,7 +6,7 @@ public class UndoRedoTests
 {
     private class Model : NotifyPropertyChangedBaseUndoRedo
     {
-        // Entries are recorded only while someone listens, as a binding does.
+        // The listener stands for a binding; entries are recorded with or without it.
         public Model(UndoRedoCommandList list, bool listen = true) : base(list)
         {
             if (listen) PropertyChanged += (s, e) => { };
@@ -40,13 +40,15 @@ public class UndoRedoTests
     }
 
     [Fact]
-    public void UnchangedOrUnobservedValuesAreNotRecorded()
+    public void UnchangedValuesAreNotRecordedAndUnobservedChangesAre()
     {
         var list = new UndoRedoCommandList();
         var m = new Model(list) { Plain = 0 };
-        var unobserved = new Model(list, listen: false) { Plain = 5 };
         Assert.Empty(list.ListUndo);
-        Assert.Equal(5, unobserved.Plain);
+        var unobserved = new Model(list, listen: false) { Plain = 5 };
+        Assert.Single(list.ListUndo);
+        list.ExecuteAndRemoveLastUndo();
+        Assert.Equal(0, unobserved.Plain);
     }
 
     [Fact]
