@@ -8,6 +8,7 @@ using System.Windows.Media;
 using System.Diagnostics;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Windows.Threading;
 
 namespace Ellevia.Components.WPF
 {
@@ -66,6 +67,9 @@ namespace Ellevia.Components.WPF
         /// </summary>
         private DateTime _lastXPosChanged;
         private DateTime _lastYPosChanged;
+
+        private DispatcherTimer _resendTimer = null;
+        private Point _resendPos;
 
         /// <summary>
         /// Only the width is read, so the pad is treated as square and round. Before layout this is
@@ -415,10 +419,11 @@ namespace Ellevia.Components.WPF
 
                 //Clip cursor inside boundaries of joystick container
                 var joyRect = _joystickContainer.PointToScreen(new Point());
+                var joyEnd = _joystickContainer.PointToScreen(new Point(_joystickContainerDiameter, _joystickContainerDiameter));
                 // Re-applied on every move, starting from the container's top-left in screen
                 // coordinates and inset by one pixel. The right and bottom edges go in the width
                 // and height slots.
-                _clipHelper.ClipCursor(new Rect((int)joyRect.X + 1, (int)joyRect.Y + 1, (int)_viewboxDiameter + (int)joyRect.X - 1, (int)_viewboxDiameter + (int)joyRect.Y - 1));
+                _clipHelper.ClipCursor(new Rect((int)joyRect.X + 1, (int)joyRect.Y + 1, (int)joyEnd.X - 1, (int)joyEnd.Y - 1));
 
             }
             catch (Exception ex)
@@ -524,6 +529,10 @@ namespace Ellevia.Components.WPF
                 int? panSpeed = null;
                 int? tiltSpeed = null;
 
+                _resendPos = pos;
+                bool resend = (pos.X != _joystickContainerRadius && DateTime.Now.Subtract(_lastXPosChanged).TotalMilliseconds <= _changeStep)
+                    || (pos.Y != _joystickContainerRadius && DateTime.Now.Subtract(_lastYPosChanged).TotalMilliseconds <= _changeStep);
+
                 // Each axis is throttled separately. Moves inside the window are dropped, not
                 // queued. A position exactly on the centre line sends nothing and leaves the
                 // timestamp unchanged.
@@ -569,6 +578,9 @@ namespace Ellevia.Components.WPF
                     }
                 }
 
+                if (resend)
+                    ScheduleResend();
+
                 if (ExecutePTZCommand != null)
                 {
                     // Each axis is raised only if it produced a command in this call, pan before
@@ -588,6 +600,17 @@ namespace Ellevia.Components.WPF
         }
 
         #region Helpers
+        private void ScheduleResend()
+        {
+            if (_resendTimer == null)
+            {
+                _resendTimer = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(_changeStep) };
+                _resendTimer.Tick += (s, e) => { _resendTimer.Stop(); if (_mouseDown) PositionChanged(_resendPos); };
+            }
+            _resendTimer.Stop();
+            _resendTimer.Start();
+        }
+
         /// <summary>
         /// Projects onto the thumb travel circle of radius _radius, not the container edge. It is
         /// called only for points outside that circle, so length is at least _radius.
