@@ -231,7 +231,7 @@ namespace Ellevia.Components.WPF
                 {
                     Text = Text.Insert(index++, PasswordChar);
                 }
-                CaretIndex = ++index;
+                CaretIndex = index;
             }
         }
 
