@@ -117,11 +117,12 @@ namespace Ellevia.Components.WPF
         {
             if (EditFocusLostEvent != null)
             {
-                // The original event args are passed as source, so e.Handled reflects whatever the
-                // listeners did.
-                this.RaiseEvent(new RoutedEventArgs(EditFocusLostEvent, e));
+                // The original event args are passed as source; Handled on the raised args reflects
+                // whatever the listeners did.
+                var args = new RoutedEventArgs(EditFocusLostEvent, e);
+                this.RaiseEvent(args);
 
-                if (e.Handled)
+                if (args.Handled || e.Handled)
                 {
                     return;
                 }
@@ -138,7 +139,10 @@ namespace Ellevia.Components.WPF
         {
             if (EditPreviewKeyDownEvent != null)
             {
-                this.RaiseEvent(new RoutedEventArgs(EditPreviewKeyDownEvent, e));
+                var args = new RoutedEventArgs(EditPreviewKeyDownEvent, e);
+                this.RaiseEvent(args);
+                if (args.Handled)
+                    e.Handled = true;
                 if (e.Handled)
                     return;
             }
