@@ -266,12 +266,12 @@ namespace Ellevia.Components.WPF
 
             // Count visible Items
             int visibleItems = 0;
-            // Counts column spans rather than children, so a child spanning two columns needs two
-            // slots. Hidden children keep their space; Collapsed children take none.
+            // Counts slots by area, column span times row span, so a child spanning two columns
+            // needs two slots. Hidden children keep their space; Collapsed children take none.
             foreach (UIElement child in Children)
             {
                 if (child.Visibility == System.Windows.Visibility.Visible || child.Visibility == System.Windows.Visibility.Hidden)
-                    visibleItems += GetColumnSpan(child);
+                    visibleItems += GetColumnSpan(child) * GetRowSpan(child);
             }
             Size finalSizeMeasureOverload = frameSizeMeasureOverload;
             if (visibleItems != 0)
@@ -315,11 +315,11 @@ namespace Ellevia.Components.WPF
                 }
 
                 // The tallest per-row share of any child becomes the row height. For example,
-                // DesiredSize.Height 210, RowSpan 2 and SpaceRow 10 give 210/2 - 10 = 95.
+                // DesiredSize.Height 210, RowSpan 2 and SpaceRow 10 give (210 - 10)/2 = 100.
                 if (Double.IsInfinity(rowHeight))
-                    rowHeight = Math.Max(Children.Cast<UIElement>().Max(obj => (obj.DesiredSize.Height / GetRowSpan(obj) - (GetRowSpan(obj) - 1) * SpaceRow)), MinChildHeight);
+                    rowHeight = Math.Max(Children.Cast<UIElement>().Max(obj => ((obj.DesiredSize.Height - (GetRowSpan(obj) - 1) * SpaceRow) / GetRowSpan(obj))), MinChildHeight);
                 if (Double.IsInfinity(columnWidth))
-                    columnWidth = Children.Cast<UIElement>().Max(obj => (obj.DesiredSize.Width / GetColumnSpan(obj) - (GetColumnSpan(obj) - 1) * SpaceColumn));
+                    columnWidth = Children.Cast<UIElement>().Max(obj => ((obj.DesiredSize.Width - (GetColumnSpan(obj) - 1) * SpaceColumn) / GetColumnSpan(obj)));
 
                 // Cells plus the gaps between them. For example, 3 columns of 160 with SpaceColumn
                 // 10 give 3*160 + 20 = 500.
