@@ -188,9 +188,8 @@ namespace Ellevia.Components.WPF
             // The redo command is built before the list changes, so it describes the state this
             // undo reverts.
             IUndoRedoCommand redoCommand = needsRedo ? new UndoRedoListRemoveCommand(list, item, index) : null;
-            // Removes the first equal item, not necessarily the one at index, when duplicates
-            // exist.
-            list.Remove(item);
+            // Removes the item at its recorded index, so an equal item earlier in the list stays.
+            list.RemoveAt(index);
             return redoCommand;
         }
 
