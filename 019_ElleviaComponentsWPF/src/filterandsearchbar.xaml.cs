@@ -228,7 +228,7 @@ namespace Ellevia.Components.WPF
             // Assigning Filter replaces any earlier predicate and refreshes the view.
             V.Filter = x =>
             {
-                string name = NameProperty == null ? (String)x : (String)GetPropertyByName(x, NameProperty);
+                string name = (NameProperty == null ? (String)x : (String)GetPropertyByName(x, NameProperty)) ?? string.Empty;
                 object _group = Group != null ? GetPropertyByName(x, GroupProperty) : null;
 
                 if (EvaluateOnlyLiteralAndNumbers)
@@ -268,7 +268,7 @@ namespace Ellevia.Components.WPF
             }
             object _value = p.GetValue(Obj);
 
-            return string.IsNullOrEmpty(_parentProperty) ? _value : GetPropertyByName(_value, _parentProperty);
+            return string.IsNullOrEmpty(_parentProperty) || _value == null ? _value : GetPropertyByName(_value, _parentProperty);
         }
 
         private void GroupComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
