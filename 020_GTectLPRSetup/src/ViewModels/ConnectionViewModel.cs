@@ -373,6 +373,12 @@ namespace GTectLPRSetup.ViewModels
                     // The handler is attached before the push callback is opened, and actions are
                     // subscribed last. This ensures that no pushed notification arrives without a
                     // handler.
+                    if (currentPLCHandle != null)
+                    {
+                        currentPLCHandle.PLCCallback -= new PLCCallbackEventHandler(currentPLCHandle_PLCCallback);
+                        currentPLCHandle.CloseCallback();
+                        currentPLCHandle.Dispose();
+                    }
                     currentPLCHandle = CurrentServer.CreatePLC();
                     currentPLCHandle.PLCCallback += new PLCCallbackEventHandler(currentPLCHandle_PLCCallback);
                     currentPLCHandle.OpenPushCallback();
@@ -393,9 +399,13 @@ namespace GTectLPRSetup.ViewModels
 
                     // Detaching with a new delegate works because delegates compare by target and
                     // method. Teardown runs in reverse order of setup: detach, close, dispose.
-                    currentPLCHandle.PLCCallback -= new PLCCallbackEventHandler(currentPLCHandle_PLCCallback);
-                    currentPLCHandle.CloseCallback();
-                    currentPLCHandle.Dispose();
+                    if (currentPLCHandle != null)
+                    {
+                        currentPLCHandle.PLCCallback -= new PLCCallbackEventHandler(currentPLCHandle_PLCCallback);
+                        currentPLCHandle.CloseCallback();
+                        currentPLCHandle.Dispose();
+                        currentPLCHandle = null;
+                    }
                 }
                 BuildMediaChannelList(CurrentServer);
                 // After a disconnect SelectedConnection is null, so nothing is added. Each address
