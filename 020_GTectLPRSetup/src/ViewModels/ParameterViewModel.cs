@@ -736,24 +736,24 @@ namespace GTectLPRSetup.ViewModels
 
         public void OnSaveButton()
         {
-            WriteXmlThread = new Thread(() => UpdateXmlFile());
+            // Set runs on the writer thread once the write has completed. AutoReset releases one
+            // waiting thread per Set, and the Global\ prefix puts the named event in the
+            // session-wide namespace so the service process can open it.
+            WriteXmlThread = new Thread(() => { UpdateXmlFile(); NotifyLocalConfigChangedEventHandle.Set(); });
             WriteXmlThread.Name = "XmlWriterThread";
             // finished is static and shared by all instances; while a previous write is still
-            // running, neither a new write nor the service notification happens, yet Save is
-            // turned off below.
+            // running, neither a new write nor the service notification happens, and Save stays
+            // enabled so the save can be repeated.
             if (finished)
             {
+                finished = false;
                 // A thread created just above is always Unstarted, so this check passes whenever
                 // finished is true.
                 if (WriteXmlThread.ThreadState == ThreadState.Stopped || WriteXmlThread.ThreadState == ThreadState.Unstarted)
                     WriteXmlThread.Start();
 
-                // Set runs right after Start without waiting for the write. AutoReset releases one
-                // waiting thread per Set, and the Global\ prefix puts the named event in the
-                // session-wide namespace so the service process can open it.
-                NotifyLocalConfigChangedEventHandle.Set();
+                SaveButtonEnabled = false;
             }
-            SaveButtonEnabled = false;
         }
         #endregion
 
