@@ -76,6 +76,10 @@ namespace SynoTra.StaticWeb
 			if (!Directory.Exists(sourceDir)) return;
 
 			string parentDir = Directory.GetParent(sourceDir).FullName;
+			// Renamed first so a child named like the folder itself can take its place in the parent.
+			string tempDir = Path.Combine(parentDir, Path.GetRandomFileName());
+			Directory.Move(sourceDir, tempDir);
+			sourceDir = tempDir;
             // Get all files in the source directory
             foreach (string file in Directory.GetFiles(sourceDir))
 			{
