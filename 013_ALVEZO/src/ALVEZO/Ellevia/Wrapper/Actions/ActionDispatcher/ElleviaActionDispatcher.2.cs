@@ -19,10 +19,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnCameraTourResume(object sender, SelroLix_Action_CameraTourResumeEventArgs e)
         {
-            // At least one handler must be attached first. The event is invoked without a null
-            // check, so with no subscribers this throws NullReferenceException. That happens
-            // before any handler runs.
-            OnCameraTourResume(sender, e);
+            // The event is invoked only when it is not null, so with no subscribers this does
+            // nothing.
+            OnCameraTourResume?.Invoke(sender, e);
             // This keeps the dispatcher reachable until all handlers have returned. Without it,
             // the collector could treat the instance as unreachable while a handler is still
             // running, because nothing after the invocation reads this. Its finalization could
@@ -46,7 +45,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // If one handler throws, the handlers attached after it are skipped. The exception
             // reaches the caller and GC.KeepAlive below is never reached.
-            OnCameraTourStart(sender, e);
+            OnCameraTourStart?.Invoke(sender, e);
             // Must stay after the invocation to have any effect. Moved before it, it would no
             // longer cover the time the handlers run.
             GC.KeepAlive(this);
@@ -61,12 +60,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_CameraTourStopEventHandler OnCameraTourStop;
         /// <summary>
-        /// Precondition: a handler is attached to OnCameraTourStop. Otherwise the invocation below
-        /// throws NullReferenceException.
+        /// If no handler is attached to OnCameraTourStop, the invocation below does nothing.
         /// </summary>
         public void raise_OnCameraTourStop(object sender, SelroLix_Action_CameraTourStopEventArgs e)
         {
-            OnCameraTourStop(sender, e);
+            OnCameraTourStop?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -86,7 +84,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // A handler that detaches itself here still finishes this call. The removal only
             // affects later raises.
-            OnCameraVersionOff(sender, e);
+            OnCameraVersionOff?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -104,7 +102,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnCameraVersionOn(object sender, SelroLix_Action_CameraVersionOnEventArgs e)
         {
-            OnCameraVersionOn(sender, e);
+            OnCameraVersionOn?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -117,11 +115,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_CameraWashOffEventHandler OnCameraWashOff;
         /// <summary>
-        /// Same pattern as above. Raising with no subscriber throws rather than being ignored.
+        /// Same pattern as above. Raising with no subscriber does nothing.
         /// </summary>
         public void raise_OnCameraWashOff(object sender, SelroLix_Action_CameraWashOffEventArgs e)
         {
-            OnCameraWashOff(sender, e);
+            OnCameraWashOff?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -139,7 +137,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnCameraWashOn(object sender, SelroLix_Action_CameraWashOnEventArgs e)
         {
-            OnCameraWashOn(sender, e);
+            OnCameraWashOn?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -157,7 +155,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnCANBusData(object sender, SelroLix_Action_CANBusDataEventArgs e)
         {
-            OnCANBusData(sender, e);
+            OnCANBusData?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -170,11 +168,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_CancelExportEventHandler OnCancelExport;
         /// <summary>
-        /// Precondition: OnCancelExport has a subscriber before this is called.
+        /// If OnCancelExport has no subscriber, this call does nothing.
         /// </summary>
         public void raise_OnCancelExport(object sender, SelroLix_Action_CancelExportEventArgs e)
         {
-            OnCancelExport(sender, e);
+            OnCancelExport?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -192,7 +190,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnCaseClosed(object sender, SelroLix_Action_CaseClosedEventArgs e)
         {
-            OnCaseClosed(sender, e);
+            OnCaseClosed?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -205,12 +203,12 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_CaseOpenedEventHandler OnCaseOpened;
         /// <summary>
-        /// Same contract as the other raise methods: synchronous, in attach order, and it throws if
-        /// nothing is attached.
+        /// Same contract as the other raise methods: synchronous, in attach order, and it does
+        /// nothing if no handler is attached.
         /// </summary>
         public void raise_OnCaseOpened(object sender, SelroLix_Action_CaseOpenedEventArgs e)
         {
-            OnCaseOpened(sender, e);
+            OnCaseOpened?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -223,12 +221,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_ChangeADParameterSetEventHandler OnChangeADParameterSet;
         /// <summary>
-        /// Requires a handler on OnChangeADParameterSet. With none attached, the call fails with
-        /// NullReferenceException.
+        /// With no handler attached to OnChangeADParameterSet, the call does nothing.
         /// </summary>
         public void raise_OnChangeADParameterSet(object sender, SelroLix_Action_ChangeADParameterSetEventArgs e)
         {
-            OnChangeADParameterSet(sender, e);
+            OnChangeADParameterSet?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -245,7 +242,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnChangeCameraProfile(object sender, SelroLix_Action_ChangeCameraProfileEventArgs e)
         {
-            OnChangeCameraProfile(sender, e);
+            OnChangeCameraProfile?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -262,7 +259,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnChangeGTectParameterSet(object sender, SelroLix_Action_ChangeGTectParameterSetEventArgs e)
         {
-            OnChangeGTectParameterSet(sender, e);
+            OnChangeGTectParameterSet?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -275,11 +272,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_ChangeSVParameterSetEventHandler OnChangeSVParameterSet;
         /// <summary>
-        /// Precondition: at least one handler is attached to OnChangeSVParameterSet.
+        /// With no handler attached to OnChangeSVParameterSet, the call does nothing.
         /// </summary>
         public void raise_OnChangeSVParameterSet(object sender, SelroLix_Action_ChangeSVParameterSetEventArgs e)
         {
-            OnChangeSVParameterSet(sender, e);
+            OnChangeSVParameterSet?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -292,11 +289,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_ChangeVMDParameterSetEventHandler OnChangeVMDParameterSet;
         /// <summary>
-        /// Precondition: at least one handler is attached to OnChangeVMDParameterSet.
+        /// With no handler attached to OnChangeVMDParameterSet, the call does nothing.
         /// </summary>
         public void raise_OnChangeVMDParameterSet(object sender, SelroLix_Action_ChangeVMDParameterSetEventArgs e)
         {
-            OnChangeVMDParameterSet(sender, e);
+            OnChangeVMDParameterSet?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -313,7 +310,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnChannelError(object sender, SelroLix_Action_ChannelErrorEventArgs e)
         {
-            OnChannelError(sender, e);
+            OnChannelError?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -326,11 +323,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_ChannelInfoEventHandler OnChannelInfo;
         /// <summary>
-        /// Requires a subscriber. This method does not check for one.
+        /// With no subscriber, nothing happens.
         /// </summary>
         public void raise_OnChannelInfo(object sender, SelroLix_Action_ChannelInfoEventArgs e)
         {
-            OnChannelInfo(sender, e);
+            OnChannelInfo?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -347,7 +344,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnChannelLiveCheck(object sender, SelroLix_Action_ChannelLiveCheckEventArgs e)
         {
-            OnChannelLiveCheck(sender, e);
+            OnChannelLiveCheck?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -360,11 +357,12 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_ChannelWarningEventHandler OnChannelWarning;
         /// <summary>
-        /// Requires a subscriber. An exception from any handler stops the remaining ones.
+        /// With no subscriber, nothing happens. An exception from any handler stops the remaining
+        /// ones.
         /// </summary>
         public void raise_OnChannelWarning(object sender, SelroLix_Action_ChannelWarningEventArgs e)
         {
-            OnChannelWarning(sender, e);
+            OnChannelWarning?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -377,11 +375,12 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_CounterEventHandler OnCounter;
         /// <summary>
-        /// Requires a subscriber. Handlers run synchronously in the order they were attached.
+        /// With no subscriber, nothing happens. Handlers run synchronously in the order they were
+        /// attached.
         /// </summary>
         public void raise_OnCounter(object sender, SelroLix_Action_CounterEventArgs e)
         {
-            OnCounter(sender, e);
+            OnCounter?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -394,11 +393,12 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_CrossingLineEventHandler OnCrossingLine;
         /// <summary>
-        /// Requires a subscriber. Handlers run synchronously in the order they were attached.
+        /// With no subscriber, nothing happens. Handlers run synchronously in the order they were
+        /// attached.
         /// </summary>
         public void raise_OnCrossingLine(object sender, SelroLix_Action_CrossingLineEventArgs e)
         {
-            OnCrossingLine(sender, e);
+            OnCrossingLine?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -411,11 +411,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_CustomActionEventHandler OnCustomAction;
         /// <summary>
-        /// Requires a subscriber. The same args instance is shared across handlers.
+        /// With no subscriber, nothing happens. The same args instance is shared across handlers.
         /// </summary>
         public void raise_OnCustomAction(object sender, SelroLix_Action_CustomActionEventArgs e)
         {
-            OnCustomAction(sender, e);
+            OnCustomAction?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -433,7 +433,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnCustomActionEx(object sender, SelroLix_Action_CustomActionExEventArgs e)
         {
-            OnCustomActionEx(sender, e);
+            OnCustomActionEx?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -446,11 +446,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DatabaseReadOnlyModeChangedEventHandler OnDatabaseReadOnlyModeChanged;
         /// <summary>
-        /// Requires a subscriber. Handler exceptions reach the caller.
+        /// With no subscriber, nothing happens. Handler exceptions reach the caller.
         /// </summary>
         public void raise_OnDatabaseReadOnlyModeChanged(object sender, SelroLix_Action_DatabaseReadOnlyModeChangedEventArgs e)
         {
-            OnDatabaseReadOnlyModeChanged(sender, e);
+            OnDatabaseReadOnlyModeChanged?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -463,11 +463,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DatabaseRecordingInfoChannelEventHandler OnDatabaseRecordingInfoChannel;
         /// <summary>
-        /// Requires a subscriber. Runs on the caller's thread.
+        /// With no subscriber, nothing happens. Runs on the caller's thread.
         /// </summary>
         public void raise_OnDatabaseRecordingInfoChannel(object sender, SelroLix_Action_DatabaseRecordingInfoChannelEventArgs e)
         {
-            OnDatabaseRecordingInfoChannel(sender, e);
+            OnDatabaseRecordingInfoChannel?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -480,11 +480,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DatabaseRecordingInfoRingEventHandler OnDatabaseRecordingInfoRing;
         /// <summary>
-        /// Requires a subscriber. Runs on the caller's thread.
+        /// With no subscriber, nothing happens. Runs on the caller's thread.
         /// </summary>
         public void raise_OnDatabaseRecordingInfoRing(object sender, SelroLix_Action_DatabaseRecordingInfoRingEventArgs e)
         {
-            OnDatabaseRecordingInfoRing(sender, e);
+            OnDatabaseRecordingInfoRing?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -497,11 +497,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DatabaseRecordingInfoTotalEventHandler OnDatabaseRecordingInfoTotal;
         /// <summary>
-        /// Requires a subscriber. Runs on the caller's thread.
+        /// With no subscriber, nothing happens. Runs on the caller's thread.
         /// </summary>
         public void raise_OnDatabaseRecordingInfoTotal(object sender, SelroLix_Action_DatabaseRecordingInfoTotalEventArgs e)
         {
-            OnDatabaseRecordingInfoTotal(sender, e);
+            OnDatabaseRecordingInfoTotal?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -514,11 +514,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DatabaseStartedEventHandler OnDatabaseStarted;
         /// <summary>
-        /// Requires a subscriber. Handler exceptions reach the caller.
+        /// With no subscriber, nothing happens. Handler exceptions reach the caller.
         /// </summary>
         public void raise_OnDatabaseStarted(object sender, SelroLix_Action_DatabaseStartedEventArgs e)
         {
-            OnDatabaseStarted(sender, e);
+            OnDatabaseStarted?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -531,11 +531,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DefaultPosCallUpEventHandler OnDefaultPosCallUp;
         /// <summary>
-        /// Requires a subscriber. Handlers run in the order they were attached.
+        /// With no subscriber, nothing happens. Handlers run in the order they were attached.
         /// </summary>
         public void raise_OnDefaultPosCallUp(object sender, SelroLix_Action_DefaultPosCallUpEventArgs e)
         {
-            OnDefaultPosCallUp(sender, e);
+            OnDefaultPosCallUp?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -548,11 +548,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DefaultPosClearEventHandler OnDefaultPosClear;
         /// <summary>
-        /// Requires a subscriber. Handlers run in the order they were attached.
+        /// With no subscriber, nothing happens. Handlers run in the order they were attached.
         /// </summary>
         public void raise_OnDefaultPosClear(object sender, SelroLix_Action_DefaultPosClearEventArgs e)
         {
-            OnDefaultPosClear(sender, e);
+            OnDefaultPosClear?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -565,11 +565,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DefaultPosSaveEventHandler OnDefaultPosSave;
         /// <summary>
-        /// Requires a subscriber. Handlers run in the order they were attached.
+        /// With no subscriber, nothing happens. Handlers run in the order they were attached.
         /// </summary>
         public void raise_OnDefaultPosSave(object sender, SelroLix_Action_DefaultPosSaveEventArgs e)
         {
-            OnDefaultPosSave(sender, e);
+            OnDefaultPosSave?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -582,11 +582,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DeviceFoundEventHandler OnDeviceFound;
         /// <summary>
-        /// Requires a subscriber. Returns after all handlers finish.
+        /// With no subscriber, nothing happens. Returns after all handlers finish.
         /// </summary>
         public void raise_OnDeviceFound(object sender, SelroLix_Action_DeviceFoundEventArgs e)
         {
-            OnDeviceFound(sender, e);
+            OnDeviceFound?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -599,11 +599,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DeviceNewFirmwareEventHandler OnDeviceNewFirmware;
         /// <summary>
-        /// Requires a subscriber. Returns after all handlers finish.
+        /// With no subscriber, nothing happens. Returns after all handlers finish.
         /// </summary>
         public void raise_OnDeviceNewFirmware(object sender, SelroLix_Action_DeviceNewFirmwareEventArgs e)
         {
-            OnDeviceNewFirmware(sender, e);
+            OnDeviceNewFirmware?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -616,11 +616,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DevicePluginErrorEventHandler OnDevicePluginError;
         /// <summary>
-        /// Requires a subscriber. An exception from a handler skips the later ones.
+        /// With no subscriber, nothing happens. An exception from a handler skips the later ones.
         /// </summary>
         public void raise_OnDevicePluginError(object sender, SelroLix_Action_DevicePluginErrorEventArgs e)
         {
-            OnDevicePluginError(sender, e);
+            OnDevicePluginError?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 
@@ -633,11 +633,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public event SelroLix_Action_DevicePluginStateEventHandler OnDevicePluginState;
         /// <summary>
-        /// Requires a subscriber. GC.KeepAlive below must remain the last statement.
+        /// With no subscriber, nothing happens. GC.KeepAlive below must remain the last statement.
         /// </summary>
         public void raise_OnDevicePluginState(object sender, SelroLix_Action_DevicePluginStateEventArgs e)
         {
-            OnDevicePluginState(sender, e);
+            OnDevicePluginState?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
 

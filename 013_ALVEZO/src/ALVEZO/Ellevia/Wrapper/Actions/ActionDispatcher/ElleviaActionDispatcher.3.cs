@@ -22,11 +22,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// The field is invoked with no null check, so raising with no handlers attached throws
-        /// NullReferenceException. Callers must raise only while at least one handler is
-        /// subscribed.
+        /// The field is invoked only when it is not null, so raising with no handlers attached
+        /// does nothing.
         /// </summary>
-        public void raise_OnDeviceReattached(object sender, SelroLix_Action_DeviceReattachedEventArgs e) { _OnDeviceReattached(sender, e); GC.KeepAlive(this); }
+        public void raise_OnDeviceReattached(object sender, SelroLix_Action_DeviceReattachedEventArgs e) { _OnDeviceReattached?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_DeviceRemovedEventHandler OnDeviceRemoved
         {
@@ -35,10 +34,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// Like every raise_ method here, this throws NullReferenceException when OnDeviceRemoved
-        /// has no subscribers.
+        /// Like every raise_ method here, this does nothing when OnDeviceRemoved has no
+        /// subscribers.
         /// </summary>
-        public void raise_OnDeviceRemoved(object sender, SelroLix_Action_DeviceRemovedEventArgs e) { _OnDeviceRemoved(sender, e); GC.KeepAlive(this); }
+        public void raise_OnDeviceRemoved(object sender, SelroLix_Action_DeviceRemovedEventArgs e) { _OnDeviceRemoved?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_DigitalInputEventHandler OnDigitalInput
         {
@@ -47,10 +46,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// This throws NullReferenceException when OnDigitalInput has no subscribers. Handlers run
-        /// one after another on the caller's thread.
+        /// This does nothing when OnDigitalInput has no subscribers. Handlers run one after
+        /// another on the caller's thread.
         /// </summary>
-        public void raise_OnDigitalInput(object sender, SelroLix_Action_DigitalInputEventArgs e) { _OnDigitalInput(sender, e); GC.KeepAlive(this); }
+        public void raise_OnDigitalInput(object sender, SelroLix_Action_DigitalInputEventArgs e) { _OnDigitalInput?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_E2VCAAlarmEventHandler OnE2VCAAlarm
         {
@@ -59,10 +58,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// With no handler attached to OnE2VCAAlarm, this call throws. A handler that throws stops
-        /// the handlers after it.
+        /// With no handler attached to OnE2VCAAlarm, this call does nothing. A handler that throws
+        /// stops the handlers after it.
         /// </summary>
-        public void raise_OnE2VCAAlarm(object sender, SelroLix_Action_E2VCAAlarmEventArgs e) { _OnE2VCAAlarm(sender, e); GC.KeepAlive(this); }
+        public void raise_OnE2VCAAlarm(object sender, SelroLix_Action_E2VCAAlarmEventArgs e) { _OnE2VCAAlarm?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_E2VCAAlarmFinishedEventHandler OnE2VCAAlarmFinished
         {
@@ -74,7 +73,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// OnE2VCAAlarmFinished has its own backing field, separate from OnE2VCAAlarm. Subscribing
         /// to one never delivers the other.
         /// </summary>
-        public void raise_OnE2VCAAlarmFinished(object sender, SelroLix_Action_E2VCAAlarmFinishedEventArgs e) { _OnE2VCAAlarmFinished(sender, e); GC.KeepAlive(this); }
+        public void raise_OnE2VCAAlarmFinished(object sender, SelroLix_Action_E2VCAAlarmFinishedEventArgs e) { _OnE2VCAAlarmFinished?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_E2VCACounterChangedEventHandler OnE2VCACounterChanged
         {
@@ -86,7 +85,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// OnE2VCACounterChanged and OnE2VCASetCounterValue have separate handler lists. Raising
         /// one never invokes the handlers of the other.
         /// </summary>
-        public void raise_OnE2VCACounterChanged(object sender, SelroLix_Action_E2VCACounterChangedEventArgs e) { _OnE2VCACounterChanged(sender, e); GC.KeepAlive(this); }
+        public void raise_OnE2VCACounterChanged(object sender, SelroLix_Action_E2VCACounterChangedEventArgs e) { _OnE2VCACounterChanged?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_E2VCASetCounterValueEventHandler OnE2VCASetCounterValue
         {
@@ -94,7 +93,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnE2VCASetCounterValue = (SelroLix_Action_E2VCASetCounterValueEventHandler)Delegate.Remove(_OnE2VCASetCounterValue, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnE2VCASetCounterValue(object sender, SelroLix_Action_E2VCASetCounterValueEventArgs e) { _OnE2VCASetCounterValue(sender, e); GC.KeepAlive(this); }
+        public void raise_OnE2VCASetCounterValue(object sender, SelroLix_Action_E2VCASetCounterValueEventArgs e) { _OnE2VCASetCounterValue?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EdgeRecAddTimeRangeEventHandler OnEdgeRecAddTimeRange
         {
@@ -103,9 +102,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// This throws NullReferenceException when OnEdgeRecAddTimeRange has no subscribers.
+        /// This does nothing when OnEdgeRecAddTimeRange has no subscribers.
         /// </summary>
-        public void raise_OnEdgeRecAddTimeRange(object sender, SelroLix_Action_EdgeRecAddTimeRangeEventArgs e) { _OnEdgeRecAddTimeRange(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEdgeRecAddTimeRange(object sender, SelroLix_Action_EdgeRecAddTimeRangeEventArgs e) { _OnEdgeRecAddTimeRange?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EdgeRecAllFineEventHandler OnEdgeRecAllFine
         {
@@ -113,7 +112,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnEdgeRecAllFine = (SelroLix_Action_EdgeRecAllFineEventHandler)Delegate.Remove(_OnEdgeRecAllFine, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnEdgeRecAllFine(object sender, SelroLix_Action_EdgeRecAllFineEventArgs e) { _OnEdgeRecAllFine(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEdgeRecAllFine(object sender, SelroLix_Action_EdgeRecAllFineEventArgs e) { _OnEdgeRecAllFine?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EdgeRecIgnoreTimeRangeEventHandler OnEdgeRecIgnoreTimeRange
         {
@@ -121,7 +120,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnEdgeRecIgnoreTimeRange = (SelroLix_Action_EdgeRecIgnoreTimeRangeEventHandler)Delegate.Remove(_OnEdgeRecIgnoreTimeRange, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnEdgeRecIgnoreTimeRange(object sender, SelroLix_Action_EdgeRecIgnoreTimeRangeEventArgs e) { _OnEdgeRecIgnoreTimeRange(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEdgeRecIgnoreTimeRange(object sender, SelroLix_Action_EdgeRecIgnoreTimeRangeEventArgs e) { _OnEdgeRecIgnoreTimeRange?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EnterFieldEventHandler OnEnterField
         {
@@ -129,7 +128,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnEnterField = (SelroLix_Action_EnterFieldEventHandler)Delegate.Remove(_OnEnterField, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnEnterField(object sender, SelroLix_Action_EnterFieldEventArgs e) { _OnEnterField(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEnterField(object sender, SelroLix_Action_EnterFieldEventArgs e) { _OnEnterField?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventBackupDoneEventHandler OnEventBackupDone
         {
@@ -140,7 +139,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// <summary>
         /// A handler subscribed twice to OnEventBackupDone runs twice here.
         /// </summary>
-        public void raise_OnEventBackupDone(object sender, SelroLix_Action_EventBackupDoneEventArgs e) { _OnEventBackupDone(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventBackupDone(object sender, SelroLix_Action_EventBackupDoneEventArgs e) { _OnEventBackupDone?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventBackupFileDoneEventHandler OnEventBackupFileDone
         {
@@ -148,7 +147,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnEventBackupFileDone = (SelroLix_Action_EventBackupFileDoneEventHandler)Delegate.Remove(_OnEventBackupFileDone, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnEventBackupFileDone(object sender, SelroLix_Action_EventBackupFileDoneEventArgs e) { _OnEventBackupFileDone(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventBackupFileDone(object sender, SelroLix_Action_EventBackupFileDoneEventArgs e) { _OnEventBackupFileDone?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventBackupFileProgressEventHandler OnEventBackupFileProgress
         {
@@ -160,7 +159,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// This may be raised many times per file. Each call runs every handler synchronously, so a
         /// slow handler holds up the caller for each call.
         /// </summary>
-        public void raise_OnEventBackupFileProgress(object sender, SelroLix_Action_EventBackupFileProgressEventArgs e) { _OnEventBackupFileProgress(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventBackupFileProgress(object sender, SelroLix_Action_EventBackupFileProgressEventArgs e) { _OnEventBackupFileProgress?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventBackupFileStartedEventHandler OnEventBackupFileStarted
         {
@@ -168,7 +167,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnEventBackupFileStarted = (SelroLix_Action_EventBackupFileStartedEventHandler)Delegate.Remove(_OnEventBackupFileStarted, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnEventBackupFileStarted(object sender, SelroLix_Action_EventBackupFileStartedEventArgs e) { _OnEventBackupFileStarted(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventBackupFileStarted(object sender, SelroLix_Action_EventBackupFileStartedEventArgs e) { _OnEventBackupFileStarted?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventBackupStartedEventHandler OnEventBackupStarted
         {
@@ -176,7 +175,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnEventBackupStarted = (SelroLix_Action_EventBackupStartedEventHandler)Delegate.Remove(_OnEventBackupStarted, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnEventBackupStarted(object sender, SelroLix_Action_EventBackupStartedEventArgs e) { _OnEventBackupStarted(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventBackupStarted(object sender, SelroLix_Action_EventBackupStartedEventArgs e) { _OnEventBackupStarted?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventRecordingChangedEventHandler OnEventRecordingChanged
         {
@@ -185,9 +184,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// This throws NullReferenceException when OnEventRecordingChanged has no subscribers.
+        /// This does nothing when OnEventRecordingChanged has no subscribers.
         /// </summary>
-        public void raise_OnEventRecordingChanged(object sender, SelroLix_Action_EventRecordingChangedEventArgs e) { _OnEventRecordingChanged(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventRecordingChanged(object sender, SelroLix_Action_EventRecordingChangedEventArgs e) { _OnEventRecordingChanged?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventStartedExEventHandler OnEventStartedEx
         {
@@ -195,7 +194,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnEventStartedEx = (SelroLix_Action_EventStartedExEventHandler)Delegate.Remove(_OnEventStartedEx, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnEventStartedEx(object sender, SelroLix_Action_EventStartedExEventArgs e) { _OnEventStartedEx(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventStartedEx(object sender, SelroLix_Action_EventStartedExEventArgs e) { _OnEventStartedEx?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_EventStoppedEventHandler OnEventStopped
         {
@@ -207,7 +206,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// Handlers run in subscription order. An exception in one handler skips the handlers after
         /// it.
         /// </summary>
-        public void raise_OnEventStopped(object sender, SelroLix_Action_EventStoppedEventArgs e) { _OnEventStopped(sender, e); GC.KeepAlive(this); }
+        public void raise_OnEventStopped(object sender, SelroLix_Action_EventStoppedEventArgs e) { _OnEventStopped?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_ExportFinishedEventHandler OnExportFinished
         {
@@ -215,7 +214,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnExportFinished = (SelroLix_Action_ExportFinishedEventHandler)Delegate.Remove(_OnExportFinished, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnExportFinished(object sender, SelroLix_Action_ExportFinishedEventArgs e) { _OnExportFinished(sender, e); GC.KeepAlive(this); }
+        public void raise_OnExportFinished(object sender, SelroLix_Action_ExportFinishedEventArgs e) { _OnExportFinished?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_ExportProgressEventHandler OnExportProgress
         {
@@ -227,7 +226,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// Each call runs every handler on the raising thread, so handler cost adds up on every
         /// call.
         /// </summary>
-        public void raise_OnExportProgress(object sender, SelroLix_Action_ExportProgressEventArgs e) { _OnExportProgress(sender, e); GC.KeepAlive(this); }
+        public void raise_OnExportProgress(object sender, SelroLix_Action_ExportProgressEventArgs e) { _OnExportProgress?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FaceRecEnrollmentEventHandler OnFaceRecEnrollment
         {
@@ -235,7 +234,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnFaceRecEnrollment = (SelroLix_Action_FaceRecEnrollmentEventHandler)Delegate.Remove(_OnFaceRecEnrollment, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnFaceRecEnrollment(object sender, SelroLix_Action_FaceRecEnrollmentEventArgs e) { _OnFaceRecEnrollment(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFaceRecEnrollment(object sender, SelroLix_Action_FaceRecEnrollmentEventArgs e) { _OnFaceRecEnrollment?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FaceRecEventEventHandler OnFaceRecEvent
         {
@@ -243,7 +242,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnFaceRecEvent = (SelroLix_Action_FaceRecEventEventHandler)Delegate.Remove(_OnFaceRecEvent, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnFaceRecEvent(object sender, SelroLix_Action_FaceRecEventEventArgs e) { _OnFaceRecEvent(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFaceRecEvent(object sender, SelroLix_Action_FaceRecEventEventArgs e) { _OnFaceRecEvent?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FaceRecResultEventHandler OnFaceRecResult
         {
@@ -252,9 +251,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// This throws NullReferenceException when OnFaceRecResult has no subscribers.
+        /// This does nothing when OnFaceRecResult has no subscribers.
         /// </summary>
-        public void raise_OnFaceRecResult(object sender, SelroLix_Action_FaceRecResultEventArgs e) { _OnFaceRecResult(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFaceRecResult(object sender, SelroLix_Action_FaceRecResultEventArgs e) { _OnFaceRecResult?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FastSpeedOffEventHandler OnFastSpeedOff
         {
@@ -266,7 +265,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// OnFastSpeedOff and OnFastSpeedOn have separate handler lists. A listener that needs both
         /// must subscribe to each one.
         /// </summary>
-        public void raise_OnFastSpeedOff(object sender, SelroLix_Action_FastSpeedOffEventArgs e) { _OnFastSpeedOff(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFastSpeedOff(object sender, SelroLix_Action_FastSpeedOffEventArgs e) { _OnFastSpeedOff?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FastSpeedOnEventHandler OnFastSpeedOn
         {
@@ -274,7 +273,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnFastSpeedOn = (SelroLix_Action_FastSpeedOnEventHandler)Delegate.Remove(_OnFastSpeedOn, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnFastSpeedOn(object sender, SelroLix_Action_FastSpeedOnEventArgs e) { _OnFastSpeedOn(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFastSpeedOn(object sender, SelroLix_Action_FastSpeedOnEventArgs e) { _OnFastSpeedOn?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FillingPumpStatusEventHandler OnFillingPumpStatus
         {
@@ -282,7 +281,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnFillingPumpStatus = (SelroLix_Action_FillingPumpStatusEventHandler)Delegate.Remove(_OnFillingPumpStatus, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnFillingPumpStatus(object sender, SelroLix_Action_FillingPumpStatusEventArgs e) { _OnFillingPumpStatus(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFillingPumpStatus(object sender, SelroLix_Action_FillingPumpStatusEventArgs e) { _OnFillingPumpStatus?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FocusFarEventHandler OnFocusFar
         {
@@ -294,7 +293,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// OnFocusFar, OnFocusNear and OnFocusStop are separate events with separate fields.
         /// Raising one does not reach the handlers of the others.
         /// </summary>
-        public void raise_OnFocusFar(object sender, SelroLix_Action_FocusFarEventArgs e) { _OnFocusFar(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFocusFar(object sender, SelroLix_Action_FocusFarEventArgs e) { _OnFocusFar?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FocusNearEventHandler OnFocusNear
         {
@@ -302,7 +301,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnFocusNear = (SelroLix_Action_FocusNearEventHandler)Delegate.Remove(_OnFocusNear, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnFocusNear(object sender, SelroLix_Action_FocusNearEventArgs e) { _OnFocusNear(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFocusNear(object sender, SelroLix_Action_FocusNearEventArgs e) { _OnFocusNear?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FocusStopEventHandler OnFocusStop
         {
@@ -310,7 +309,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnFocusStop = (SelroLix_Action_FocusStopEventHandler)Delegate.Remove(_OnFocusStop, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnFocusStop(object sender, SelroLix_Action_FocusStopEventArgs e) { _OnFocusStop(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFocusStop(object sender, SelroLix_Action_FocusStopEventArgs e) { _OnFocusStop?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FollowRouteEventHandler OnFollowRoute
         {
@@ -318,7 +317,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnFollowRoute = (SelroLix_Action_FollowRouteEventHandler)Delegate.Remove(_OnFollowRoute, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnFollowRoute(object sender, SelroLix_Action_FollowRouteEventArgs e) { _OnFollowRoute(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFollowRoute(object sender, SelroLix_Action_FollowRouteEventArgs e) { _OnFollowRoute?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_FRCNotificationEventHandler OnFRCNotification
         {
@@ -327,9 +326,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// This throws NullReferenceException when OnFRCNotification has no subscribers.
+        /// This does nothing when OnFRCNotification has no subscribers.
         /// </summary>
-        public void raise_OnFRCNotification(object sender, SelroLix_Action_FRCNotificationEventArgs e) { _OnFRCNotification(sender, e); GC.KeepAlive(this); }
+        public void raise_OnFRCNotification(object sender, SelroLix_Action_FRCNotificationEventArgs e) { _OnFRCNotification?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_GamingMachineEventHandler OnGamingMachine
         {
@@ -337,7 +336,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnGamingMachine = (SelroLix_Action_GamingMachineEventHandler)Delegate.Remove(_OnGamingMachine, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnGamingMachine(object sender, SelroLix_Action_GamingMachineEventArgs e) { _OnGamingMachine(sender, e); GC.KeepAlive(this); }
+        public void raise_OnGamingMachine(object sender, SelroLix_Action_GamingMachineEventArgs e) { _OnGamingMachine?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_GEMOSalarmEventHandler OnGEMOSalarm
         {
@@ -345,7 +344,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             remove { _OnGEMOSalarm = (SelroLix_Action_GEMOSalarmEventHandler)Delegate.Remove(_OnGEMOSalarm, value); GC.KeepAlive(this); }
         }
 
-        public void raise_OnGEMOSalarm(object sender, SelroLix_Action_GEMOSalarmEventArgs e) { _OnGEMOSalarm(sender, e); GC.KeepAlive(this); }
+        public void raise_OnGEMOSalarm(object sender, SelroLix_Action_GEMOSalarmEventArgs e) { _OnGEMOSalarm?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_GHealthAlarmEventHandler OnGHealthAlarm
         {
@@ -354,10 +353,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         /// <summary>
-        /// This throws NullReferenceException when OnGHealthAlarm has no subscribers. A handler
-        /// that throws stops the handlers after it.
+        /// This does nothing when OnGHealthAlarm has no subscribers. A handler that throws stops
+        /// the handlers after it.
         /// </summary>
-        public void raise_OnGHealthAlarm(object sender, SelroLix_Action_GHealthAlarmEventArgs e) { _OnGHealthAlarm(sender, e); GC.KeepAlive(this); }
+        public void raise_OnGHealthAlarm(object sender, SelroLix_Action_GHealthAlarmEventArgs e) { _OnGHealthAlarm?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_GPSResultEventHandler OnGPSResult
         {
@@ -369,7 +368,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// OnGPSResult and OnGPSStatus have separate handler lists. A handler attached to
         /// OnGPSResult is invoked only through this method.
         /// </summary>
-        public void raise_OnGPSResult(object sender, SelroLix_Action_GPSResultEventArgs e) { _OnGPSResult(sender, e); GC.KeepAlive(this); }
+        public void raise_OnGPSResult(object sender, SelroLix_Action_GPSResultEventArgs e) { _OnGPSResult?.Invoke(sender, e); GC.KeepAlive(this); }
 
         public event SelroLix_Action_GPSStatusEventHandler OnGPSStatus
         {

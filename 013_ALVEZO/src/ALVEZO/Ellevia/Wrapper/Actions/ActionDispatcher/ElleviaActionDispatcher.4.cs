@@ -10,10 +10,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGPSStatus(object sender, SelroLix_Action_GPSStatusEventArgs e) {
-          // There is no null check, so raising an event with no subscriber throws
-          // NullReferenceException. Callers that may raise before anyone subscribes must catch
-          // that case or check subscription first.
-          _OnGPSStatus(sender, e);
+          // The invocation is null-checked, so raising an event with no subscriber does
+          // nothing.
+          _OnGPSStatus?.Invoke(sender, e);
           // GC.KeepAlive(this) keeps the dispatcher reachable until the handlers have returned.
           // The class is IDisposable and may hold native resources, so without it the collector
           // could finalize the object while a handler is still running.
@@ -39,14 +38,14 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
                 remove {
                   // Delegate.Remove drops only the last matching entry, so a handler added twice
                   // stays subscribed once. When the last handler is removed the field becomes
-                  // null, and the next raise throws until someone subscribes again.
+                  // null, and the next raise does nothing until someone subscribes again.
                   _OnGSCSVehicleAccessDenied = (SelroLix_Action_GSCSVehicleAccessDeniedEventHandler)global::System.Delegate.Remove(_OnGSCSVehicleAccessDenied, value);
                   GC.KeepAlive(this);
                 }
             }
 
         /// <summary>
-        /// This follows the same raise_ pattern as every event here. The direct invocation throws
+        /// This follows the same raise_ pattern as every event here. The invocation does nothing
         /// when there are no subscribers, and an exception from one handler stops the later
         /// handlers in the list from running.
         /// </summary>
@@ -54,7 +53,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         public void raise_OnGSCSVehicleAccessDenied(object sender, SelroLix_Action_GSCSVehicleAccessDeniedEventArgs e) {
           // Handlers run in subscription order and on the caller's thread. A slow handler delays
           // whoever raised the action.
-          _OnGSCSVehicleAccessDenied(sender, e);
+          _OnGSCSVehicleAccessDenied?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -71,8 +70,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessExpired(object sender, SelroLix_Action_GSCSVehicleAccessExpiredEventArgs e) {
-          // The invocation is not guarded against a null field, just like the other raise methods.
-          _OnGSCSVehicleAccessExpired(sender, e);
+          // The invocation is guarded against a null field, just like the other raise methods.
+          _OnGSCSVehicleAccessExpired?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -89,7 +88,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessGranted(object sender, SelroLix_Action_GSCSVehicleAccessGrantedEventArgs e) {
-          _OnGSCSVehicleAccessGranted(sender, e);
+          _OnGSCSVehicleAccessGranted?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -109,7 +108,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
           // An exception thrown by any handler propagates to the caller of this raise method, and
           // GC.KeepAlive after it is then skipped. That is harmless, because the stack frame still
           // holds this.
-          _OnGSCSVehicleAccessPending(sender, e);
+          _OnGSCSVehicleAccessPending?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -128,7 +127,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         public void raise_OnGTectADAlarm(object sender, SelroLix_Action_GTectADAlarmEventArgs e) {
           // Alarm and AlarmFinished are separate events with separate handler lists. Subscribing
           // to one gives no notification of the other.
-          _OnGTectADAlarm(sender, e);
+          _OnGTectADAlarm?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -145,7 +144,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectADAlarmFinished(object sender, SelroLix_Action_GTectADAlarmFinishedEventArgs e) {
-          _OnGTectADAlarmFinished(sender, e);
+          _OnGTectADAlarmFinished?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -162,7 +161,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectADReport(object sender, SelroLix_Action_GTectADReportEventArgs e) {
-          _OnGTectADReport(sender, e);
+          _OnGTectADReport?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -179,7 +178,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectAIAlarm(object sender, SelroLix_Action_GTectAIAlarmEventArgs e) {
-          _OnGTectAIAlarm(sender, e);
+          _OnGTectAIAlarm?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -196,7 +195,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectAIAlarmFinished(object sender, SelroLix_Action_GTectAIAlarmFinishedEventArgs e) {
-          _OnGTectAIAlarmFinished(sender, e);
+          _OnGTectAIAlarmFinished?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -213,7 +212,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectAIInfo(object sender, SelroLix_Action_GTectAIInfoEventArgs e) {
-          _OnGTectAIInfo(sender, e);
+          _OnGTectAIInfo?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -233,7 +232,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
           // The Request event is raised through the same path as the plain notifications. Handlers
           // get no return value back to the raiser except through fields of the event args, if the
           // args type provides any.
-          _OnGTectAIInfoRequest(sender, e);
+          _OnGTectAIInfoRequest?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -250,7 +249,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectAIObjectCount(object sender, SelroLix_Action_GTectAIObjectCountEventArgs e) {
-          _OnGTectAIObjectCount(sender, e);
+          _OnGTectAIObjectCount?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -267,7 +266,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectAIReport(object sender, SelroLix_Action_GTectAIReportEventArgs e) {
-          _OnGTectAIReport(sender, e);
+          _OnGTectAIReport?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -286,7 +285,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectAnalyticsFailoverNotification(object sender, SelroLix_Action_GTectAnalyticsFailoverNotificationEventArgs e) {
-          _OnGTectAnalyticsFailoverNotification(sender, e);
+          _OnGTectAnalyticsFailoverNotification?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -303,7 +302,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectAnalyticsLiveCheck(object sender, SelroLix_Action_GTectAnalyticsLiveCheckEventArgs e) {
-          _OnGTectAnalyticsLiveCheck(sender, e);
+          _OnGTectAnalyticsLiveCheck?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -320,7 +319,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectContrastFailed(object sender, SelroLix_Action_GTectContrastFailedEventArgs e) {
-          _OnGTectContrastFailed(sender, e);
+          _OnGTectContrastFailed?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -337,7 +336,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectContrastOK(object sender, SelroLix_Action_GTectContrastOKEventArgs e) {
-          _OnGTectContrastOK(sender, e);
+          _OnGTectContrastOK?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -354,7 +353,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectContrastReport(object sender, SelroLix_Action_GTectContrastReportEventArgs e) {
-          _OnGTectContrastReport(sender, e);
+          _OnGTectContrastReport?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -371,7 +370,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectDualSensorAlarm(object sender, SelroLix_Action_GTectDualSensorAlarmEventArgs e) {
-          _OnGTectDualSensorAlarm(sender, e);
+          _OnGTectDualSensorAlarm?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -388,7 +387,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectDualSensorAlarmFinished(object sender, SelroLix_Action_GTectDualSensorAlarmFinishedEventArgs e) {
-          _OnGTectDualSensorAlarmFinished(sender, e);
+          _OnGTectDualSensorAlarmFinished?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -405,7 +404,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectSceneValidationAlarm(object sender, SelroLix_Action_GTectSceneValidationAlarmEventArgs e) {
-          _OnGTectSceneValidationAlarm(sender, e);
+          _OnGTectSceneValidationAlarm?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -422,7 +421,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectSceneValidationAlarmFinished(object sender, SelroLix_Action_GTectSceneValidationAlarmFinishedEventArgs e) {
-          _OnGTectSceneValidationAlarmFinished(sender, e);
+          _OnGTectSceneValidationAlarmFinished?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -439,7 +438,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectSceneValidationReport(object sender, SelroLix_Action_GTectSceneValidationReportEventArgs e) {
-          _OnGTectSceneValidationReport(sender, e);
+          _OnGTectSceneValidationReport?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -456,7 +455,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMDAlarm(object sender, SelroLix_Action_GTectVMDAlarmEventArgs e) {
-          _OnGTectVMDAlarm(sender, e);
+          _OnGTectVMDAlarm?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -473,7 +472,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMDAlarmFinished(object sender, SelroLix_Action_GTectVMDAlarmFinishedEventArgs e) {
-          _OnGTectVMDAlarmFinished(sender, e);
+          _OnGTectVMDAlarmFinished?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -490,7 +489,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMDInhibitAlarm(object sender, SelroLix_Action_GTectVMDInhibitAlarmEventArgs e) {
-          _OnGTectVMDInhibitAlarm(sender, e);
+          _OnGTectVMDInhibitAlarm?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -507,7 +506,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMDInhibitAlarmFinished(object sender, SelroLix_Action_GTectVMDInhibitAlarmFinishedEventArgs e) {
-          _OnGTectVMDInhibitAlarmFinished(sender, e);
+          _OnGTectVMDInhibitAlarmFinished?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -524,7 +523,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMDReport(object sender, SelroLix_Action_GTectVMDReportEventArgs e) {
-          _OnGTectVMDReport(sender, e);
+          _OnGTectVMDReport?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -541,7 +540,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMXAlarm(object sender, SelroLix_Action_GTectVMXAlarmEventArgs e) {
-          _OnGTectVMXAlarm(sender, e);
+          _OnGTectVMXAlarm?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -558,7 +557,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMXAlarmFinished(object sender, SelroLix_Action_GTectVMXAlarmFinishedEventArgs e) {
-          _OnGTectVMXAlarmFinished(sender, e);
+          _OnGTectVMXAlarmFinished?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -575,7 +574,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
 
         [global::System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGTectVMXReport(object sender, SelroLix_Action_GTectVMXReportEventArgs e) {
-          _OnGTectVMXReport(sender, e);
+          _OnGTectVMXReport?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -595,7 +594,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
           // A handler that unsubscribes itself during this call still runs to completion, and the
           // rest of the current list is still invoked, because the invocation uses the list
           // captured at the time of the call.
-          _OnIASSettingsChanged(sender, e);
+          _OnIASSettingsChanged?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 
@@ -614,7 +613,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         public void raise_OnIdleObject(object sender, SelroLix_Action_IdleObjectEventArgs e) {
           // This is the last event in this part. Each event's subscriber list is independent, so
           // removing a handler from one event never affects another.
-          _OnIdleObject(sender, e);
+          _OnIdleObject?.Invoke(sender, e);
           GC.KeepAlive(this);
         }
 

@@ -203,79 +203,78 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         // Event raising methods
-        public void raise_OnLenelAlarmOutputResponse(object sender, SelroLix_Action_LenelAlarmOutputResponseEventArgs e) { _OnLenelAlarmOutputResponse(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelAlarmOutputResponse(object sender, SelroLix_Action_LenelAlarmOutputResponseEventArgs e) { _OnLenelAlarmOutputResponse?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
-        /// Each raise method invokes the stored chain directly with no null check. It must only be
-        /// called while the matching event has at least one subscriber; with none, the field is
-        /// null and the call throws NullReferenceException.
+        /// Each raise method invokes the stored chain only when it is not null. With no
+        /// subscriber, the field is null and the call does nothing.
         /// </summary>
-        public void raise_OnLenelAlarmPanel(object sender, SelroLix_Action_LenelAlarmPanelEventArgs e) { _OnLenelAlarmPanel(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelAlarmPanel(object sender, SelroLix_Action_LenelAlarmPanelEventArgs e) { _OnLenelAlarmPanel?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
         /// Handlers run synchronously on the caller's thread. An exception thrown by one handler
         /// skips the handlers after it in the chain and propagates out of this raise method.
         /// </summary>
-        public void raise_OnLenelAlarmPanelResponse(object sender, SelroLix_Action_LenelAlarmPanelResponseEventArgs e) { _OnLenelAlarmPanelResponse(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelAlarmPanelResponse(object sender, SelroLix_Action_LenelAlarmPanelResponseEventArgs e) { _OnLenelAlarmPanelResponse?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
         /// The sender and e arguments are passed through unchanged to every subscriber, so all
         /// handlers share the same event-args instance.
         /// </summary>
-        public void raise_OnLenelFireEvent(object sender, SelroLix_Action_LenelFireEventEventArgs e) { _OnLenelFireEvent(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelFireEvent(object sender, SelroLix_Action_LenelFireEventEventArgs e) { _OnLenelFireEvent?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
         /// GC.KeepAlive(this) after the invocation keeps the dispatcher alive until every handler
         /// has returned.
         /// </summary>
-        public void raise_OnLenelGenericEvent(object sender, SelroLix_Action_LenelGenericEventEventArgs e) { _OnLenelGenericEvent(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntercomEvent(object sender, SelroLix_Action_LenelIntercomEventEventArgs e) { _OnLenelIntercomEvent(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionArea(object sender, SelroLix_Action_LenelIntrusionAreaEventArgs e) { _OnLenelIntrusionArea(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionAreaResponse(object sender, SelroLix_Action_LenelIntrusionAreaResponseEventArgs e) { _OnLenelIntrusionAreaResponse(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionDoor(object sender, SelroLix_Action_LenelIntrusionDoorEventArgs e) { _OnLenelIntrusionDoor(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionDoorResponse(object sender, SelroLix_Action_LenelIntrusionDoorResponseEventArgs e) { _OnLenelIntrusionDoorResponse(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionZone(object sender, SelroLix_Action_LenelIntrusionZoneEventArgs e) { _OnLenelIntrusionZone(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionZoneOutput(object sender, SelroLix_Action_LenelIntrusionZoneOutputEventArgs e) { _OnLenelIntrusionZoneOutput(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionZoneOutputResponse(object sender, SelroLix_Action_LenelIntrusionZoneOutputResponseEventArgs e) { _OnLenelIntrusionZoneOutputResponse(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelIntrusionZoneResponse(object sender, SelroLix_Action_LenelIntrusionZoneResponseEventArgs e) { _OnLenelIntrusionZoneResponse(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelOffBoardRelayOutput(object sender, SelroLix_Action_LenelOffBoardRelayOutputEventArgs e) { _OnLenelOffBoardRelayOutput(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelOffBoardRelayOutputResponse(object sender, SelroLix_Action_LenelOffBoardRelayOutputResponseEventArgs e) { _OnLenelOffBoardRelayOutputResponse(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelOnBoardRelayOutput(object sender, SelroLix_Action_LenelOnBoardRelayOutputEventArgs e) { _OnLenelOnBoardRelayOutput(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelOnBoardRelayOutputResponse(object sender, SelroLix_Action_LenelOnBoardRelayOutputResponseEventArgs e) { _OnLenelOnBoardRelayOutputResponse(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelGenericEvent(object sender, SelroLix_Action_LenelGenericEventEventArgs e) { _OnLenelGenericEvent?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntercomEvent(object sender, SelroLix_Action_LenelIntercomEventEventArgs e) { _OnLenelIntercomEvent?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionArea(object sender, SelroLix_Action_LenelIntrusionAreaEventArgs e) { _OnLenelIntrusionArea?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionAreaResponse(object sender, SelroLix_Action_LenelIntrusionAreaResponseEventArgs e) { _OnLenelIntrusionAreaResponse?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionDoor(object sender, SelroLix_Action_LenelIntrusionDoorEventArgs e) { _OnLenelIntrusionDoor?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionDoorResponse(object sender, SelroLix_Action_LenelIntrusionDoorResponseEventArgs e) { _OnLenelIntrusionDoorResponse?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionZone(object sender, SelroLix_Action_LenelIntrusionZoneEventArgs e) { _OnLenelIntrusionZone?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionZoneOutput(object sender, SelroLix_Action_LenelIntrusionZoneOutputEventArgs e) { _OnLenelIntrusionZoneOutput?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionZoneOutputResponse(object sender, SelroLix_Action_LenelIntrusionZoneOutputResponseEventArgs e) { _OnLenelIntrusionZoneOutputResponse?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelIntrusionZoneResponse(object sender, SelroLix_Action_LenelIntrusionZoneResponseEventArgs e) { _OnLenelIntrusionZoneResponse?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelOffBoardRelayOutput(object sender, SelroLix_Action_LenelOffBoardRelayOutputEventArgs e) { _OnLenelOffBoardRelayOutput?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelOffBoardRelayOutputResponse(object sender, SelroLix_Action_LenelOffBoardRelayOutputResponseEventArgs e) { _OnLenelOffBoardRelayOutputResponse?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelOnBoardRelayOutput(object sender, SelroLix_Action_LenelOnBoardRelayOutputEventArgs e) { _OnLenelOnBoardRelayOutput?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelOnBoardRelayOutputResponse(object sender, SelroLix_Action_LenelOnBoardRelayOutputResponseEventArgs e) { _OnLenelOnBoardRelayOutputResponse?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
-        /// Raw data is raised the same way as typed events. It throws if nobody has subscribed to
-        /// OnLenelRawData.
+        /// Raw data is raised the same way as typed events. It does nothing if nobody has
+        /// subscribed to OnLenelRawData.
         /// </summary>
-        public void raise_OnLenelRawData(object sender, SelroLix_Action_LenelRawDataEventArgs e) { _OnLenelRawData(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelRawData(object sender, SelroLix_Action_LenelRawDataEventArgs e) { _OnLenelRawData?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
         /// Reader, reader-input and reader-output events each have their own field. Raising one
         /// never reaches subscribers of another, even when the names differ only in a trailing
         /// digit or in "Response".
         /// </summary>
-        public void raise_OnLenelReader(object sender, SelroLix_Action_LenelReaderEventArgs e) { _OnLenelReader(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReader(object sender, SelroLix_Action_LenelReaderEventArgs e) { _OnLenelReader?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
         /// Input1 and Input2 are separate chains, so a subscriber that wants both must subscribe to
         /// each event.
         /// </summary>
-        public void raise_OnLenelReaderInput1(object sender, SelroLix_Action_LenelReaderInput1EventArgs e) { _OnLenelReaderInput1(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelReaderInput1Response(object sender, SelroLix_Action_LenelReaderInput1ResponseEventArgs e) { _OnLenelReaderInput1Response(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelReaderInput2(object sender, SelroLix_Action_LenelReaderInput2EventArgs e) { _OnLenelReaderInput2(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelReaderInput2Response(object sender, SelroLix_Action_LenelReaderInput2ResponseEventArgs e) { _OnLenelReaderInput2Response(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderInput1(object sender, SelroLix_Action_LenelReaderInput1EventArgs e) { _OnLenelReaderInput1?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderInput1Response(object sender, SelroLix_Action_LenelReaderInput1ResponseEventArgs e) { _OnLenelReaderInput1Response?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderInput2(object sender, SelroLix_Action_LenelReaderInput2EventArgs e) { _OnLenelReaderInput2?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderInput2Response(object sender, SelroLix_Action_LenelReaderInput2ResponseEventArgs e) { _OnLenelReaderInput2Response?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
         /// Output1 and Output2 are likewise independent chains.
         /// </summary>
-        public void raise_OnLenelReaderOutput1(object sender, SelroLix_Action_LenelReaderOutput1EventArgs e) { _OnLenelReaderOutput1(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelReaderOutput1Response(object sender, SelroLix_Action_LenelReaderOutput1ResponseEventArgs e) { _OnLenelReaderOutput1Response(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelReaderOutput2(object sender, SelroLix_Action_LenelReaderOutput2EventArgs e) { _OnLenelReaderOutput2(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelReaderOutput2Response(object sender, SelroLix_Action_LenelReaderOutput2ResponseEventArgs e) { _OnLenelReaderOutput2Response(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelReaderResponse(object sender, SelroLix_Action_LenelReaderResponseEventArgs e) { _OnLenelReaderResponse(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderOutput1(object sender, SelroLix_Action_LenelReaderOutput1EventArgs e) { _OnLenelReaderOutput1?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderOutput1Response(object sender, SelroLix_Action_LenelReaderOutput1ResponseEventArgs e) { _OnLenelReaderOutput1Response?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderOutput2(object sender, SelroLix_Action_LenelReaderOutput2EventArgs e) { _OnLenelReaderOutput2?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderOutput2Response(object sender, SelroLix_Action_LenelReaderOutput2ResponseEventArgs e) { _OnLenelReaderOutput2Response?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelReaderResponse(object sender, SelroLix_Action_LenelReaderResponseEventArgs e) { _OnLenelReaderResponse?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
         /// Refresh-names subscribers are invoked like any other event, with no special ordering
         /// relative to the other chains.
         /// </summary>
-        public void raise_OnLenelRefreshNames(object sender, SelroLix_Action_LenelRefreshNamesEventArgs e) { _OnLenelRefreshNames(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelSecurityEvent(object sender, SelroLix_Action_LenelSecurityEventEventArgs e) { _OnLenelSecurityEvent(sender, e); GC.KeepAlive(this); }
-        public void raise_OnLenelVideoEvent(object sender, SelroLix_Action_LenelVideoEventEventArgs e) { _OnLenelVideoEvent(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelRefreshNames(object sender, SelroLix_Action_LenelRefreshNamesEventArgs e) { _OnLenelRefreshNames?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelSecurityEvent(object sender, SelroLix_Action_LenelSecurityEventEventArgs e) { _OnLenelSecurityEvent?.Invoke(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLenelVideoEvent(object sender, SelroLix_Action_LenelVideoEventEventArgs e) { _OnLenelVideoEvent?.Invoke(sender, e); GC.KeepAlive(this); }
         /// <summary>
-        /// The live-check raise has the same precondition as the rest: at least one OnLiveCheck
-        /// subscriber must exist, or the invocation throws NullReferenceException.
+        /// The live-check raise behaves like the rest: with no OnLiveCheck subscriber, the
+        /// invocation does nothing.
         /// </summary>
-        public void raise_OnLiveCheck(object sender, SelroLix_Action_LiveCheckEventArgs e) { _OnLiveCheck(sender, e); GC.KeepAlive(this); }
+        public void raise_OnLiveCheck(object sender, SelroLix_Action_LiveCheckEventArgs e) { _OnLiveCheck?.Invoke(sender, e); GC.KeepAlive(this); }
     }
 }

@@ -31,7 +31,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 			{
 				// Delegate.Remove takes away only the last matching occurrence of the handler and
 				// leaves the field unchanged if the handler was never added. Removing the only
-				// handler sets the field back to null, after which raising this event throws.
+				// handler sets the field back to null, after which raising this event does nothing.
 				this._OnLiveStreamProxyConnectionCount = (SelroLix_Action_LiveStreamProxyConnectionCountEventHandler)System.Delegate.Remove(this._OnLiveStreamProxyConnectionCount, value);
 				System.GC.KeepAlive(this);
 			}
@@ -44,10 +44,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnLiveStreamProxyConnectionCount(object sender, SelroLix_Action_LiveStreamProxyConnectionCountEventArgs e)
 		{
-			// Invoke is called without a null check, so raising this event with no handler
-			// subscribed throws a NullReferenceException; every raise_ method in this class
-			// behaves the same way and needs at least one subscriber first.
-			this._OnLiveStreamProxyConnectionCount.Invoke(sender, e);
+			// Invoke is called only when the field is not null, so raising this event with no
+			// handler subscribed does nothing; every raise_ method in this class behaves the
+			// same way.
+			this._OnLiveStreamProxyConnectionCount?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LogBarcodeDataEventHandler OnLogBarcodeData
@@ -70,7 +70,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnLogBarcodeData(object sender, SelroLix_Action_LogBarcodeDataEventArgs e)
 		{
-			this._OnLogBarcodeData.Invoke(sender, e);
+			this._OnLogBarcodeData?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LogBarcodeDataLPSEventHandler OnLogBarcodeDataLPS
@@ -93,7 +93,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnLogBarcodeDataLPS(object sender, SelroLix_Action_LogBarcodeDataLPSEventArgs e)
 		{
-			this._OnLogBarcodeDataLPS.Invoke(sender, e);
+			this._OnLogBarcodeDataLPS?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LogBarcodeIDEventHandler OnLogBarcodeID
@@ -112,7 +112,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnLogBarcodeID(object sender, SelroLix_Action_LogBarcodeIDEventArgs e)
 		{
-			this._OnLogBarcodeID.Invoke(sender, e);
+			this._OnLogBarcodeID?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LogBarcodeOrderIDEventHandler OnLogBarcodeOrderID
@@ -131,7 +131,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnLogBarcodeOrderID(object sender, SelroLix_Action_LogBarcodeOrderIDEventArgs e)
 		{
-			this._OnLogBarcodeOrderID.Invoke(sender, e);
+			this._OnLogBarcodeOrderID?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LogNPRRecognitionEventHandler OnLogNPRRecognition
@@ -150,7 +150,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnLogNPRRecognition(object sender, SelroLix_Action_LogNPRRecognitionEventArgs e)
 		{
-			this._OnLogNPRRecognition.Invoke(sender, e);
+			this._OnLogNPRRecognition?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LPRRecognitionEventHandler OnLPRRecognition
@@ -174,7 +174,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnLPRRecognition(object sender, SelroLix_Action_LPRRecognitionEventArgs e)
 		{
-			this._OnLPRRecognition.Invoke(sender, e);
+			this._OnLPRRecognition?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LPSPositionDataEventHandler OnLPSPositionData
@@ -193,7 +193,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnLPSPositionData(object sender, SelroLix_Action_LPSPositionDataEventArgs e)
 		{
-			this._OnLPSPositionData.Invoke(sender, e);
+			this._OnLPSPositionData?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_LPSQueryPositionEventHandler OnLPSQueryPosition
@@ -217,7 +217,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnLPSQueryPosition(object sender, SelroLix_Action_LPSQueryPositionEventArgs e)
 		{
-			this._OnLPSQueryPosition.Invoke(sender, e);
+			this._OnLPSQueryPosition?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_MediaChannelSetupInfoEventHandler OnMediaChannelSetupInfo
@@ -236,7 +236,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnMediaChannelSetupInfo(object sender, SelroLix_Action_MediaChannelSetupInfoEventArgs e)
 		{
-			this._OnMediaChannelSetupInfo.Invoke(sender, e);
+			this._OnMediaChannelSetupInfo?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_MoveToAbsolutePositionEventHandler OnMoveToAbsolutePosition
@@ -259,7 +259,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnMoveToAbsolutePosition(object sender, SelroLix_Action_MoveToAbsolutePositionEventArgs e)
 		{
-			this._OnMoveToAbsolutePosition.Invoke(sender, e);
+			this._OnMoveToAbsolutePosition?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_MoveToBySpeedEventHandler OnMoveToBySpeed
@@ -278,7 +278,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnMoveToBySpeed(object sender, SelroLix_Action_MoveToBySpeedEventArgs e)
 		{
-			this._OnMoveToBySpeed.Invoke(sender, e);
+			this._OnMoveToBySpeed?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_MoveToRelativePositionEventHandler OnMoveToRelativePosition
@@ -297,7 +297,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnMoveToRelativePosition(object sender, SelroLix_Action_MoveToRelativePositionEventArgs e)
 		{
-			this._OnMoveToRelativePosition.Invoke(sender, e);
+			this._OnMoveToRelativePosition?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_NPRRawDataEventHandler OnNPRRawData
@@ -316,7 +316,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnNPRRawData(object sender, SelroLix_Action_NPRRawDataEventArgs e)
 		{
-			this._OnNPRRawData.Invoke(sender, e);
+			this._OnNPRRawData?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_NPRRecognitionEventHandler OnNPRRecognition
@@ -335,7 +335,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnNPRRecognition(object sender, SelroLix_Action_NPRRecognitionEventArgs e)
 		{
-			this._OnNPRRecognition.Invoke(sender, e);
+			this._OnNPRRecognition?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_OnvifNotificationMessageEventHandler OnOnvifNotificationMessage
@@ -357,7 +357,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnOnvifNotificationMessage(object sender, SelroLix_Action_OnvifNotificationMessageEventArgs e)
 		{
-			this._OnOnvifNotificationMessage.Invoke(sender, e);
+			this._OnOnvifNotificationMessage?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PanAutoEventHandler OnPanAuto
@@ -376,7 +376,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPanAuto(object sender, SelroLix_Action_PanAutoEventArgs e)
 		{
-			this._OnPanAuto.Invoke(sender, e);
+			this._OnPanAuto?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PanLeftEventHandler OnPanLeft
@@ -395,7 +395,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPanLeft(object sender, SelroLix_Action_PanLeftEventArgs e)
 		{
-			this._OnPanLeft.Invoke(sender, e);
+			this._OnPanLeft?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PanRightEventHandler OnPanRight
@@ -414,7 +414,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPanRight(object sender, SelroLix_Action_PanRightEventArgs e)
 		{
-			this._OnPanRight.Invoke(sender, e);
+			this._OnPanRight?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PanStopEventHandler OnPanStop
@@ -437,7 +437,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnPanStop(object sender, SelroLix_Action_PanStopEventArgs e)
 		{
-			this._OnPanStop.Invoke(sender, e);
+			this._OnPanStop?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PlazaTransactionEventHandler OnPlazaTransaction
@@ -456,7 +456,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPlazaTransaction(object sender, SelroLix_Action_PlazaTransactionEventArgs e)
 		{
-			this._OnPlazaTransaction.Invoke(sender, e);
+			this._OnPlazaTransaction?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_POSDataEventHandler OnPOSData
@@ -475,7 +475,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPOSData(object sender, SelroLix_Action_POSDataEventArgs e)
 		{
-			this._OnPOSData.Invoke(sender, e);
+			this._OnPOSData?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_POSDataExEventHandler OnPOSDataEx
@@ -498,7 +498,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnPOSDataEx(object sender, SelroLix_Action_POSDataExEventArgs e)
 		{
-			this._OnPOSDataEx.Invoke(sender, e);
+			this._OnPOSDataEx?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_POSStatusEventHandler OnPOSStatus
@@ -517,7 +517,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPOSStatus(object sender, SelroLix_Action_POSStatusEventArgs e)
 		{
-			this._OnPOSStatus.Invoke(sender, e);
+			this._OnPOSStatus?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPDeviceAlarmEventHandler OnPPDeviceAlarm
@@ -536,7 +536,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPDeviceAlarm(object sender, SelroLix_Action_PPDeviceAlarmEventArgs e)
 		{
-			this._OnPPDeviceAlarm.Invoke(sender, e);
+			this._OnPPDeviceAlarm?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPDeviceInputEventHandler OnPPDeviceInput
@@ -555,7 +555,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPDeviceInput(object sender, SelroLix_Action_PPDeviceInputEventArgs e)
 		{
-			this._OnPPDeviceInput.Invoke(sender, e);
+			this._OnPPDeviceInput?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPDeviceOfflineEventHandler OnPPDeviceOffline
@@ -579,7 +579,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnPPDeviceOffline(object sender, SelroLix_Action_PPDeviceOfflineEventArgs e)
 		{
-			this._OnPPDeviceOffline.Invoke(sender, e);
+			this._OnPPDeviceOffline?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPDeviceOnlineEventHandler OnPPDeviceOnline
@@ -598,7 +598,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPDeviceOnline(object sender, SelroLix_Action_PPDeviceOnlineEventArgs e)
 		{
-			this._OnPPDeviceOnline.Invoke(sender, e);
+			this._OnPPDeviceOnline?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPInterfaceOfflineEventHandler OnPPInterfaceOffline
@@ -617,7 +617,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPInterfaceOffline(object sender, SelroLix_Action_PPInterfaceOfflineEventArgs e)
 		{
-			this._OnPPInterfaceOffline.Invoke(sender, e);
+			this._OnPPInterfaceOffline?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPInterfaceOnlineEventHandler OnPPInterfaceOnline
@@ -636,7 +636,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPInterfaceOnline(object sender, SelroLix_Action_PPInterfaceOnlineEventArgs e)
 		{
-			this._OnPPInterfaceOnline.Invoke(sender, e);
+			this._OnPPInterfaceOnline?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPQueryInterfaceEventHandler OnPPQueryInterface
@@ -655,7 +655,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPQueryInterface(object sender, SelroLix_Action_PPQueryInterfaceEventArgs e)
 		{
-			this._OnPPQueryInterface.Invoke(sender, e);
+			this._OnPPQueryInterface?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPSetDeviceOutputEventHandler OnPPSetDeviceOutput
@@ -678,7 +678,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnPPSetDeviceOutput(object sender, SelroLix_Action_PPSetDeviceOutputEventArgs e)
 		{
-			this._OnPPSetDeviceOutput.Invoke(sender, e);
+			this._OnPPSetDeviceOutput?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPSubcellAlarmEventHandler OnPPSubcellAlarm
@@ -697,7 +697,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPSubcellAlarm(object sender, SelroLix_Action_PPSubcellAlarmEventArgs e)
 		{
-			this._OnPPSubcellAlarm.Invoke(sender, e);
+			this._OnPPSubcellAlarm?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PPZoneAlarmEventHandler OnPPZoneAlarm
@@ -716,7 +716,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPPZoneAlarm(object sender, SelroLix_Action_PPZoneAlarmEventArgs e)
 		{
-			this._OnPPZoneAlarm.Invoke(sender, e);
+			this._OnPPZoneAlarm?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		public event SelroLix_Action_PrePosCallUpEventHandler OnPrePosCallUp
@@ -735,7 +735,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		
 		public void raise_OnPrePosCallUp(object sender, SelroLix_Action_PrePosCallUpEventArgs e)
 		{
-			this._OnPrePosCallUp.Invoke(sender, e);
+			this._OnPrePosCallUp?.Invoke(sender, e);
 			System.GC.KeepAlive(this);
 		}
 		/// <summary>

@@ -14,15 +14,14 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         /// <summary>
         /// Raises the event on the calling thread, so handlers run synchronously and this method
-        /// returns only after every subscriber has returned. The event is invoked with no null
-        /// check: raising it while nobody is subscribed throws NullReferenceException to the
-        /// caller, so a handler must be attached first.
+        /// returns only after every subscriber has returned. The event is invoked only when it
+        /// is not null: raising it while nobody is subscribed does nothing.
         /// </summary>
         public void raise_OnImageExportNotification(object sender, SelroLix_Action_ImageExportNotificationEventArgs e)
         {
             // Subscribers run in the order they were added. If one throws, the ones after it are
             // not called for this action.
-            OnImageExportNotification(sender, e);
+            OnImageExportNotification?.Invoke(sender, e);
             // Keeps this dispatcher reachable until the handlers have returned. Without it, the
             // collector may treat the object as dead once its last field has been read, which is
             // before the handlers finish. If a handler throws, this line is never reached and the
@@ -33,36 +32,36 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 
         /// <summary>
-        /// Same contract as raise_OnImageExportNotification: the event must have a subscriber, and
-        /// handlers run synchronously before the dispatcher is released.
+        /// Same contract as raise_OnImageExportNotification: with no subscriber nothing happens,
+        /// and handlers run synchronously before the dispatcher is released.
         /// </summary>
         public void raise_OnImexCapacityFileAutoDeleted(object sender, SelroLix_Action_ImexCapacityFileAutoDeletedEventArgs e)
         {
-            OnImexCapacityFileAutoDeleted(sender, e);
+            OnImexCapacityFileAutoDeleted?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_ImexCapacityOutOfDiskSpaceEventHandler OnImexCapacityOutOfDiskSpace;
 
 
         /// <summary>
-        /// Same contract as raise_OnImageExportNotification: the event must have a subscriber, and
-        /// handlers run synchronously before the dispatcher is released.
+        /// Same contract as raise_OnImageExportNotification: with no subscriber nothing happens,
+        /// and handlers run synchronously before the dispatcher is released.
         /// </summary>
         public void raise_OnImexCapacityOutOfDiskSpace(object sender, SelroLix_Action_ImexCapacityOutOfDiskSpaceEventArgs e)
         {
-            OnImexCapacityOutOfDiskSpace(sender, e);
+            OnImexCapacityOutOfDiskSpace?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_ImexCapacityWarningEventHandler OnImexCapacityWarning;
 
 
         /// <summary>
-        /// Same contract as raise_OnImageExportNotification: the event must have a subscriber, and
-        /// handlers run synchronously before the dispatcher is released.
+        /// Same contract as raise_OnImageExportNotification: with no subscriber nothing happens,
+        /// and handlers run synchronously before the dispatcher is released.
         /// </summary>
         public void raise_OnImexCapacityWarning(object sender, SelroLix_Action_ImexCapacityWarningEventArgs e)
         {
-            OnImexCapacityWarning(sender, e);
+            OnImexCapacityWarning?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_ImexExportEventImageEventHandler OnImexExportEventImage;
@@ -70,7 +69,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnImexExportEventImage(object sender, SelroLix_Action_ImexExportEventImageEventArgs e)
         {
-            OnImexExportEventImage(sender, e);
+            OnImexExportEventImage?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_ImexExportImageFromDBEventHandler OnImexExportImageFromDB;
@@ -78,7 +77,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnImexExportImageFromDB(object sender, SelroLix_Action_ImexExportImageFromDBEventArgs e)
         {
-            OnImexExportImageFromDB(sender, e);
+            OnImexExportImageFromDB?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_ImexExportImageFromLiveStreamEventHandler OnImexExportImageFromLiveStream;
@@ -86,7 +85,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnImexExportImageFromLiveStream(object sender, SelroLix_Action_ImexExportImageFromLiveStreamEventArgs e)
         {
-            OnImexExportImageFromLiveStream(sender, e);
+            OnImexExportImageFromLiveStream?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_InfoEventEventHandler OnInfoEvent;
@@ -94,7 +93,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnInfoEvent(object sender, SelroLix_Action_InfoEventEventArgs e)
         {
-            OnInfoEvent(sender, e);
+            OnInfoEvent?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_InitializeRemoteExportEventHandler OnInitializeRemoteExport;
@@ -102,7 +101,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnInitializeRemoteExport(object sender, SelroLix_Action_InitializeRemoteExportEventArgs e)
         {
-            OnInitializeRemoteExport(sender, e);
+            OnInitializeRemoteExport?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_InterfaceRawAnswerEventHandler OnInterfaceRawAnswer;
@@ -110,7 +109,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnInterfaceRawAnswer(object sender, SelroLix_Action_InterfaceRawAnswerEventArgs e)
         {
-            OnInterfaceRawAnswer(sender, e);
+            OnInterfaceRawAnswer?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_InterfaceRawDataEventHandler OnInterfaceRawData;
@@ -118,7 +117,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnInterfaceRawData(object sender, SelroLix_Action_InterfaceRawDataEventArgs e)
         {
-            OnInterfaceRawData(sender, e);
+            OnInterfaceRawData?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IOI43ResetMainboardEventHandler OnIOI43ResetMainboard;
@@ -128,7 +127,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // Forwards the action to handlers only. This class itself performs no mainboard
             // operation here.
-            OnIOI43ResetMainboard(sender, e);
+            OnIOI43ResetMainboard?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IOI43TemperatureEventHandler OnIOI43Temperature;
@@ -136,7 +135,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIOI43Temperature(object sender, SelroLix_Action_IOI43TemperatureEventArgs e)
         {
-            OnIOI43Temperature(sender, e);
+            OnIOI43Temperature?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IOI43WDActivateEventHandler OnIOI43WDActivate;
@@ -148,7 +147,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnIOI43WDActivate(object sender, SelroLix_Action_IOI43WDActivateEventArgs e)
         {
-            OnIOI43WDActivate(sender, e);
+            OnIOI43WDActivate?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IOI43WDDeactivateEventHandler OnIOI43WDDeactivate;
@@ -156,7 +155,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIOI43WDDeactivate(object sender, SelroLix_Action_IOI43WDDeactivateEventArgs e)
         {
-            OnIOI43WDDeactivate(sender, e);
+            OnIOI43WDDeactivate?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IOI43WDTriggerEventHandler OnIOI43WDTrigger;
@@ -164,7 +163,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIOI43WDTrigger(object sender, SelroLix_Action_IOI43WDTriggerEventArgs e)
         {
-            OnIOI43WDTrigger(sender, e);
+            OnIOI43WDTrigger?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IPCameraRawCommandEventHandler OnIPCameraRawCommand;
@@ -174,7 +173,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // The command in the event arguments reaches subscribers exactly as received. It is
             // neither validated nor copied here.
-            OnIPCameraRawCommand(sender, e);
+            OnIPCameraRawCommand?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IPCameraRawCommandExEventHandler OnIPCameraRawCommandEx;
@@ -182,7 +181,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIPCameraRawCommandEx(object sender, SelroLix_Action_IPCameraRawCommandExEventArgs e)
         {
-            OnIPCameraRawCommandEx(sender, e);
+            OnIPCameraRawCommandEx?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IPCamFailoverNotificationEventHandler OnIPCamFailoverNotification;
@@ -192,7 +191,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // Failover notification and restore are separate events with no pairing enforced here.
             // A restore can be raised without a prior notification.
-            OnIPCamFailoverNotification(sender, e);
+            OnIPCamFailoverNotification?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IPCamFailoverRestoreEventHandler OnIPCamFailoverRestore;
@@ -200,7 +199,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIPCamFailoverRestore(object sender, SelroLix_Action_IPCamFailoverRestoreEventArgs e)
         {
-            OnIPCamFailoverRestore(sender, e);
+            OnIPCamFailoverRestore?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IPSwitchOperationEventHandler OnIPSwitchOperation;
@@ -208,7 +207,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIPSwitchOperation(object sender, SelroLix_Action_IPSwitchOperationEventArgs e)
         {
-            OnIPSwitchOperation(sender, e);
+            OnIPSwitchOperation?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IrisCloseEventHandler OnIrisClose;
@@ -218,7 +217,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // The three iris actions (open, close, stop) are independent events. Stop does not
             // cancel a pending open or close inside this class.
-            OnIrisClose(sender, e);
+            OnIrisClose?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IrisOpenEventHandler OnIrisOpen;
@@ -226,7 +225,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIrisOpen(object sender, SelroLix_Action_IrisOpenEventArgs e)
         {
-            OnIrisOpen(sender, e);
+            OnIrisOpen?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_IrisStopEventHandler OnIrisStop;
@@ -234,7 +233,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIrisStop(object sender, SelroLix_Action_IrisStopEventArgs e)
         {
-            OnIrisStop(sender, e);
+            OnIrisStop?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_KeepAliveSignalEventHandler OnKeepAliveSignal;
@@ -242,7 +241,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnKeepAliveSignal(object sender, SelroLix_Action_KeepAliveSignalEventArgs e)
         {
-            OnKeepAliveSignal(sender, e);
+            OnKeepAliveSignal?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_KeyPressedEventHandler OnKeyPressed;
@@ -252,7 +251,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // Pressed and released are independent events. No key state is kept here, so a release
             // may arrive without a matching press.
-            OnKeyPressed(sender, e);
+            OnKeyPressed?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_KeyReleasedEventHandler OnKeyReleased;
@@ -260,7 +259,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnKeyReleased(object sender, SelroLix_Action_KeyReleasedEventArgs e)
         {
-            OnKeyReleased(sender, e);
+            OnKeyReleased?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_KillAllEventsEventHandler OnKillAllEvents;
@@ -270,7 +269,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // Only notifies subscribers. Ending the events themselves, if anything does so,
             // happens in handler code.
-            OnKillAllEvents(sender, e);
+            OnKillAllEvents?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_KillEventEventHandler OnKillEvent;
@@ -278,7 +277,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnKillEvent(object sender, SelroLix_Action_KillEventEventArgs e)
         {
-            OnKillEvent(sender, e);
+            OnKillEvent?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_KillEventByIDEventHandler OnKillEventByID;
@@ -288,7 +287,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         {
             // The ID is carried in the event arguments and is passed through without any lookup or
             // range check.
-            OnKillEventByID(sender, e);
+            OnKillEventByID?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_LeaveFieldEventHandler OnLeaveField;
@@ -296,7 +295,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLeaveField(object sender, SelroLix_Action_LeaveFieldEventArgs e)
         {
-            OnLeaveField(sender, e);
+            OnLeaveField?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_LenelAccessEventEventHandler OnLenelAccessEvent;
@@ -304,7 +303,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAccessEvent(object sender, SelroLix_Action_LenelAccessEventEventArgs e)
         {
-            OnLenelAccessEvent(sender, e);
+            OnLenelAccessEvent?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_LenelAlarmInputEventHandler OnLenelAlarmInput;
@@ -312,7 +311,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmInput(object sender, SelroLix_Action_LenelAlarmInputEventArgs e)
         {
-            OnLenelAlarmInput(sender, e);
+            OnLenelAlarmInput?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_LenelAlarmInputResponseEventHandler OnLenelAlarmInputResponse;
@@ -320,7 +319,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmInputResponse(object sender, SelroLix_Action_LenelAlarmInputResponseEventArgs e)
         {
-            OnLenelAlarmInputResponse(sender, e);
+            OnLenelAlarmInputResponse?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
         public event SelroLix_Action_LenelAlarmOutputEventHandler OnLenelAlarmOutput;
@@ -328,7 +327,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmOutput(object sender, SelroLix_Action_LenelAlarmOutputEventArgs e)
         {
-            OnLenelAlarmOutput(sender, e);
+            OnLenelAlarmOutput?.Invoke(sender, e);
             GC.KeepAlive(this);
         }
     }

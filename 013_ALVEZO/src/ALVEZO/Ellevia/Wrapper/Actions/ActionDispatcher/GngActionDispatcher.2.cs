@@ -155,102 +155,102 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// the same argument instance for one notification.
         /// </summary>
         public void raise_OnABCDisconnect(object sender, SelroLix_Action_ABCDisconnectEventArgs e)
-        { OnABCDisconnect(sender, e); }
+        { OnABCDisconnect?.Invoke(sender, e); }
         public void raise_OnABCPlayFile(object sender, SelroLix_Action_ABCPlayFileEventArgs e)
-        { OnABCPlayFile(sender, e); }
+        { OnABCPlayFile?.Invoke(sender, e); }
         /// <summary>
         /// This is the event for aborting all auto backups, which is separate from
         /// OnAbortAutoBackup below; a subscriber interested in every abort must attach to both
         /// events.
         /// </summary>
         public void raise_OnAbortAllAutoBackups(object sender, SelroLix_Action_AbortAllAutoBackupsEventArgs e)
-        { OnAbortAllAutoBackups(sender, e); }
+        { OnAbortAllAutoBackups?.Invoke(sender, e); }
         public void raise_OnAbortAutoBackup(object sender, SelroLix_Action_AbortAutoBackupEventArgs e)
-        { OnAbortAutoBackup(sender, e); }
+        { OnAbortAutoBackup?.Invoke(sender, e); }
         public void raise_OnACSAccessDenied(object sender, SelroLix_Action_ACSAccessDeniedEventArgs e)
-        { OnACSAccessDenied(sender, e); }
+        { OnACSAccessDenied?.Invoke(sender, e); }
         public void raise_OnACSAccessGranted(object sender, SelroLix_Action_ACSAccessGrantedEventArgs e)
-        { OnACSAccessGranted(sender, e); }
+        { OnACSAccessGranted?.Invoke(sender, e); }
         /// <summary>
         /// The raw answer and raw data events for access control carry different argument types, so
         /// a handler written for one cannot be attached to the other.
         /// </summary>
         public void raise_OnACSRawAnswer(object sender, SelroLix_Action_ACSRawAnswerEventArgs e)
-        { OnACSRawAnswer(sender, e); }
+        { OnACSRawAnswer?.Invoke(sender, e); }
         public void raise_OnACSRawData(object sender, SelroLix_Action_ACSRawDataEventArgs e)
-        { OnACSRawData(sender, e); }
+        { OnACSRawData?.Invoke(sender, e); }
         public void raise_OnActivateExternalProcess(object sender, SelroLix_Action_ActivateExternalProcessEventArgs e)
-        { OnActivateExternalProcess(sender, e); }
+        { OnActivateExternalProcess?.Invoke(sender, e); }
         public void raise_OnATMRawAnswer(object sender, SelroLix_Action_ATMRawAnswerEventArgs e)
-        { OnATMRawAnswer(sender, e); }
+        { OnATMRawAnswer?.Invoke(sender, e); }
         public void raise_OnATMRawData(object sender, SelroLix_Action_ATMRawDataEventArgs e)
-        { OnATMRawData(sender, e); }
+        { OnATMRawData?.Invoke(sender, e); }
         /// <summary>
         /// The plain and extended cash machine transaction events have separate argument types and
         /// are raised independently, so a subscriber that needs every transaction must listen to
         /// both.
         /// </summary>
         public void raise_OnATMTransaction(object sender, SelroLix_Action_ATMTransactionEventArgs e)
-        { OnATMTransaction(sender, e); }
+        { OnATMTransaction?.Invoke(sender, e); }
         public void raise_OnATMTransactionEx(object sender, SelroLix_Action_ATMTransactionExEventArgs e)
-        { OnATMTransactionEx(sender, e); }
+        { OnATMTransactionEx?.Invoke(sender, e); }
         /// <summary>
         /// The three capacity monitoring events for auto backup share a name prefix but are
         /// separate events with their own argument types; attaching to one does not deliver the
         /// others.
         /// </summary>
         public void raise_OnAutoBackupCapacityMonitoringCapacityWarning(object sender, SelroLix_Action_AutoBackupCapacityMonitoringCapacityWarningEventArgs e)
-        { OnAutoBackupCapacityMonitoringCapacityWarning(sender, e); }
+        { OnAutoBackupCapacityMonitoringCapacityWarning?.Invoke(sender, e); }
         public void raise_OnAutoBackupCapacityMonitoringFileAutoDeleted(object sender, SelroLix_Action_AutoBackupCapacityMonitoringFileAutoDeletedEventArgs e)
-        { OnAutoBackupCapacityMonitoringFileAutoDeleted(sender, e); }
+        { OnAutoBackupCapacityMonitoringFileAutoDeleted?.Invoke(sender, e); }
         public void raise_OnAutoBackupCapacityMonitoringOutOfDiskSpace(object sender, SelroLix_Action_AutoBackupCapacityMonitoringOutOfDiskSpaceEventArgs e)
-        { OnAutoBackupCapacityMonitoringOutOfDiskSpace(sender, e); }
+        { OnAutoBackupCapacityMonitoringOutOfDiskSpace?.Invoke(sender, e); }
         /// <summary>
         /// The auto backup events come in started, progress and done pairs at the file, operation
         /// and schedule level, and each is raised only when its own raise method is called. This
         /// class does not enforce any order between them.
         /// </summary>
         public void raise_OnAutoBackupFileDone(object sender, SelroLix_Action_AutoBackupFileDoneEventArgs e)
-        { OnAutoBackupFileDone(sender, e); }
+        { OnAutoBackupFileDone?.Invoke(sender, e); }
         public void raise_OnAutoBackupFileProgress(object sender, SelroLix_Action_AutoBackupFileProgressEventArgs e)
-        { OnAutoBackupFileProgress(sender, e); }
+        { OnAutoBackupFileProgress?.Invoke(sender, e); }
         public void raise_OnAutoBackupFileStarted(object sender, SelroLix_Action_AutoBackupFileStartedEventArgs e)
-        { OnAutoBackupFileStarted(sender, e); }
+        { OnAutoBackupFileStarted?.Invoke(sender, e); }
         public void raise_OnAutoBackupOperationDone(object sender, SelroLix_Action_AutoBackupOperationDoneEventArgs e)
-        { OnAutoBackupOperationDone(sender, e); }
+        { OnAutoBackupOperationDone?.Invoke(sender, e); }
         public void raise_OnAutoBackupOperationStarted(object sender, SelroLix_Action_AutoBackupOperationStartedEventArgs e)
-        { OnAutoBackupOperationStarted(sender, e); }
+        { OnAutoBackupOperationStarted?.Invoke(sender, e); }
         public void raise_OnAutoBackupScheduleDone(object sender, SelroLix_Action_AutoBackupScheduleDoneEventArgs e)
-        { OnAutoBackupScheduleDone(sender, e); }
+        { OnAutoBackupScheduleDone?.Invoke(sender, e); }
         public void raise_OnAutoBackupScheduleStarted(object sender, SelroLix_Action_AutoBackupScheduleStartedEventArgs e)
-        { OnAutoBackupScheduleStarted(sender, e); }
+        { OnAutoBackupScheduleStarted?.Invoke(sender, e); }
         /// <summary>
         /// The auto focus off and on events are independent, and this class keeps no focus state
         /// between calls.
         /// </summary>
         public void raise_OnAutoFocusOff(object sender, SelroLix_Action_AutoFocusOffEventArgs e)
-        { OnAutoFocusOff(sender, e); }
+        { OnAutoFocusOff?.Invoke(sender, e); }
         public void raise_OnAutoFocusOn(object sender, SelroLix_Action_AutoFocusOnEventArgs e)
-        { OnAutoFocusOn(sender, e); }
+        { OnAutoFocusOn?.Invoke(sender, e); }
         public void raise_OnAxleLoad(object sender, SelroLix_Action_AxleLoadEventArgs e)
-        { OnAxleLoad(sender, e); }
+        { OnAxleLoad?.Invoke(sender, e); }
         public void raise_OnBackupEvent(object sender, SelroLix_Action_BackupEventEventArgs e)
-        { OnBackupEvent(sender, e); }
+        { OnBackupEvent?.Invoke(sender, e); }
         public void raise_OnBarcodeData(object sender, SelroLix_Action_BarcodeDataEventArgs e)
-        { OnBarcodeData(sender, e); }
+        { OnBarcodeData?.Invoke(sender, e); }
         /// <summary>
         /// The blocking filter activate and deactivate events are raised independently, and this
         /// class does not track whether a filter is currently active.
         /// </summary>
         public void raise_OnBlockingFilterActivate(object sender, SelroLix_Action_BlockingFilterActivateEventArgs e)
-        { OnBlockingFilterActivate(sender, e); }
+        { OnBlockingFilterActivate?.Invoke(sender, e); }
         public void raise_OnBlockingFilterDeactivate(object sender, SelroLix_Action_BlockingFilterDeactivateEventArgs e)
-        { OnBlockingFilterDeactivate(sender, e); }
+        { OnBlockingFilterDeactivate?.Invoke(sender, e); }
         public void raise_OnCameraAbsolutePosition(object sender, SelroLix_Action_CameraAbsolutePositionEventArgs e)
-        { OnCameraAbsolutePosition(sender, e); }
+        { OnCameraAbsolutePosition?.Invoke(sender, e); }
         public void raise_OnCameraApplyProfile(object sender, SelroLix_Action_CameraApplyProfileEventArgs e)
-        { OnCameraApplyProfile(sender, e); }
+        { OnCameraApplyProfile?.Invoke(sender, e); }
         public void raise_OnCameraAreaZoom(object sender, SelroLix_Action_CameraAreaZoomEventArgs e)
-        { OnCameraAreaZoom(sender, e); }
+        { OnCameraAreaZoom?.Invoke(sender, e); }
     }
 }

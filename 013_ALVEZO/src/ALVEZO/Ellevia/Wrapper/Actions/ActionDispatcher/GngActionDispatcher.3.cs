@@ -6,15 +6,14 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 	{
 		/// <summary>
 		/// Raises the event to every handler subscribed to OnPrePosCallUpOnvif, in subscription
-		/// order, on the caller's thread. If no handler is subscribed, the field is null and Invoke
-		/// throws NullReferenceException. Check for subscribers first, or make sure one is attached
-		/// before this is called.
+		/// order, on the caller's thread. If no handler is subscribed, the field is null and
+		/// nothing happens.
 		/// </summary>
 		public void raise_OnPrePosCallUpOnvif(object sender, SelroLix_Action_PrePosCallUpOnvifEventArgs e)
 		{
 			// An exception thrown by one handler stops the later handlers in the list and goes
 			// straight to the caller. Nothing here catches it.
-			_OnPrePosCallUpOnvif.Invoke(sender, e);
+			_OnPrePosCallUpOnvif?.Invoke(sender, e);
 			// Keeps this dispatcher reachable until the handlers have returned. Without it, the
 			// collector could treat the instance as dead during the call once its last use is
 			// behind it.
@@ -33,19 +32,19 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 			add { _OnPrePosClear = (SelroLix_Action_PrePosClearEventHandler)Delegate.Combine(_OnPrePosClear, value); GC.KeepAlive(this); } 
 			// Delegate.Remove takes out the last occurrence of the handler. Removing a handler
 			// that was never added leaves the list unchanged. Removing the only handler sets the
-			// field back to null, so a later raise throws until someone subscribes again.
+			// field back to null, so a later raise does nothing until someone subscribes again.
 			remove { _OnPrePosClear = (SelroLix_Action_PrePosClearEventHandler)Delegate.Remove(_OnPrePosClear, value); GC.KeepAlive(this); }
 		}
 
 		/// <summary>
 		/// Same contract as every raise_ method: handlers run synchronously in subscription order,
-		/// and a missing subscriber list throws.
+		/// and with no subscriber nothing happens.
 		/// </summary>
 		public void raise_OnPrePosClear(object sender, SelroLix_Action_PrePosClearEventArgs e)
 		{
 			// The delegate list is read once here. A handler that unsubscribes during the call
 			// does not change who is called in this raise.
-			_OnPrePosClear.Invoke(sender, e);
+			_OnPrePosClear?.Invoke(sender, e);
 			// Placed after the invocation, so the instance stays alive for the whole dispatch and
 			// not just until the field is read.
 			GC.KeepAlive(this);
@@ -62,11 +61,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnPrePosSave has no subscribers.
+		/// Does nothing when OnPrePosSave has no subscribers.
 		/// </summary>
 		public void raise_OnPrePosSave(object sender, SelroLix_Action_PrePosSaveEventArgs e)
 		{
-			_OnPrePosSave.Invoke(sender, e);
+			_OnPrePosSave?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -81,11 +80,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnRedundantPowerFailure has no subscribers.
+		/// Does nothing when OnRedundantPowerFailure has no subscribers.
 		/// </summary>
 		public void raise_OnRedundantPowerFailure(object sender, SelroLix_Action_RedundantPowerFailureEventArgs e)
 		{
-			_OnRedundantPowerFailure.Invoke(sender, e);
+			_OnRedundantPowerFailure?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -96,11 +95,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnRedundantPowerOk has no subscribers.
+		/// Does nothing when OnRedundantPowerOk has no subscribers.
 		/// </summary>
 		public void raise_OnRedundantPowerOk(object sender, SelroLix_Action_RedundantPowerOkEventArgs e)
 		{
-			_OnRedundantPowerOk.Invoke(sender, e);
+			_OnRedundantPowerOk?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -112,7 +111,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnRemovedObject(object sender, SelroLix_Action_RemovedObjectEventArgs e)
 		{
-			_OnRemovedObject.Invoke(sender, e);
+			_OnRemovedObject?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -128,7 +127,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnReplicationFinished(object sender, SelroLix_Action_ReplicationFinishedEventArgs e)
 		{
-			_OnReplicationFinished.Invoke(sender, e);
+			_OnReplicationFinished?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -144,7 +143,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnReplicationProgress(object sender, SelroLix_Action_ReplicationProgressEventArgs e)
 		{
-			_OnReplicationProgress.Invoke(sender, e);
+			_OnReplicationProgress?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -155,11 +154,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnReplicationStarted has no subscribers.
+		/// Does nothing when OnReplicationStarted has no subscribers.
 		/// </summary>
 		public void raise_OnReplicationStarted(object sender, SelroLix_Action_ReplicationStartedEventArgs e)
 		{
-			_OnReplicationStarted.Invoke(sender, e);
+			_OnReplicationStarted?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -170,11 +169,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnReplicationStopped has no subscribers.
+		/// Does nothing when OnReplicationStopped has no subscribers.
 		/// </summary>
 		public void raise_OnReplicationStopped(object sender, SelroLix_Action_ReplicationStoppedEventArgs e)
 		{
-			_OnReplicationStopped.Invoke(sender, e);
+			_OnReplicationStopped?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -186,7 +185,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnResetMainboard(object sender, SelroLix_Action_ResetMainboardEventArgs e)
 		{
-			_OnResetMainboard.Invoke(sender, e);
+			_OnResetMainboard?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -202,7 +201,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnSafebagClose(object sender, SelroLix_Action_SafebagCloseEventArgs e)
 		{
-			_OnSafebagClose.Invoke(sender, e);
+			_OnSafebagClose?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -213,11 +212,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSafebagData has no subscribers.
+		/// Does nothing when OnSafebagData has no subscribers.
 		/// </summary>
 		public void raise_OnSafebagData(object sender, SelroLix_Action_SafebagDataEventArgs e)
 		{
-			_OnSafebagData.Invoke(sender, e);
+			_OnSafebagData?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -229,7 +228,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSafebagOpen(object sender, SelroLix_Action_SafebagOpenEventArgs e)
 		{
-			_OnSafebagOpen.Invoke(sender, e);
+			_OnSafebagOpen?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -240,11 +239,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSafebagPassingOfRiskData has no subscribers.
+		/// Does nothing when OnSafebagPassingOfRiskData has no subscribers.
 		/// </summary>
 		public void raise_OnSafebagPassingOfRiskData(object sender, SelroLix_Action_SafebagPassingOfRiskDataEventArgs e)
 		{
-			_OnSafebagPassingOfRiskData.Invoke(sender, e);
+			_OnSafebagPassingOfRiskData?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -260,7 +259,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnSafebagPassingOfRiskStart(object sender, SelroLix_Action_SafebagPassingOfRiskStartEventArgs e)
 		{
-			_OnSafebagPassingOfRiskStart.Invoke(sender, e);
+			_OnSafebagPassingOfRiskStart?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -272,7 +271,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSafebagPassingOfRiskStop(object sender, SelroLix_Action_SafebagPassingOfRiskStopEventArgs e)
 		{
-			_OnSafebagPassingOfRiskStop.Invoke(sender, e);
+			_OnSafebagPassingOfRiskStop?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -284,7 +283,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSceneStoreModification(object sender, SelroLix_Action_SceneStoreModificationEventArgs e)
 		{
-			_OnSceneStoreModification.Invoke(sender, e);
+			_OnSceneStoreModification?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -295,11 +294,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSensorAlarmFinished has no subscribers.
+		/// Does nothing when OnSensorAlarmFinished has no subscribers.
 		/// </summary>
 		public void raise_OnSensorAlarmFinished(object sender, SelroLix_Action_SensorAlarmFinishedEventArgs e)
 		{
-			_OnSensorAlarmFinished.Invoke(sender, e);
+			_OnSensorAlarmFinished?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -311,7 +310,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSensorAudioAlarm(object sender, SelroLix_Action_SensorAudioAlarmEventArgs e)
 		{
-			_OnSensorAudioAlarm.Invoke(sender, e);
+			_OnSensorAudioAlarm?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -323,7 +322,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSensorInhibitAlarmFinished(object sender, SelroLix_Action_SensorInhibitAlarmFinishedEventArgs e)
 		{
-			_OnSensorInhibitAlarmFinished.Invoke(sender, e);
+			_OnSensorInhibitAlarmFinished?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -334,11 +333,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSensorInhibitVideoAlarmEx has no subscribers.
+		/// Does nothing when OnSensorInhibitVideoAlarmEx has no subscribers.
 		/// </summary>
 		public void raise_OnSensorInhibitVideoAlarmEx(object sender, SelroLix_Action_SensorInhibitVideoAlarmExEventArgs e)
 		{
-			_OnSensorInhibitVideoAlarmEx.Invoke(sender, e);
+			_OnSensorInhibitVideoAlarmEx?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -350,7 +349,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSensorVideoAlarmEx(object sender, SelroLix_Action_SensorVideoAlarmExEventArgs e)
 		{
-			_OnSensorVideoAlarmEx.Invoke(sender, e);
+			_OnSensorVideoAlarmEx?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -366,7 +365,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnSetCameraText(object sender, SelroLix_Action_SetCameraTextEventArgs e)
 		{
-			_OnSetCameraText.Invoke(sender, e);
+			_OnSetCameraText?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -378,7 +377,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSetChannelParameter(object sender, SelroLix_Action_SetChannelParameterEventArgs e)
 		{
-			_OnSetChannelParameter.Invoke(sender, e);
+			_OnSetChannelParameter?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -390,7 +389,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSetClientVCA(object sender, SelroLix_Action_SetClientVCAEventArgs e)
 		{
-			_OnSetClientVCA.Invoke(sender, e);
+			_OnSetClientVCA?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -401,11 +400,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSetClock has no subscribers.
+		/// Does nothing when OnSetClock has no subscribers.
 		/// </summary>
 		public void raise_OnSetClock(object sender, SelroLix_Action_SetClockEventArgs e)
 		{
-			_OnSetClock.Invoke(sender, e);
+			_OnSetClock?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -417,7 +416,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSetDigitalOutput(object sender, SelroLix_Action_SetDigitalOutputEventArgs e)
 		{
-			_OnSetDigitalOutput.Invoke(sender, e);
+			_OnSetDigitalOutput?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -429,7 +428,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSetExportMarker(object sender, SelroLix_Action_SetExportMarkerEventArgs e)
 		{
-			_OnSetExportMarker.Invoke(sender, e);
+			_OnSetExportMarker?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -441,7 +440,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSetLED(object sender, SelroLix_Action_SetLEDEventArgs e)
 		{
-			_OnSetLED.Invoke(sender, e);
+			_OnSetLED?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -453,7 +452,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSetLEDBlink(object sender, SelroLix_Action_SetLEDBlinkEventArgs e)
 		{
-			_OnSetLEDBlink.Invoke(sender, e);
+			_OnSetLEDBlink?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -464,11 +463,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSetSystemTime has no subscribers.
+		/// Does nothing when OnSetSystemTime has no subscribers.
 		/// </summary>
 		public void raise_OnSetSystemTime(object sender, SelroLix_Action_SetSystemTimeEventArgs e)
 		{
-			_OnSetSystemTime.Invoke(sender, e);
+			_OnSetSystemTime?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -480,7 +479,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnSetTestPictureMode(object sender, SelroLix_Action_SetTestPictureModeEventArgs e)
 		{
-			_OnSetTestPictureMode.Invoke(sender, e);
+			_OnSetTestPictureMode?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -491,11 +490,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSetupChanged has no subscribers.
+		/// Does nothing when OnSetupChanged has no subscribers.
 		/// </summary>
 		public void raise_OnSetupChanged(object sender, SelroLix_Action_SetupChangedEventArgs e)
 		{
-			_OnSetupChanged.Invoke(sender, e);
+			_OnSetupChanged?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -511,7 +510,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnSetupUploadProgress(object sender, SelroLix_Action_SetupUploadProgressEventArgs e)
 		{
-			_OnSetupUploadProgress.Invoke(sender, e);
+			_OnSetupUploadProgress?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 
@@ -522,11 +521,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when OnSetWatchdog has no subscribers.
+		/// Does nothing when OnSetWatchdog has no subscribers.
 		/// </summary>
 		public void raise_OnSetWatchdog(object sender, SelroLix_Action_SetWatchdogEventArgs e)
 		{
-			_OnSetWatchdog.Invoke(sender, e);
+			_OnSetWatchdog?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		}
 

@@ -173,7 +173,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAAlarmCounter(Object sender, SelroLix_Action_VCAAlarmCounterEventArgs e)
 		{
-			_OnVCAAlarmCounter(sender, e);
+			_OnVCAAlarmCounter?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarmCounter ()
 
@@ -197,7 +197,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAAlarmCrowdDetected(Object sender, SelroLix_Action_VCAAlarmCrowdDetectedEventArgs e)
 		{
-			_OnVCAAlarmCrowdDetected(sender, e);
+			_OnVCAAlarmCrowdDetected?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarmCrowdDetected ()
 
@@ -238,7 +238,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAAlarmLoitering(Object sender, SelroLix_Action_VCAAlarmLoiteringEventArgs e)
 		{
-			_OnVCAAlarmLoitering(sender, e);
+			_OnVCAAlarmLoitering?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarmLoitering ()
 
@@ -258,7 +258,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAAlarmObjectInField(Object sender, SelroLix_Action_VCAAlarmObjectInFieldEventArgs e)
 		{
-			_OnVCAAlarmObjectInField(sender, e);
+			_OnVCAAlarmObjectInField?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarmObjectInField ()
 
@@ -278,7 +278,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAAlarmSmoke(Object sender, SelroLix_Action_VCAAlarmSmokeEventArgs e)
 		{
-			_OnVCAAlarmSmoke(sender, e);
+			_OnVCAAlarmSmoke?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarmSmoke ()
 
@@ -298,7 +298,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAAlarmTampering(Object sender, SelroLix_Action_VCAAlarmTamperingEventArgs e)
 		{
-			_OnVCAAlarmTampering(sender, e);
+			_OnVCAAlarmTampering?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAAlarmTampering ()
 
@@ -351,7 +351,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueConfirmByInstance(Object sender, SelroLix_Action_VCAlarmQueueConfirmByInstanceEventArgs e)
 		{
-			_OnVCAlarmQueueConfirmByInstance(sender, e);
+			_OnVCAlarmQueueConfirmByInstance?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueConfirmByInstance ()
 
@@ -374,7 +374,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueConfirmByType(Object sender, SelroLix_Action_VCAlarmQueueConfirmByTypeEventArgs e)
 		{
-			_OnVCAlarmQueueConfirmByType(sender, e);
+			_OnVCAlarmQueueConfirmByType?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueConfirmByType ()
 
@@ -398,7 +398,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueNotification(Object sender, SelroLix_Action_VCAlarmQueueNotificationEventArgs e)
 		{
-			_OnVCAlarmQueueNotification(sender, e);
+			_OnVCAlarmQueueNotification?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueNotification ()
 
@@ -421,7 +421,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueRemove(Object sender, SelroLix_Action_VCAlarmQueueRemoveEventArgs e)
 		{
-			_OnVCAlarmQueueRemove(sender, e);
+			_OnVCAlarmQueueRemove?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueRemove ()
 
@@ -441,7 +441,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueRemoveByInstance(Object sender, SelroLix_Action_VCAlarmQueueRemoveByInstanceEventArgs e)
 		{
-			_OnVCAlarmQueueRemoveByInstance(sender, e);
+			_OnVCAlarmQueueRemoveByInstance?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueRemoveByInstance ()
 
@@ -461,7 +461,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueRemoveByType(Object sender, SelroLix_Action_VCAlarmQueueRemoveByTypeEventArgs e)
 		{
-			_OnVCAlarmQueueRemoveByType(sender, e);
+			_OnVCAlarmQueueRemoveByType?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueRemoveByType ()
 
@@ -484,7 +484,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueSelect(Object sender, SelroLix_Action_VCAlarmQueueSelectEventArgs e)
 		{
-			_OnVCAlarmQueueSelect(sender, e);
+			_OnVCAlarmQueueSelect?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueSelect ()
 
@@ -504,7 +504,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueSelectByInstance(Object sender, SelroLix_Action_VCAlarmQueueSelectByInstanceEventArgs e)
 		{
-			_OnVCAlarmQueueSelectByInstance(sender, e);
+			_OnVCAlarmQueueSelectByInstance?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueSelectByInstance ()
 
@@ -524,7 +524,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAlarmQueueSelectByType(Object sender, SelroLix_Action_VCAlarmQueueSelectByTypeEventArgs e)
 		{
-			_OnVCAlarmQueueSelectByType(sender, e);
+			_OnVCAlarmQueueSelectByType?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAlarmQueueSelectByType ()
 
@@ -544,7 +544,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAObjectCount(Object sender, SelroLix_Action_VCAObjectCountEventArgs e)
 		{
-			_OnVCAObjectCount(sender, e);
+			_OnVCAObjectCount?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAObjectCount ()
 
@@ -593,7 +593,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAStatusAnswer(Object sender, SelroLix_Action_VCAStatusAnswerEventArgs e)
 		{
-			_OnVCAStatusAnswer(sender, e);
+			_OnVCAStatusAnswer?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAStatusAnswer ()
 
@@ -616,7 +616,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAStatusRequest(Object sender, SelroLix_Action_VCAStatusRequestEventArgs e)
 		{
-			_OnVCAStatusRequest(sender, e);
+			_OnVCAStatusRequest?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAStatusRequest ()
 
@@ -636,7 +636,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAStoppedVehicle(Object sender, SelroLix_Action_VCAStoppedVehicleEventArgs e)
 		{
-			_OnVCAStoppedVehicle(sender, e);
+			_OnVCAStoppedVehicle?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAStoppedVehicle ()
 
@@ -656,7 +656,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCAWrongDirection(Object sender, SelroLix_Action_VCAWrongDirectionEventArgs e)
 		{
-			_OnVCAWrongDirection(sender, e);
+			_OnVCAWrongDirection?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCAWrongDirection ()
 
@@ -681,7 +681,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCChangeMapByName(Object sender, SelroLix_Action_VCChangeMapByNameEventArgs e)
 		{
-			_OnVCChangeMapByName(sender, e);
+			_OnVCChangeMapByName?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCChangeMapByName ()
 
@@ -701,7 +701,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCChangeSceneByName(Object sender, SelroLix_Action_VCChangeSceneByNameEventArgs e)
 		{
-			_OnVCChangeSceneByName(sender, e);
+			_OnVCChangeSceneByName?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCChangeSceneByName ()
 
@@ -724,7 +724,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCClearSceneByName(Object sender, SelroLix_Action_VCClearSceneByNameEventArgs e)
 		{
-			_OnVCClearSceneByName(sender, e);
+			_OnVCClearSceneByName?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCClearSceneByName ()
 
@@ -748,7 +748,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCFullMode(Object sender, SelroLix_Action_VCFullModeEventArgs e)
 		{
-			_OnVCFullMode(sender, e);
+			_OnVCFullMode?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCFullMode ()
 
@@ -772,7 +772,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnVCMapChanged(Object sender, SelroLix_Action_VCMapChangedEventArgs e)
 		{
-			_OnVCMapChanged(sender, e);
+			_OnVCMapChanged?.Invoke(sender, e);
 			GC.KeepAlive(this);
 		} // raise_OnVCMapChanged ()
 

@@ -449,7 +449,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
             // handler throws, the handlers after it are skipped and the exception reaches the
             // caller of this method. The same sender and args object is passed to every handler,
             // so a change one handler makes to the args is visible to the handlers after it.
-            _OnCameraBacklightCompensationMode(sender, e);
+            _OnCameraBacklightCompensationMode?.Invoke(sender, e);
             // KeepAlive runs only after every handler has returned. That keeps the dispatcher
             // reachable for the whole dispatch.
             System.GC.KeepAlive(this);
@@ -461,7 +461,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraClearPrePosText(object sender, SelroLix_Action_CameraClearPrePosTextEventArgs e) {
-            _OnCameraClearPrePosText(sender, e);
+            _OnCameraClearPrePosText?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
@@ -471,37 +471,37 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraCycleNext(object sender, SelroLix_Action_CameraCycleNextEventArgs e) {
-            _OnCameraCycleNext(sender, e);
+            _OnCameraCycleNext?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraCyclePause(object sender, SelroLix_Action_CameraCyclePauseEventArgs e) {
-            _OnCameraCyclePause(sender, e);
+            _OnCameraCyclePause?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraCyclePrev(object sender, SelroLix_Action_CameraCyclePrevEventArgs e) {
-            _OnCameraCyclePrev(sender, e);
+            _OnCameraCyclePrev?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraCycleResume(object sender, SelroLix_Action_CameraCycleResumeEventArgs e) {
-            _OnCameraCycleResume(sender, e);
+            _OnCameraCycleResume?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraCycleStart(object sender, SelroLix_Action_CameraCycleStartEventArgs e) {
-            _OnCameraCycleStart(sender, e);
+            _OnCameraCycleStart?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraCycleStop(object sender, SelroLix_Action_CameraCycleStopEventArgs e) {
-            _OnCameraCycleStop(sender, e);
+            _OnCameraCycleStop?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
@@ -511,31 +511,31 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraDayNightMode(object sender, SelroLix_Action_CameraDayNightModeEventArgs e) {
-            _OnCameraDayNightMode(sender, e);
+            _OnCameraDayNightMode?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraLightOff(object sender, SelroLix_Action_CameraLightOffEventArgs e) {
-            _OnCameraLightOff(sender, e);
+            _OnCameraLightOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraLightOn(object sender, SelroLix_Action_CameraLightOnEventArgs e) {
-            _OnCameraLightOn(sender, e);
+            _OnCameraLightOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraManualIrisOff(object sender, SelroLix_Action_CameraManualIrisOffEventArgs e) {
-            _OnCameraManualIrisOff(sender, e);
+            _OnCameraManualIrisOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraManualIrisOn(object sender, SelroLix_Action_CameraManualIrisOnEventArgs e) {
-            _OnCameraManualIrisOn(sender, e);
+            _OnCameraManualIrisOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
@@ -545,31 +545,31 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraOff(object sender, SelroLix_Action_CameraOffEventArgs e) {
-            _OnCameraOff(sender, e);
+            _OnCameraOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraOn(object sender, SelroLix_Action_CameraOnEventArgs e) {
-            _OnCameraOn(sender, e);
+            _OnCameraOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraPumpOff(object sender, SelroLix_Action_CameraPumpOffEventArgs e) {
-            _OnCameraPumpOff(sender, e);
+            _OnCameraPumpOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraPumpOn(object sender, SelroLix_Action_CameraPumpOnEventArgs e) {
-            _OnCameraPumpOn(sender, e);
+            _OnCameraPumpOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraPushAF(object sender, SelroLix_Action_CameraPushAFEventArgs e) {
-            _OnCameraPushAF(sender, e);
+            _OnCameraPushAF?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
@@ -578,13 +578,13 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraRAWOutput(object sender, SelroLix_Action_CameraRAWOutputEventArgs e) {
-            _OnCameraRAWOutput(sender, e);
+            _OnCameraRAWOutput?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSelectCharMode(object sender, SelroLix_Action_CameraSelectCharModeEventArgs e) {
-            _OnCameraSelectCharMode(sender, e);
+            _OnCameraSelectCharMode?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
@@ -594,55 +594,55 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSetPrePosText(object sender, SelroLix_Action_CameraSetPrePosTextEventArgs e) {
-            _OnCameraSetPrePosText(sender, e);
+            _OnCameraSetPrePosText?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncUOff(object sender, SelroLix_Action_CameraSpecFuncUOffEventArgs e) {
-            _OnCameraSpecFuncUOff(sender, e);
+            _OnCameraSpecFuncUOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncUOn(object sender, SelroLix_Action_CameraSpecFuncUOnEventArgs e) {
-            _OnCameraSpecFuncUOn(sender, e);
+            _OnCameraSpecFuncUOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncVOff(object sender, SelroLix_Action_CameraSpecFuncVOffEventArgs e) {
-            _OnCameraSpecFuncVOff(sender, e);
+            _OnCameraSpecFuncVOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncVOn(object sender, SelroLix_Action_CameraSpecFuncVOnEventArgs e) {
-            _OnCameraSpecFuncVOn(sender, e);
+            _OnCameraSpecFuncVOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncXOff(object sender, SelroLix_Action_CameraSpecFuncXOffEventArgs e) {
-            _OnCameraSpecFuncXOff(sender, e);
+            _OnCameraSpecFuncXOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncXOn(object sender, SelroLix_Action_CameraSpecFuncXOnEventArgs e) {
-            _OnCameraSpecFuncXOn(sender, e);
+            _OnCameraSpecFuncXOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncYOff(object sender, SelroLix_Action_CameraSpecFuncYOffEventArgs e) {
-            _OnCameraSpecFuncYOff(sender, e);
+            _OnCameraSpecFuncYOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraSpecFuncYOn(object sender, SelroLix_Action_CameraSpecFuncYOnEventArgs e) {
-            _OnCameraSpecFuncYOn(sender, e);
+            _OnCameraSpecFuncYOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
@@ -652,19 +652,19 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraStopAll(object sender, SelroLix_Action_CameraStopAllEventArgs e) {
-            _OnCameraStopAll(sender, e);
+            _OnCameraStopAll?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraTextOff(object sender, SelroLix_Action_CameraTextOffEventArgs e) {
-            _OnCameraTextOff(sender, e);
+            _OnCameraTextOff?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraTextOn(object sender, SelroLix_Action_CameraTextOnEventArgs e) {
-            _OnCameraTextOn(sender, e);
+            _OnCameraTextOn?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
@@ -674,19 +674,19 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraTourNext(object sender, SelroLix_Action_CameraTourNextEventArgs e) {
-            _OnCameraTourNext(sender, e);
+            _OnCameraTourNext?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraTourPause(object sender, SelroLix_Action_CameraTourPauseEventArgs e) {
-            _OnCameraTourPause(sender, e);
+            _OnCameraTourPause?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnCameraTourPrev(object sender, SelroLix_Action_CameraTourPrevEventArgs e) {
-            _OnCameraTourPrev(sender, e);
+            _OnCameraTourPrev?.Invoke(sender, e);
             System.GC.KeepAlive(this);
         }
     }
