@@ -48,6 +48,7 @@ public class MP4StreamTests
 	[Theory]
 	[InlineData( "-c:v libx264 -bsf:v h264_metadata=aud=insert -f h264", H26xCodec.H264, "h264" )]
 	[InlineData( "-c:v libx265 -x265-params log-level=error -bsf:v hevc_metadata=aud=insert -f hevc", H26xCodec.H265, "hevc" )]
+	[InlineData( "-c:v libx264 -x264-params slices=4 -f h264", H26xCodec.H264, "h264" )]
 	public async Task Stream_OfEncodedFile_DecodesInFfprobe( string encode, H26xCodec codec, string codecName )
 	{
 		var dir = Directory.CreateTempSubdirectory();

@@ -84,13 +84,14 @@ public class UndoRedoTests
     {
         var list = new UndoRedoCommandList();
         var m = new Model(list) { Plain = 1, Name = "a" };
-        m.CombineLastUndoEntries();
+        m.Plain = 2;
+        m.CombineLastUndoEntries(3);
         Assert.Single(list.ListUndo);
 
         list.ExecuteAndRemoveLastUndo();
         Assert.Equal((0, null), (m.Plain, m.Name));
         list.ExecuteAndRemoveLastRedo();
-        Assert.Equal((1, "a"), (m.Plain, m.Name));
+        Assert.Equal((2, "a"), (m.Plain, m.Name));
     }
 
     [Fact]
@@ -108,6 +109,10 @@ public class UndoRedoTests
         list.ExecuteAndRemoveLastUndo();
         Assert.Equal("a,b,c", string.Join(",", c));
         list.ExecuteAndRemoveLastRedo();
+        Assert.Equal("b,c,a", string.Join(",", c));
+
+        c.Add("b");
+        list.ExecuteAndRemoveLastUndo();
         Assert.Equal("b,c,a", string.Join(",", c));
     }
 
