@@ -5,8 +5,8 @@ namespace Alvezo.Video;
 
 public class H265
 {
-    public static readonly byte[] AUD = { (byte)AsByte(NUT.AUD), 1, 240 };
-    public static readonly byte[] SEI = { (byte)AsByte(NUT.SEI), 1 };
+    public static readonly byte[] AUD = { AsByte(NUT.AUD), 1, 240 };
+    public static readonly byte[] SEI = { AsByte(NUT.SEI), 1 };
     public enum NUT
     {
         TRAIL_N = 0,

@@ -75,7 +75,7 @@ public class MP4
         // reads as 0.
         if (ofs > data.Length - 8)
             return 0;
-        return (Int32)((data[ofs] << 24) + (data[ofs + 1] << 16) + (data[ofs + 2] << 8) + data[ofs + 3]);
+        return (data[ofs] << 24) + (data[ofs + 1] << 16) + (data[ofs + 2] << 8) + data[ofs + 3];
     }
 
 
