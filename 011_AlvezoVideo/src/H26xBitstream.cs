@@ -92,8 +92,7 @@ public class H26xBitstream
 			cnt++;
 		}
 
-		var res = (1 << cnt) + GetBits( cnt ) - 1;
-		return res;
+		return (1 << cnt) + GetBits( cnt ) - 1;
 	}
 
 	public void skip( int nBits ) => GetBits( nBits );

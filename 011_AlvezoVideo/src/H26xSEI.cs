@@ -93,8 +93,7 @@ namespace Alvezo.Video
                 sizeOfSEI -= 255;
             }
 
-            var lb = (byte)(sizeOfSEI & 0xFF);
-            nal.Add(lb);
+            nal.Add((byte)(sizeOfSEI & 0xFF));
             nal.AddRange(H26xSEI.SelroLixXUserDataId.ToByteArray());
             nal.AddRange(data.ToArray());
             // Trailing stop bit; TryDecode requires this 0x80 as the last byte.

@@ -432,8 +432,7 @@ public class MP4
     {
         Int64 sz = datetime.ToUnixTimeSeconds();
         // Example: Unix 0 gives 2082844800; the cast to UInt32 wraps for times after early 2040.
-        UInt32 sec = (UInt32)(sz + Unix2Mp4Epoch);
-        return sec;
+        return (UInt32)(sz + Unix2Mp4Epoch);
     }
 
 
