@@ -19,7 +19,7 @@ public class H264SPS
 		}
 	}
 
-	static void hdr_parameters( H26xBitstream bs )
+	static void hrd_parameters( H26xBitstream bs )
 	{
 		const int MAXCPB = 64;
 
@@ -197,10 +197,10 @@ public class H264SPS
 			}
 			bool nal_hrd_parameters_present_flag = bs.b();
 			if (nal_hrd_parameters_present_flag)
-				hdr_parameters(bs);
+				hrd_parameters(bs);
 			bool vcl_hrd_parameters_present_flag = bs.b();
 			if (vcl_hrd_parameters_present_flag)
-				hdr_parameters(bs);
+				hrd_parameters(bs);
 			if (nal_hrd_parameters_present_flag || vcl_hrd_parameters_present_flag )
 			{
 				bool low_delay_hrd_flag = bs.b();

@@ -141,11 +141,11 @@ namespace Alvezo.Video
 
             // H.264 headers are one byte and H.265 headers are two, so the payload type sits at
             // offset+1 or offset+2.
-            var x = codec == H26xCodec.H264 ? 1 : 2;
+            var headerLength = codec == H26xCodec.H264 ? 1 : 2;
             if (sei.Length >= offset + 1 + 2 + 16 && H26xSEI.IsSEI(codec, sei[offset]))
             {
-                if (sei[offset + x] != H26xSEI.UnregistredUserData) return false;
-                offset += 1 + x;
+                if (sei[offset + headerLength] != H26xSEI.UnregistredUserData) return false;
+                offset += 1 + headerLength;
 
                 int szByte = 0;
                 while (true)

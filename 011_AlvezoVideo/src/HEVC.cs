@@ -512,9 +512,9 @@ public class HEVC
         /// dimension, too many reference picture sets, or too few remaining bits at the checked
         /// points.
         /// </summary>
-        public bool Parse(ReadOnlySpan<byte> vps)
+        public bool Parse(ReadOnlySpan<byte> sps)
         {
-            H26xBitstream bs = new H26xBitstream(vps, H265.NUT.SPS);
+            H26xBitstream bs = new H26xBitstream(sps, H265.NUT.SPS);
             if (bs.Remain == 0)
                 return false;
 

@@ -430,9 +430,9 @@ public class MP4
 
     public static UInt32 Seconds(DateTimeOffset datetime)
     {
-        Int64 sz = datetime.ToUnixTimeSeconds();
+        Int64 unixSeconds = datetime.ToUnixTimeSeconds();
         // Example: Unix 0 gives 2082844800; the cast to UInt32 wraps for times after early 2040.
-        return (UInt32)(sz + Unix2Mp4Epoch);
+        return (UInt32)(unixSeconds + Unix2Mp4Epoch);
     }
 
 
