@@ -71,7 +71,7 @@ public class H265
     /// <summary>
     /// The H.265 type is six bits following the forbidden bit in the first header byte.
     /// </summary>
-    public static NUT AsNUT(byte value) => (NUT)((value >> 1) & 0x3F);
+    public static NUT AsNUT(byte value) => (NUT)((value >> 1) & (int)NUT.NUT_MASK);
     public static byte AsByte(NUT nut) => (byte)((byte)nut << 1);
 
     public static List<int> FrameStartOfsFromNalPostions(ReadOnlySpan<byte> data, List<int> nals)
