@@ -60,9 +60,7 @@ public static class ConvertActionParametersToJson
             }
         }
 
-        JsonElement result = JsonSerializer.Deserialize<JsonElement>(outString);
-
-        return result;
+        return JsonSerializer.Deserialize<JsonElement>(outString);
     }
 
     public static object ConvertEvent(object @event)

@@ -72,8 +72,7 @@ public static class PLCInfo
                     var serializerOptions = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
                     serializerOptions.Converters.Add(new ActionJsonConverter());
 
-                    var value = deserializeMethod.Invoke(null, new object[] { actionJson.ToString(), serializerOptions }) as GngAction;
-                    return value;
+                    return deserializeMethod.Invoke(null, new object[] { actionJson.ToString(), serializerOptions }) as GngAction;
                 }
                 );
         }
