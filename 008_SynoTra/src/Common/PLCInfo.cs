@@ -44,7 +44,7 @@ public static class PLCInfo
             x => x
         );
 
-    private static Dictionary<Code, Func<string, GngAction>> CreateDeserializerByActionNameDictionary()
+    private static Dictionary<Code, Func<string, GngAction>> CreateDeserializerByActionCodeDictionary()
     {
         var result = new Dictionary<Code, Func <string, GngAction>>();
 
@@ -80,6 +80,6 @@ public static class PLCInfo
         return result;
     }
 
-    public static Dictionary<Code, Func<string, GngAction>> DeserializerByActionCode = CreateDeserializerByActionNameDictionary();
+    public static Dictionary<Code, Func<string, GngAction>> DeserializerByActionCode = CreateDeserializerByActionCodeDictionary();
     
 }
