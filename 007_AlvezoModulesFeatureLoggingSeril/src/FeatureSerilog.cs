@@ -19,18 +19,18 @@ public class FeatureSerilog : IMainBase
     {
     }
 
-    private static void RegisterServices(IServiceRegistration serviceConfiguration)
+    private static void RegisterServices(IServiceRegistration serviceRegistration)
     {
         // The logger is built from the host configuration (the Serilog section read by
         // ReadFrom.Configuration), so sinks and levels change without a rebuild.
         var logger = new LoggerConfiguration()
-            .ReadFrom.Configuration(serviceConfiguration.Configuration)
+            .ReadFrom.Configuration(serviceRegistration.Configuration)
             .CreateLogger();
 
-        serviceConfiguration.Services.AddLogging(loggingBuilder => loggingBuilder.ClearProviders());
+        serviceRegistration.Services.AddLogging(loggingBuilder => loggingBuilder.ClearProviders());
         // dispose: true lets the logging provider dispose the logger, flushing sinks when the
         // service provider shuts down.
-        serviceConfiguration.Services.AddLogging(loggingBuilder =>
+        serviceRegistration.Services.AddLogging(loggingBuilder =>
             loggingBuilder.AddSerilog(logger: logger, dispose: true));
     }
 }
