@@ -450,8 +450,7 @@ public partial class Startup
                 CoreModule.GetAutoMapperProfiles(provider).ForEach(mc.AddProfile);
             });
 
-            var mapper = mcfg.CreateMapper();
-            return mapper;
+            return mcfg.CreateMapper();
         });
     }
 

@@ -89,8 +89,7 @@ namespace SynoTra.Controllers.Media
             var actionJsonFormat = await _actionReceiver.ReadEvents(cancellationToken);
             if (!string.IsNullOrEmpty(actionJsonFormat))
             {
-                var jsonFormat = actionJsonFormat;
-                return Content(jsonFormat, "application/json");
+                return Content(actionJsonFormat, "application/json");
             }
 
             // An empty or null read gives 404, not an empty 200.
