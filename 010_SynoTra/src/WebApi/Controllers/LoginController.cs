@@ -144,7 +144,7 @@ namespace WebApi.Controllers
             GngUserRights userRights= _userRightsService.UserRights(username);
             // Access requires the lowest bit of the rights value to be set; every other bit is
             // ignored here, so a value such as 6 is refused and 7 is accepted.
-            if (((int)userRights & 1) == 0)
+            if (((int)userRights & (int)GngUserRights.REMOTE_CONNECTION_USER_RIGHT_ADMIN) == 0)
             {
                 throw new UnauthorizedAccessException("admin rights required, to request root certification authority certificate");
             }
