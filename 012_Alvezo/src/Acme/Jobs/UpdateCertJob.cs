@@ -380,8 +380,7 @@ namespace Acme.Jobs
                     if (signCerts.Count > 0) {
                         //Remove the certificate using X509Store.Remove(X509Certificate2) method        
                         for ( int i = 0; i < signCerts.Count; i++ ) {
-                            X509Certificate2 cert = signCerts[i];
-                            store.Remove(cert);
+                            store.Remove(signCerts[i]);
                         }
                     }
                 }

@@ -35,8 +35,7 @@ namespace Alvezo.Acme.Modules
 
         public static IConfiguration GetConfigFromAppsettings(ILogger logger)
         {
-            var config = InitConfiguration(logger);
-            return config;
+            return InitConfiguration(logger);
         }
         public static CommandLineParseResult ParseCommandLine(IModuleInitializationBase init)
         {

@@ -167,7 +167,7 @@ namespace Alvezo.Acme.Services
                 {
                     // Once we've got a result, validation is no longer needed, let's close the HTTP listener
                     StopListener();
-                    return (bool)(challengeValidation.Status == ChallengeStatus.Valid);
+                    return (challengeValidation.Status == ChallengeStatus.Valid);
                 }
                 await Task.Delay(1000);
             }

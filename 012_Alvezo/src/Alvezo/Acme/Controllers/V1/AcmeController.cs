@@ -27,8 +27,7 @@ namespace Alvezo.Acme.Controllers.V1
             OperationId = "environment")]
         public Task<string> GetEnvironment()
         {
-            var res = AcmeService.Environment;
-            return Task.FromResult(res.ToString());
+            return Task.FromResult(AcmeService.Environment.ToString());
         }
 
         [HttpPost("environment")]
