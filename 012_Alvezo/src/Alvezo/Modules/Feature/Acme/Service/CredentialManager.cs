@@ -134,7 +134,7 @@ namespace Alvezo.Modules.Feature.Acme.Service
         public static bool DeleteCredential(string target)
         {
             // 1 is the Generic type, the same type used to save and read.
-            return CredDelete(target, 1, 0);                    
+            return CredDelete(target, (int)CredentialType.Generic, 0);                    
         }
     }
 }
