@@ -136,7 +136,7 @@ namespace ZalnoDor.JoyStick
                 {
                     _currentSelectedIndex = value;
                     if (NotifySelectedIndexChangedCB != null)
-                        NotifySelectedIndexChangedCB((int)value);
+                        NotifySelectedIndexChangedCB(value);
                     // Redraws only when the value actually changes; setting the same index again
                     // does nothing.
                     Update();
@@ -160,7 +160,7 @@ namespace ZalnoDor.JoyStick
                     // This setter does not redraw. MouseMove calls Update itself when the value
                     // changed.
                     if (NotifyMouseOverIndexChangedCB != null)
-                        NotifyMouseOverIndexChangedCB((int)value);
+                        NotifyMouseOverIndexChangedCB(value);
                 }
             }
         }
@@ -577,8 +577,8 @@ namespace ZalnoDor.JoyStick
             var radian = 45.0 * (Math.PI / 180);
 
             // Rounding keeps the diagonal arrow centres on whole pixels.
-            var yLen = (double)Math.Round(circleRadius * Math.Sin(radian));
-            var xLen = (double)Math.Round(circleRadius * Math.Cos(radian));
+            var yLen = Math.Round(circleRadius * Math.Sin(radian));
+            var xLen = Math.Round(circleRadius * Math.Cos(radian));
 
             RoundControl zLeft = new RoundControl(center.X - xLen, center.Y - yLen, controlRadius);
             zLeft.ControlIndex = (int)ControlIndex.ZAxis_1;
@@ -713,8 +713,8 @@ namespace ZalnoDor.JoyStick
         /// </summary>
         public Rect CalcBounds(Rect drawRect, double Height, double Width)
         {
-            double halfHeight = (double)Height / 2.0;
-            double halfWidth = (double)Width / 2.0;
+            double halfHeight = Height / 2.0;
+            double halfWidth = Width / 2.0;
 
             double x = (drawRect.Left + drawRect.Width / 2);
             double y = (drawRect.Top + drawRect.Height / 2);
@@ -733,7 +733,7 @@ namespace ZalnoDor.JoyStick
             if (assigned && !_assignedControls.Contains(controlGroup))
                 _assignedControls.Add(controlGroup);
             else if (!assigned)
-                _assignedControls.Remove((int)controlGroup);
+                _assignedControls.Remove(controlGroup);
             Update();
         }
     }
