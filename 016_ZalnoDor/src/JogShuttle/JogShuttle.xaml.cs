@@ -89,7 +89,7 @@ namespace ZalnoDor.JogShuttle
         /// <summary>
         /// Starts at ButtonIndex.Undefined, so nothing is selected at first.
         /// </summary>
-        private int _currentSelectedIndex = 5555;
+        private int _currentSelectedIndex = (int)ButtonIndex.Undefined;
         /// <summary>
         /// -5000 matches no button index and means no button is hovered.
         /// </summary>
