@@ -45,10 +45,10 @@ namespace ZalnoDor
         {
             var halfHeight = this.Height / 2.0;
             var halfWidth = this.Width / 2.0;
-            var halfRectWidth = drawRect.Left + (drawRect.Width / 2);
-            var halfRectheight = drawRect.Top + (drawRect.Height / 2);
+            var rectCenterX = drawRect.Left + (drawRect.Width / 2);
+            var rectCenterY = drawRect.Top + (drawRect.Height / 2);
 
-            return new Rect(halfRectWidth - halfWidth, halfRectheight - halfHeight, this.Width, this.Height);
+            return new Rect(rectCenterX - halfWidth, rectCenterY - halfHeight, this.Width, this.Height);
         }
 
         /// <summary>
@@ -61,9 +61,9 @@ namespace ZalnoDor
             
             var Width = drawRect.Width * 0.40;
             var Height = drawRect.Height * 0.40;
-            var halfRectheight = drawRect.Top + (drawRect.Height * 0.50);
+            var rectCenterY = drawRect.Top + (drawRect.Height * 0.50);
             var x = drawRect.Left + (drawRect.Width * 0.25) - (Width / 2); 
-            var y = halfRectheight - Height / 2.0;
+            var y = rectCenterY - Height / 2.0;
             return new Rect(x, y, Width, Height);
         }        
 
@@ -76,9 +76,9 @@ namespace ZalnoDor
 
             var Width = drawRect.Height * 0.40;
             var Height = drawRect.Height * 0.40;
-            var halfRectheight = drawRect.Top + (drawRect.Height * 0.50);
+            var rectCenterY = drawRect.Top + (drawRect.Height * 0.50);
             var x = drawRect.Left + (drawRect.Width * 0.75) - (Width / 2); 
-            var y = halfRectheight - Height / 2.0;
+            var y = rectCenterY - Height / 2.0;
             return new Rect(x, y, Width, Height);
         }
 

@@ -389,15 +389,15 @@ namespace ZalnoDor.JogShuttle
             // with buttons at 10, 20 ... 70 degrees from the top.
             double degreesPerButton = this.ButtonRangeDegrees / 2.0 / JogButtonCount; //divide by two because we have two knobs
             // Degrees to radians; 10 degrees gives about 0.1745.
-            double radiants = degreesPerButton * 2 * Math.PI / 360;
-            double currentButtonAngle = radiants;
-            double currentRadiantAngle = degreesPerButton;
+            double radiansPerButton = degreesPerButton * 2 * Math.PI / 360;
+            double currentAngleRadians = radiansPerButton;
+            double currentAngleDegrees = degreesPerButton;
             for (int t = 0; t < JogButtonCount; t++)
             {
                 // Sin for X and Cos for Y measure the angle from the top clockwise, and Y is
                 // subtracted below because screen Y grows downward.
-                int X = (int)Math.Round (circleRadius * Math.Sin (currentButtonAngle));
-                int Y = (int)Math.Round (circleRadius * Math.Cos (currentButtonAngle));
+                int X = (int)Math.Round (circleRadius * Math.Sin (currentAngleRadians));
+                int Y = (int)Math.Round (circleRadius * Math.Cos (currentAngleRadians));
 
                 ShuttleButton pos = new ();
                 ShuttleButton neg = new ();
@@ -417,15 +417,15 @@ namespace ZalnoDor.JogShuttle
                 n.Y = circleCenter.Y - Y;
                 pos.Position = p;
                 neg.Position = n;
-                pos.PresentationAngle = 90 + currentRadiantAngle;
-                neg.PresentationAngle = 90 - currentRadiantAngle;
+                pos.PresentationAngle = 90 + currentAngleDegrees;
+                neg.PresentationAngle = 90 - currentAngleDegrees;
                 pos.ButtonIndex = t + 1;
                 // The mirrored button on the left gets the negated index, e.g. 3 and -3.
                 neg.ButtonIndex = pos.ButtonIndex * -1;
                 buttons.Add (pos);
                 buttons.Add (neg);
-                currentButtonAngle += radiants;
-                currentRadiantAngle += degreesPerButton;
+                currentAngleRadians += radiansPerButton;
+                currentAngleDegrees += degreesPerButton;
             }
             return buttons;
         }

@@ -336,8 +336,8 @@ namespace ZalnoDor.JoyStick
             borderGroup.Children.Add(innerGeo);
             borderGroup.Children.Add(outerGeo);
 
-            bool LeftGroupClicked = false;
-            bool rightGroupClicked = false;
+            bool leftAssigned = false;
+            bool rightAssigned = false;
 
             bool leftHovered = false;
             bool rightHovered = false;
@@ -354,12 +354,12 @@ namespace ZalnoDor.JoyStick
                 selectedGroup.Children.Add(leftButtonControl.EllipseGeometry);
                 // This flag becomes true only in the assigned branch. True picks the unselected
                 // bitmaps below; every other state picks the selected ones.
-                LeftGroupClicked = false;
+                leftAssigned = false;
             }
             else if (_assignedControls.Contains((int)ControlIndex.LeftButtonOnUp))
             {
                 assignedGroup.Children.Add(leftButtonControl.EllipseGeometry);
-                LeftGroupClicked = true;
+                leftAssigned = true;
             }
             else
             {
@@ -374,12 +374,12 @@ namespace ZalnoDor.JoyStick
             else if (this.CurrentSelectedIndex == (int)ControlIndex.RightButtonOnUp)
             {
                 selectedGroup.Children.Add(rightButtonControl.EllipseGeometry);
-                rightGroupClicked = false;
+                rightAssigned = false;
             }
             else if (_assignedControls.Contains((int)ControlIndex.RightButtonOnUp))
             {
                 assignedGroup.Children.Add(rightButtonControl.EllipseGeometry);
-                rightGroupClicked = true;
+                rightAssigned = true;
             }
             else
             {
@@ -387,7 +387,7 @@ namespace ZalnoDor.JoyStick
             }
 
             //?? Keine Ahnung wie sich das früher geandert hat...
-            if (LeftGroupClicked)
+            if (leftAssigned)
             {
                 // The down image is drawn only when DownAssigned is set and the up image only when
                 // UpAssigned is set. Both flags can be set together.
@@ -412,7 +412,7 @@ namespace ZalnoDor.JoyStick
                     }
                 }
             }
-            else if (!LeftGroupClicked)
+            else if (!leftAssigned)
             {
                 if ((LeftButtonAssignState & ControlAssignStatus.DownAssigned) != 0)
                 {
@@ -464,7 +464,7 @@ namespace ZalnoDor.JoyStick
 
 
             //?? Keine Ahnung wie sich das früher geandert hat...
-            if (rightGroupClicked)
+            if (rightAssigned)
             {
                 if ((RightButtonAssignState & ControlAssignStatus.DownAssigned) != 0)
                 {
@@ -487,7 +487,7 @@ namespace ZalnoDor.JoyStick
                     }
                 }
             }
-            else if (!rightGroupClicked)
+            else if (!rightAssigned)
             {
                 if ((RightButtonAssignState & ControlAssignStatus.DownAssigned) != 0)
                 {
