@@ -22,7 +22,7 @@ namespace Ellevia.Components.WPF
 			InitializeComponent();
 			// The second box is taken from the control's resources, so it has to exist there under
 			// the key "PasswordBoxSecond"; if it is missing, the cast fails here.
-			SecondPasswordBox = (PasswordBox)Resources[(string)"PasswordBoxSecond"];
+			SecondPasswordBox = (PasswordBox)Resources["PasswordBoxSecond"];
 			// A box taken from resources does not inherit this control's DataContext, so its
 			// bindings are pointed at the control explicitly.
 			SecondPasswordBox.DataContext = this;
@@ -148,7 +148,7 @@ namespace Ellevia.Components.WPF
 		}
 		public static readonly DependencyProperty SecondPasswordBoxTabIndexProperty =
 		DependencyProperty.Register("SecondPasswordBoxTabIndex", typeof(int), typeof(AdvancedPasswordBox),
-		new PropertyMetadata((int)0, new PropertyChangedCallback(OnSecondPasswordBoxTabIndexChanged)));
+		new PropertyMetadata(0, new PropertyChangedCallback(OnSecondPasswordBoxTabIndexChanged)));
 		private static void OnSecondPasswordBoxTabIndexChanged(DependencyObject obj, DependencyPropertyChangedEventArgs e)
 		{
 			AdvancedPasswordBox ctrl = obj as AdvancedPasswordBox;
@@ -289,7 +289,7 @@ namespace Ellevia.Components.WPF
 		/// </summary>
 		public string Password
 		{
-			get { return (string)PasswordBoxFirst.Password; }
+			get { return PasswordBoxFirst.Password; }
 		}
 		public static readonly DependencyProperty PasswordProperty =
 			DependencyProperty.Register("Password", typeof(string), typeof(AdvancedPasswordBox),

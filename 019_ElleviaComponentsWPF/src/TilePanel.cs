@@ -156,7 +156,7 @@ namespace Ellevia.Components.WPF
         /// </summary>
         public static readonly DependencyProperty IsMaximizedProperty =
             DependencyProperty.RegisterAttached("IsMaximized", typeof(bool), typeof(TilePanel),
-            new FrameworkPropertyMetadata((bool)false,
+            new FrameworkPropertyMetadata(false,
                 FrameworkPropertyMetadataOptions.AffectsMeasure |
                 FrameworkPropertyMetadataOptions.AffectsArrange |
                 FrameworkPropertyMetadataOptions.AffectsParentMeasure |
@@ -189,7 +189,7 @@ namespace Ellevia.Components.WPF
 
         public static readonly DependencyProperty ColumnSpanProperty =
             DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(TilePanel),
-            new FrameworkPropertyMetadata((int)1,
+            new FrameworkPropertyMetadata(1,
                 FrameworkPropertyMetadataOptions.AffectsMeasure |
                 FrameworkPropertyMetadataOptions.AffectsArrange |
                 FrameworkPropertyMetadataOptions.AffectsParentArrange),
@@ -209,7 +209,7 @@ namespace Ellevia.Components.WPF
 
         public static readonly DependencyProperty RowSpanProperty =
             DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(TilePanel),
-            new FrameworkPropertyMetadata((int)1,
+            new FrameworkPropertyMetadata(1,
                 FrameworkPropertyMetadataOptions.AffectsMeasure |
                 FrameworkPropertyMetadataOptions.AffectsArrange |
                 FrameworkPropertyMetadataOptions.AffectsParentArrange),

@@ -103,13 +103,13 @@ namespace Ellevia.Components.WPF
 
         public object DialogHeaderContent
         {
-            get { return (object)GetValue(DialogHeaderContentProperty); }
+            get { return GetValue(DialogHeaderContentProperty); }
             set { SetValue(DialogHeaderContentProperty, value); }
         }
 
         public object DialogContent
         {
-            get { return (object)GetValue(DialogContentProperty); }
+            get { return GetValue(DialogContentProperty); }
             set { SetValue(DialogContentProperty, value); }
         }
 

@@ -231,7 +231,7 @@ namespace Ellevia.Components.WPF.Converters
 			int index = items.IndexOf(item);
 			// First is tested before Last, so a single-item list reports First. An item that is
 			// not found gives index -1. In an empty list that equals Count - 1, which gives Last.
-			return (FirstOrLastEmentResult)(index == 0 ? FirstOrLastEmentResult.First : index == items.Count - 1 ? FirstOrLastEmentResult.Last : FirstOrLastEmentResult.None);
+			return index == 0 ? FirstOrLastEmentResult.First : index == items.Count - 1 ? FirstOrLastEmentResult.Last : FirstOrLastEmentResult.None;
 		}
 	}
 
