@@ -42,8 +42,7 @@ namespace Ellevia.Components.WPF
 
             try // try-catch needed if multiple dispatch threads are involved. Otherwise it might give error because primary window is destroyed
             {
-                DispatcherOperation dispatcherOperation = (dispatcher.BeginInvoke(callback));
-                return dispatcherOperation;
+                return dispatcher.BeginInvoke(callback);
             }
             catch (System.SystemException se) { }
             return null;
