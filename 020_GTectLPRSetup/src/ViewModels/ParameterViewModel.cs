@@ -295,7 +295,7 @@ namespace GTectLPRSetup.ViewModels
                     // Same scaling as the minimum: 100 px on a 480 px image gives about 0.208, or
                     // 0.1 when the height is unknown.
                     if (MainWinViewModel.ViewerVM.SourceRect.Height > 0)
-                        MainWinViewModel.ViewerVM.maxCharSizeRect[3] = Convert.ToSingle((double)_maxCharacterSize / MainWinViewModel.ViewerVM.SourceRect.Height);
+                        MainWinViewModel.ViewerVM.maxCharSizeRect[3] = Convert.ToSingle(_maxCharacterSize / MainWinViewModel.ViewerVM.SourceRect.Height);
                     else
                         MainWinViewModel.ViewerVM.maxCharSizeRect[3] = Convert.ToSingle(_maxCharacterSize / 1000.0);
 
