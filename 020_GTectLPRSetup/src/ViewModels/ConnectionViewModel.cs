@@ -295,13 +295,13 @@ namespace GTectLPRSetup.ViewModels
         {
             if (OnNewActionReceived != null)
             {
-                if ((int)action.ActionCode == 1375)
+                if (action.ActionCode == ALVEZO.Ellevia.PLC.ActionCode.Code.NPRRecognition)
                 {
                     NPRRecognition nPRRecognition = new NPRRecognition(action.Action);
 
                     MainWinViewModel.ResultsVM.OnRecognitionReceived(null, nPRRecognition);
                 }
-                else if ((int)action.ActionCode == 2140)
+                else if (action.ActionCode == ALVEZO.Ellevia.PLC.ActionCode.Code.LPRRecognition)
                 {
                     LPRRecognition nPRRecognition = new LPRRecognition(action.Action);
                     MainWinViewModel.ResultsVM.OnRecognitionReceived(null, nPRRecognition);
@@ -384,7 +384,7 @@ namespace GTectLPRSetup.ViewModels
                     currentPLCHandle.OpenPushCallback();
 
                     // These codes must match the ones dispatched in RaiseNewActionReceived.
-                    currentPLCHandle.SubscribeActions(new int[] { 1375, 2140 });
+                    currentPLCHandle.SubscribeActions(new int[] { (int)ALVEZO.Ellevia.PLC.ActionCode.Code.NPRRecognition, (int)ALVEZO.Ellevia.PLC.ActionCode.Code.LPRRecognition });
                 }
                 else
                 {
