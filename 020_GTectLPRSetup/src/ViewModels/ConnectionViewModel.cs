@@ -271,8 +271,7 @@ namespace GTectLPRSetup.ViewModels
                     var Data = e.PlcNotification.GetEventData();
                     try
                     {
-                        GngAction Action = GngAction.Create(e.PlcNotification.GetAction());
-                        RaiseNewActionReceived(Action);
+                        RaiseNewActionReceived(GngAction.Create(e.PlcNotification.GetAction()));
                     }
                     catch (Exception) { }
 
