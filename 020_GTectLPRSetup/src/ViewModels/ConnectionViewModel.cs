@@ -245,19 +245,19 @@ namespace GTectLPRSetup.ViewModels
         /// </summary>
         private bool CheckIfServerAlreadyInList(string serverName)
         {
-            bool boolean = false;
+            bool found = false;
             foreach (Server server in AvailableServers)
             {
                 if (serverName == server.Name)
                 {
-                    return boolean = true;
+                    return found = true;
                 }
                 else
                 {
-                    boolean = false;
+                    found = false;
                 }
             }
-            return boolean;
+            return found;
         }
         /// <summary>
         /// Only event notifications are handled. Any exception while building or dispatching the
@@ -302,8 +302,8 @@ namespace GTectLPRSetup.ViewModels
                 }
                 else if (action.ActionCode == ALVEZO.Ellevia.PLC.ActionCode.Code.LPRRecognition)
                 {
-                    LPRRecognition nPRRecognition = new LPRRecognition(action.Action);
-                    MainWinViewModel.ResultsVM.OnRecognitionReceived(null, nPRRecognition);
+                    LPRRecognition lprRecognition = new LPRRecognition(action.Action);
+                    MainWinViewModel.ResultsVM.OnRecognitionReceived(null, lprRecognition);
                 }
             }
         }
