@@ -169,10 +169,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 		// ## but are accumulated in EventDescriptionList. 
 		public bool GetActionEventDescriptionList(out List<KeyValuePair<string, string>> EventDescriptionList)
 		{
-			var _with1 = this;
 			var _ActionName = (string)null;
 			var _ActionString = (string)null;
-			return _with1.GetActionEventDescriptionList(out EventDescriptionList, out _ActionName, out _ActionString);
+			return GetActionEventDescriptionList(out EventDescriptionList, out _ActionName, out _ActionString);
 		}
 
 		/// <summary>
@@ -234,8 +233,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// other index adds a name/value pair in the order it arrives.
 			if (e.Index != -1)
 			{
-				var _List0 = new KeyValuePair<string, string>(e.Name, e.Value);
-				_temp_EventDescriptionList.Add(_List0);
+				_temp_EventDescriptionList.Add(new KeyValuePair<string, string>(e.Name, e.Value));
 			}
 			else
 			{
