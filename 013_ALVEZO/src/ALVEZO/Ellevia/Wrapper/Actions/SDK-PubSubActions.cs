@@ -248,9 +248,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 		/// native action in the same way.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose(bool A_0)
+		protected virtual void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				WrapperDispose();
 			}
@@ -281,15 +281,15 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			{
 				// The flag is set to true only after every field is assigned, so Dispose(true)
 				// runs only if an assignment throws.
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_Filter = initFilter;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -310,15 +310,15 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_BlockingFilterDeactivate(string initFilter) : base(SelroLixActionCode.ac_BlockingFilterDeactivate, "BlockingFilterDeactivate", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_Filter = initFilter;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}

@@ -21,7 +21,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			{
 				// The flag is set true as the last step; if anything before it throws, the finally
 				// block disposes the partly built object.
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_Type = initType;
@@ -31,11 +31,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 					_LowerLimit = initLowerLimit;
 					_UpperLimit = initUpperLimit;
 					_AuxillaryData = initAuxillaryData;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -87,16 +87,16 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_CustomAction(long initInt, string initString) : base(SelroLixActionCode.ac_CustomAction, "CustomAction", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_Int = initInt;
 					_String = initString;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -137,7 +137,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_CustomActionEx(long initInt64FieldA, long initInt64FieldB, long initInt64FieldC, long initInt64FieldD, int initInt32FieldA, int initInt32FieldB, int initInt32FieldC, int initInt32FieldD, string initStringFieldA, string initStringFieldB, string initStringFieldC, string initStringFieldD, DateTimeOffset initDateFieldA, DateTimeOffset initDateFieldB, double initDoubleFieldA, double initDoubleFieldB) : base(SelroLixActionCode.ac_CustomActionEx, "CustomActionEx", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_Int64FieldA = initInt64FieldA;
@@ -158,11 +158,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 					_DoubleFieldB = initDoubleFieldB;
 					// Any new field must be assigned before this line, or a failure while
 					// assigning it would not trigger the dispose in finally.
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -260,17 +260,17 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_DatabaseReadOnlyModeChanged(Guid initServerGuid, Guid initDatabaseGuid, bool initReadOnlyModeActive) : base(SelroLixActionCode.ac_DatabaseReadOnlyModeChanged, "DatabaseReadOnlyModeChanged", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_ServerGuid = initServerGuid;
 					_DatabaseGuid = initDatabaseGuid;
 					_ReadOnlyModeActive = initReadOnlyModeActive;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -308,7 +308,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Konstruktor
 			public SelroLix_Action_DatabaseRecordingInfoChannel(ElleviaMediaChannelID initChannel, bool initNoVideoRecording, bool initNoAudioRecording, bool initNoRecordingAtAll, double initVideoSamplesPerSecond, double initVideoMBPerSecond, double initAudioSamplesPerSecond, double initAudioMBPerSecond) : base(SelroLixActionCode.ac_DatabaseRecordingInfoChannel, "DatabaseRecordingInfoChannel", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_Channel = initChannel;
@@ -319,11 +319,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 					_VideoMBPerSecond = initVideoMBPerSecond;
 					_AudioSamplesPerSecond = initAudioSamplesPerSecond;
 					_AudioMBPerSecond = initAudioMBPerSecond;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -394,7 +394,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			/// </summary>
 			public SelroLix_Action_DatabaseRecordingInfoRing(ElleviaPlcDatabaseRing initDatabaseRing, bool initNoVideoRecording, bool initNoAudioRecording, bool initNoRecordingAtAll, double initVideoSamplesPerSecond, double initVideoMBPerSecond, double initAudioSamplesPerSecond, double initAudioMBPerSecond, double initWriteWaitTimesPercent, long initRingCapacity, DateTimeOffset initOldestItem, double? initRecordingDepth, long? initEstimatedRequiredCapacity) : base(SelroLixActionCode.ac_DatabaseRecordingInfoRing, "DatabaseRecordingInfoRing", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_DatabaseRing = initDatabaseRing;
@@ -410,11 +410,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 					_OldestItem = initOldestItem;
 					_RecordingDepth = initRecordingDepth;
 					_EstimatedRequiredCapacity = initEstimatedRequiredCapacity;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -513,7 +513,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			/// </summary>
 			public SelroLix_Action_DatabaseRecordingInfoTotal(bool initNoVideoRecording, bool initNoAudioRecording, bool initNoRecordingAtAll, double initVideoSamplesPerSecond, double initVideoMBPerSecond, double initAudioSamplesPerSecond, double initAudioMBPerSecond, double initWriteWaitTimesPercent, long initTotalCapacity, long initFreeCapacity, long initAllocatedCapacity, DateTimeOffset? initOldestItem, double? initRecordingDepth, long? initEstimatedRequiredCapacity, double? initRequiredCapacityFactor, bool? initRequiredCapacityAvailable) : base(SelroLixActionCode.ac_DatabaseRecordingInfoTotal, "DatabaseRecordingInfoTotal", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_NoVideoRecording = initNoVideoRecording;
@@ -532,11 +532,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 					_EstimatedRequiredCapacity = initEstimatedRequiredCapacity;
 					_RequiredCapacityFactor = initRequiredCapacityFactor;
 					_RequiredCapacityAvailable = initRequiredCapacityAvailable;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -633,16 +633,16 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_DatabaseStarted(ElleviaPlcDatabaseStatus initStatus, long initTotalSize) : base(SelroLixActionCode.ac_DatabaseStarted, "DatabaseStarted", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_Status = initStatus;
 					_TotalSize = initTotalSize;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -669,16 +669,16 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_EventRecordingChanged(long initEventID, ElleviaEventTypeID initTypeID) : base(SelroLixActionCode.ac_EventRecordingChanged, "EventRecordingChanged", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_EventID = initEventID;
 					_TypeID = initTypeID;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -706,18 +706,18 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_EventStartedEx(long initEventID, ElleviaEventTypeID initTypeID, long? initForeignKey) : base(SelroLixActionCode.ac_EventStarted, "EventStarted", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_EventID = initEventID;
 					_TypeID = initTypeID;
 					// Null means the event has no foreign key; the value is stored without checks.
 					_ForeignKey = initForeignKey;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
@@ -749,16 +749,16 @@ namespace ALVEZO.Ellevia.Wrapper.Actions
 			// Constructor
 			public SelroLix_Action_EventStopped(long initEventID, ElleviaEventTypeID initTypeID) : base(SelroLixActionCode.ac_EventStopped, "EventStopped", 0, "System")
 			{
-				bool FailureCleanup = false;
+				bool constructed = false;
 				try
 				{
 					_EventID = initEventID;
 					_TypeID = initTypeID;
-					FailureCleanup = true;
+					constructed = true;
 				}
 				finally
 				{
-					if (!FailureCleanup)
+					if (!constructed)
 					{
 						Dispose(true);
 					}
