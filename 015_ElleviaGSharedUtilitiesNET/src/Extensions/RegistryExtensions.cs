@@ -865,22 +865,22 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                     return sortedFilterActions;
                 };
 
-                foreach (Guid floatFilterGuid in blockingFilterGuids)
+                foreach (Guid blockingFilterGuid in blockingFilterGuids)
                 {
-                    GngRegistryMacroResult messageFilterResult = registry.GetBlockingFilterSettings(floatFilterGuid, out bool initiallyActive, out int order, out string name);
-                    if (messageFilterResult != GngRegistryMacroResult.kGng_Succeeded
+                    GngRegistryMacroResult blockingFilterResult = registry.GetBlockingFilterSettings(blockingFilterGuid, out bool initiallyActive, out int order, out string name);
+                    if (blockingFilterResult != GngRegistryMacroResult.kGng_Succeeded
                         && skipFailed == true)
                         continue;
 
                     // The return codes of these three list calls are ignored, so the reader above
                     // relies on the out lists being enumerable even after a failure.
-                    registry.GetBlockingFilterActivateByList(floatFilterGuid, out List<Guid> activateBy);
-                    registry.GetBlockingFilterDeactivateByList(floatFilterGuid, out List<Guid> deactivateBy);
-                    registry.GetBlockingFilterFilterActions(floatFilterGuid, out List<Guid> filterActions);
+                    registry.GetBlockingFilterActivateByList(blockingFilterGuid, out List<Guid> activateBy);
+                    registry.GetBlockingFilterDeactivateByList(blockingFilterGuid, out List<Guid> deactivateBy);
+                    registry.GetBlockingFilterFilterActions(blockingFilterGuid, out List<Guid> filterActions);
 
                     result.Add(new BlockingFilter()
                     {
-                        RegNode = floatFilterGuid,
+                        RegNode = blockingFilterGuid,
                         InitiallyActive = initiallyActive,
                         Order = order,
                         Name = name,
