@@ -861,8 +861,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                     }
                     // OrderBy is a stable sort, so entries with equal Order keep the registry's
                     // enumeration order.
-                    List<BlockingFilterAction> sortedFilterActions = filterActionsUnsorted.OrderBy(x => x.Order).ToList();
-                    return sortedFilterActions;
+                    return filterActionsUnsorted.OrderBy(x => x.Order).ToList();
                 };
 
                 foreach (Guid blockingFilterGuid in blockingFilterGuids)
