@@ -63,16 +63,16 @@ public class NotificationSubscriberList<T>: INotificationSubscriberList<T>
     {
         // The snapshot is read before the remove list is cleared; a subscriber removed between the
         // two steps is still skipped.
-        var listOfStuff = _listOfSubscribers;
+        var subscribers = _listOfSubscribers;
         var removeList = ClearRemoveList();
-        foreach (var x in listOfStuff)
+        foreach (var subscriber in subscribers)
         {
             // An exception from one subscriber is logged and does not stop delivery to the rest.
             try
             {
-                if (!removeList.Contains(x))
+                if (!removeList.Contains(subscriber))
                 {
-                    x.NewNotification(item);
+                    subscriber.NewNotification(item);
                 }
             }
             catch (Exception e)

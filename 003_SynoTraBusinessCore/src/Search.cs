@@ -206,8 +206,8 @@ namespace SynoTra.Business.Core
                 {
                     foreach (var eventInSession in eventsInSession)
                     {
-                        var eventName = "";
-                        _registry.GetEventSettings(eventInSession, out var eventSettings, out var _name, out var _desc, out eventName);
+                        var backupToSubFolder = "";
+                        _registry.GetEventSettings(eventInSession, out var eventSettings, out var _name, out var _desc, out backupToSubFolder);
                         if (eventSettings == null || eventSettings.EventTypeID != _eventTypeID)
                             continue;
                         evt.EventName = _name;

@@ -284,20 +284,20 @@ namespace SynoTra.Business.Core
 						path += ".";
 						foreach (JsonProperty jsonProperty in jsonElement.EnumerateObject())
 						{
-							var t = path;
+							var parentPath = path;
 							path += jsonProperty.Name; ;
 							Console.WriteLine(path);
 							this.list.Add(path, jsonElement);
 							this.IterateJsonDocument(jsonProperty.Value, ref path);
-							path = t;
+							path = parentPath;
 						}
 						path = path.Substring(0, path.Length - 1);
 					}
 					break;
 				case JsonValueKind.Array:
 					{
-						foreach (JsonElement jsonElement2 in jsonElement.EnumerateArray())
-							this.IterateJsonDocument(jsonElement2, ref path);
+						foreach (JsonElement arrayItem in jsonElement.EnumerateArray())
+							this.IterateJsonDocument(arrayItem, ref path);
 					}
 					break;
 				case JsonValueKind.String:
@@ -406,9 +406,9 @@ namespace SynoTra.Business.Core
 
 			string cycleName = cycleData.Name;
 			int cycleID = cycleData.CycleID;
-			string tourState = cycleData.CycleNotificationType.ToDisplayText();
+			string cycleState = cycleData.CycleNotificationType.ToDisplayText();
 
-			_logger.LogInformation($"Cycle {cycleName} ({cycleID}) {tourState}");
+			_logger.LogInformation($"Cycle {cycleName} ({cycleID}) {cycleState}");
 
 			if (cycleData.CycleNotificationType == GngPlcCycleNotificationType.Stopped)
 			{

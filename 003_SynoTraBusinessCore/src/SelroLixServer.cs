@@ -579,17 +579,17 @@ namespace SynoTra.Business.Core
 			var state = GngSQLFetchMode.Any;
 			gngDataPacket.Fetch(gngDataSet, state, ref gngFetchExtension);
 
-			GngDataPacketState stru = new GngDataPacketState();
-			if (!gngDataPacket.Accept(out stru))
+			GngDataPacketState packetState = new GngDataPacketState();
+			if (!gngDataPacket.Accept(out packetState))
 			{
 				throw new Exception("Query failed");
 			}
-			if (stru.RecordCount <= 0)
+			if (packetState.RecordCount <= 0)
 			{
 				return;
 			}
 
-			onData(gngDataSet, gngDataPacket, stru);
+			onData(gngDataSet, gngDataPacket, packetState);
 		}
 
 		public string GetEventAction(long eventID)
