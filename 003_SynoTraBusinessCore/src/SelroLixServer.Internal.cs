@@ -144,7 +144,7 @@ namespace SynoTra.Business.Core
 			foreach (var blockingFilter in items.Cast<GngPlcNotification>().Select(x => x.GetBlockingFilterData()))
 			{
 				_currentBlockingFilters.AddOrUpdate(
-					(Guid)blockingFilter.FilterID,
+					blockingFilter.FilterID,
 					blockingFilter,
 					(_, _) => blockingFilter);
 			}
@@ -347,7 +347,7 @@ namespace SynoTra.Business.Core
 				return;
 			}
 
-			var filterID = (Guid)blockingFilterData.FilterID;
+			var filterID = blockingFilterData.FilterID;
 			var filterState = blockingFilterData.Active
 				? "activated"
 				: "deactivated";

@@ -115,8 +115,8 @@ namespace SynoTra.Business.Core
 			_receiveActionChannel = Channel.CreateBounded<string>(new BoundedChannelOptions(maxActionChannelSize) { FullMode = BoundedChannelFullMode.DropOldest });
 			_receiveEventChannel = Channel.CreateBounded<string>(new BoundedChannelOptions(maxActionChannelSize) { FullMode = BoundedChannelFullMode.DropOldest });
 			_server = gngServer ?? new CGngServer();
-			_plc = ((IGngServerInitialize)_server).CreatePLC();
-			_registry = ((IGngServerInitialize)_server).CreateRegistry();
+			_plc = _server.CreatePLC();
+			_registry = _server.CreateRegistry();
 			_search = new Search(_server, new CGngRegistry(_registry));
 			_getLicenseDelegate = new GetLicenseDelegate(GetLicense);
 			_releaseLicenseDelegate = new ReleaseLicenseDelegate(ReleaseLicense);
