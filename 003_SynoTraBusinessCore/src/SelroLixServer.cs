@@ -321,8 +321,7 @@ namespace SynoTra.Business.Core
 			{
 				try
 				{
-					var item = await _receiveActionChannel.Reader.ReadAsync(cancellationToken);
-					return item;
+					return await _receiveActionChannel.Reader.ReadAsync(cancellationToken);
 				}
 				catch (Exception exception)
 				{
@@ -349,8 +348,7 @@ namespace SynoTra.Business.Core
 			{
 				try
 				{
-					var item = await _receiveEventChannel.Reader.ReadAsync(cancellationToken);
-					return item;
+					return await _receiveEventChannel.Reader.ReadAsync(cancellationToken);
 				}
 				catch (Exception exception)
 				{
@@ -576,8 +574,7 @@ namespace SynoTra.Business.Core
 			GngFetchExtension gngFetchExtension = new GngFetchExtension();
 			gngFetchExtension.MaxRecordCount = 1;
 
-			var state = GngSQLFetchMode.Any;
-			gngDataPacket.Fetch(gngDataSet, state, ref gngFetchExtension);
+			gngDataPacket.Fetch(gngDataSet, GngSQLFetchMode.Any, ref gngFetchExtension);
 
 			GngDataPacketState packetState = new GngDataPacketState();
 			if (!gngDataPacket.Accept(out packetState))
