@@ -110,11 +110,11 @@ public class SingleFrameService : ISingleFrameService, IDisposable, IGngMediaStr
 		int requestedY = _snapshotParams.ScaleHeight > 0 ? _snapshotParams.ScaleHeight : imgY;
 		double x = imgX;
 		double y = imgY;
-		double x2 = requestedX < x ? requestedX : x;
-		double y2 = requestedY < y ? requestedY : y;
-		double x3 = x2 / x;
-		double y3 = y2 / y;
-		double scale = Math.Min(x3, y3);
+		double targetX = requestedX < x ? requestedX : x;
+		double targetY = requestedY < y ? requestedY : y;
+		double scaleX = targetX / x;
+		double scaleY = targetY / y;
+		double scale = Math.Min(scaleX, scaleY);
 		if (scale == 0.0) //no scaling, so original input
 			scale = 1;
 		if (!_snapshotParams.ScaleInteger)

@@ -332,7 +332,7 @@ namespace SynoTra.Business.Services
             try
             {
                 // Unknown subclasses map to CodecType.None.
-                var mode = mediaHdr.SubClass switch
+                var codecType = mediaHdr.SubClass switch
                 {
                     (int)GngVideoSubClass.gvscDVideo => CodecType.Jpeg,
                     (int)GngVideoSubClass.gvscDVideo2 => CodecType.Jpeg,
@@ -351,7 +351,7 @@ namespace SynoTra.Business.Services
                 if (_statistic.CodecType == CodecType.None)
                 {
                     _statistic.Channel = MediaChannelId;
-                    _statistic.CodecType = mode;
+                    _statistic.CodecType = codecType;
                     _statistic.SrcWidth = frameInfo.SrcWidth;
                     _statistic.SrcHeight = frameInfo.SrcHeight;
                     _statistic.Width = (uint)videoHdr.HSize;
@@ -361,7 +361,7 @@ namespace SynoTra.Business.Services
                 // DifferentialType 0 marks a key frame.
                 _statistic.Update(dataSize, videoHdr.DifferentialType == 0);
 
-                FrameInfo info = new(MediaChannelId, videoHdr.HSize, videoHdr.VSize, videoHdr.DifferentialType == 0, videoHdr.TimeStamp, mediaHdr.SystemTime.AsDateTimeOffset(), mode, frameInfo.RefId.ToString());
+                FrameInfo info = new(MediaChannelId, videoHdr.HSize, videoHdr.VSize, videoHdr.DifferentialType == 0, videoHdr.TimeStamp, mediaHdr.SystemTime.AsDateTimeOffset(), codecType, frameInfo.RefId.ToString());
 
                 info.Flags = (Flags)frameInfo.Flags;
 

@@ -81,7 +81,7 @@ public class RTSPoverTCP : BackgroundService
                 var newStreamingService = new StreamingService(_logger, rtspStreamer, rtspStreamer, _serverConnection, ownerClient, _streamingOptions);
 
                 // Code below executes async
-                var c = Task.Factory.StartNew(async () =>
+                var clientTask = Task.Factory.StartNew(async () =>
                 {
                     var streamingId = _streams.Add(rtspStreamer);
                     try
@@ -98,7 +98,7 @@ public class RTSPoverTCP : BackgroundService
                     }
                 }, TaskCreationOptions.LongRunning);
 
-                streamingClients.Add(c, rtspStreamer);
+                streamingClients.Add(clientTask, rtspStreamer);
 
                 streamingClients = streamingClients.Where(pair => !pair.Key.IsCompleted).ToDictionary(pair => pair.Key, pair => pair.Value);
             }
