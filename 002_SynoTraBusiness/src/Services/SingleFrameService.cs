@@ -47,7 +47,7 @@ public class SingleFrameService : ISingleFrameService, IDisposable, IGngMediaStr
 		Height = videoHdr.VSize;
 		Format = "JPEG";
 		// Any SubClass value other than 8 to 11 is reported as JPEG.
-		if (mediaHdr.SubClass == 8 || mediaHdr.SubClass == 9)
+		if (mediaHdr.SubClass == (int)GngVideoSubClass.gvscH264 || mediaHdr.SubClass == (int)GngVideoSubClass.gvscH264Ex)
 			Format = "H264";
 		if (mediaHdr.SubClass == 10 || mediaHdr.SubClass == 11)
 			Format = "H265";

@@ -221,7 +221,7 @@ namespace SynoTra.Business.Stream.Services
       var h265 = frame.Info.CodecType == CodecType.H265;
       string ParameterSet(int type) => NalUnits(frame.Data).Where(n => NalType(n.Span, h265) == type).Select(n => Convert.ToBase64String(n.Span)).FirstOrDefault() ?? "";
       var fmtp = h265 ? $"sprop-vps={ParameterSet(32)};sprop-sps={ParameterSet(33)};sprop-pps={ParameterSet(34)}"
-        : $"packetization-mode=1;sprop-parameter-sets={ParameterSet(7)},{ParameterSet(8)}";
+        : $"packetization-mode=1;sprop-parameter-sets={ParameterSet((int)H264NRI.SPS)},{ParameterSet((int)H264NRI.PPS)}";
       return "v=0\r\no=- 0 0 IN IP4 0.0.0.0\r\ns=SynoTra\r\nt=0 0\r\n" +
         $"m=video 0 RTP/AVP {PayloadType}\r\na=rtpmap:{PayloadType} {(h265 ? "H265" : "H264")}/90000\r\n" +
         $"a=fmtp:{PayloadType} {fmtp}\r\na=control:track0\r\n";
