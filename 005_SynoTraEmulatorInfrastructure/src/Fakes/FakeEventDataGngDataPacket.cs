@@ -186,11 +186,11 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
     /// <summary>
     /// Extracts a floating-point value from the specified event data field at the given record index.
     /// </summary>
-    /// <param name="vector">When the method returns, contains the extracted floating-point value.</param>
+    /// <param name="value">When the method returns, contains the extracted floating-point value.</param>
     /// <param name="recordIndex">The index of the record containing the field value.</param>
     /// <param name="fieldIndex">The index of the field to extract the value from. Must correspond to a floating-point field.</param>
     /// <returns><see langword="true"/> if the value was successfully extracted.</returns>
-    public override bool AsFloat(out double vector, int recordIndex, long fieldIndex)
+    public override bool AsFloat(out double value, int recordIndex, long fieldIndex)
     {
         var errorMessage = $"Property {fieldIndex} of EventData is not of type long[].";
 
@@ -198,7 +198,7 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
 
         var eventDataSet = _eventData[recordIndex];
         // Only the two double columns are served; any other defined index throws.
-        vector = eventDataFieldIndex switch
+        value = eventDataFieldIndex switch
         {
             FakesEventDataFieldIndexes.EventDouble_A => eventDataSet.EventDouble_A.GetValue(errorMessage),
             FakesEventDataFieldIndexes.EventDouble_B => eventDataSet.EventDouble_B.GetValue(errorMessage),
@@ -210,17 +210,17 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
     /// <summary>
     /// Extracts a string value from the specified event data field at the given record index.
     /// </summary>
-    /// <param name="vector">When the method returns, contains the extracted string value.</param>
+    /// <param name="value">When the method returns, contains the extracted string value.</param>
     /// <param name="recordIndex">The index of the record containing the field value.</param>
     /// <param name="fieldIndex">The index of the field to extract the value from. Must correspond to a string field.</param>
     /// <returns><see langword="true"/> if the value was successfully extracted.</returns>
-    public override bool AsWideString(out string vector, int recordIndex, long fieldIndex)
+    public override bool AsWideString(out string value, int recordIndex, long fieldIndex)
     {
         var errorMessage = $"Property {fieldIndex} of EventData is not of type long[].";
         var eventDataFieldIndex = GetEventDataFieldIndex(fieldIndex, errorMessage);
         // The strings are returned as stored, so a null field comes back as null instead of
         // throwing like the typed accessors.
-        vector = eventDataFieldIndex switch
+        value = eventDataFieldIndex switch
         {
             FakesEventDataFieldIndexes.EventString_A => _eventData[recordIndex].EventString_A,
             FakesEventDataFieldIndexes.EventString_B => _eventData[recordIndex].EventString_B,
@@ -308,11 +308,11 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
         var cursorIndex = cursor.Length != 0 ? BitConverter.ToInt32(cursor) : pageModel.ReverseDirection ? collecteddata.Count : -1;
         // The record at the cursor is excluded in both directions. With cursor 5, forward starts
         // at 6 and backward covers 0 to 4.
-        List<EventDataSet> filteredStats = pageModel.ReverseDirection
+        List<EventDataSet> filteredEventData = pageModel.ReverseDirection
             ? [.. collecteddata.Take(cursorIndex)]
             : [.. collecteddata.Skip(cursorIndex + 1)];
 
-        filteredStats = [.. filteredStats.Where(e =>
+        filteredEventData = [.. filteredEventData.Where(e =>
         {
             // A record lacking the field, or a query lacking the filter, yields
             // !singleFilterRequiredToMatch. With AND it does not exclude the record; without AND
@@ -335,10 +335,10 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
         // Backward paging keeps the SizeLimit records closest to the cursor and reverses them, so
         // the nearest comes first. With 12 candidates and limit 5, candidates 7 to 11 are returned
         // as 11 down to 7.
-        filteredStats = pageModel.ReverseDirection
-            ? [.. filteredStats.Skip(Math.Max(0, filteredStats.Count - pageModel.SizeLimit)).Reverse()]
-            : [.. filteredStats.Take(pageModel.SizeLimit)];
-        _eventData = [.. filteredStats];
+        filteredEventData = pageModel.ReverseDirection
+            ? [.. filteredEventData.Skip(Math.Max(0, filteredEventData.Count - pageModel.SizeLimit)).Reverse()]
+            : [.. filteredEventData.Take(pageModel.SizeLimit)];
+        _eventData = [.. filteredEventData];
         if (_eventData.Count > 0)
         {
             // Positions are looked up in the full data set so bookmarks point into it. IndexOf

@@ -173,11 +173,11 @@ public class FakeEventsGngDataPacket : CGngDataPacket
         // With an empty cursor, forward starts at the first record and backward at the last.
         // Otherwise the cursor record itself is skipped.
         var cursorIndex = cursor.Length != 0 ? BitConverter.ToInt32(cursor) : pageModel.ReverseDirection ? collecteddata.Count : -1;
-        List<EventHeader> filteredStats = pageModel.ReverseDirection
+        List<EventHeader> filteredEvents = pageModel.ReverseDirection
             ? [.. collecteddata.Take(cursorIndex)]
             : [.. collecteddata.Skip(cursorIndex + 1)];
 
-        filteredStats = [.. filteredStats.Where(e =>
+        filteredEvents = [.. filteredEvents.Where(e =>
         {
             // An event missing a start time never meets the time condition, even when the query
             // has no time filter. A running event has no stop time yet and lasts until now.
@@ -199,10 +199,10 @@ public class FakeEventsGngDataPacket : CGngDataPacket
 
         // Backward pages take the SizeLimit events nearest the cursor and return them
         // nearest-first.
-        filteredStats = pageModel.ReverseDirection
-            ? [.. filteredStats.Skip(Math.Max(0, filteredStats.Count - pageModel.SizeLimit)).Reverse()]
-            : [.. filteredStats.Take(pageModel.SizeLimit)];
-        _events = [.. filteredStats];
+        filteredEvents = pageModel.ReverseDirection
+            ? [.. filteredEvents.Skip(Math.Max(0, filteredEvents.Count - pageModel.SizeLimit)).Reverse()]
+            : [.. filteredEvents.Take(pageModel.SizeLimit)];
+        _events = [.. filteredEvents];
         if (_events.Count > 0)
         {
             // Positions come from the full event list, so bookmarks are absolute. In a backward

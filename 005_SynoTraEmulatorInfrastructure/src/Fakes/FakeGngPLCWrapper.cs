@@ -266,7 +266,7 @@ namespace SynoTra.Emulator.Infrastructure.Fakes
 
         public bool StopEventByTypeID(long eventTypeID, GngPlcEventDataSet? eventData, GngPlcEventCommandResult result)
         {
-            var result1 = false;
+            var stopped = false;
 
             if (IsEventStarted(eventTypeID))
             {
@@ -279,7 +279,7 @@ namespace SynoTra.Emulator.Infrastructure.Fakes
                 _eventsByTypeId[eventTypeID].StopTime = DateTimeOffset.UtcNow;
                 _eventsByTypeId[eventTypeID].StopHintID = result.EventDataID;
 
-                result1 = true;
+                stopped = true;
             }
             else
             {
@@ -295,7 +295,7 @@ namespace SynoTra.Emulator.Infrastructure.Fakes
                 eventData.EventDataID = result.EventDataID;
             }
 
-            return result1;
+            return stopped;
         }
 
         public bool StoreEventData(long eventTypeID, GngPlcEventDataSet eventData, GngPlcEventCommandResult result)

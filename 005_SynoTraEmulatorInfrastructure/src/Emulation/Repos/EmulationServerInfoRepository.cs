@@ -21,11 +21,11 @@ public class EmulationServerInfoRepository : IEmulationServerInfoRepository
     {
         // Creates the instance without running any constructor, so only the two GUIDs are
         // assigned.
-        var method = (GngServerInfo)FormatterServices.GetUninitializedObject(typeof(GngServerInfo));
+        var serverInfo = (GngServerInfo)FormatterServices.GetUninitializedObject(typeof(GngServerInfo));
 
-        method.DatabaseGUID = DatabaseGUID ?? Guid.NewGuid();
-        method.ServerGUID = ServerGUID ?? Guid.NewGuid();
+        serverInfo.DatabaseGUID = DatabaseGUID ?? Guid.NewGuid();
+        serverInfo.ServerGUID = ServerGUID ?? Guid.NewGuid();
 
-        return method;
+        return serverInfo;
     }
 }

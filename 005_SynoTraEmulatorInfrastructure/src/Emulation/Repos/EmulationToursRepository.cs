@@ -52,17 +52,17 @@ public class EmulationToursRepository : IEmulationToursRepository
         {
             // Example: position 2 gives TourID 3, GlobalNo 1003, name "Emulation Tour 3" and
             // StructSize 384.
-            int count1 = position + 1;
+            int index = position + 1;
             var tour = new EmulationTour()
             {
-                GlobalNo = 1000 + count1,
-                Name = $"Emulation Tour {count1}",
+                GlobalNo = 1000 + index,
+                Name = $"Emulation Tour {index}",
                 Position = position,
-                Reserved = isReserved!(count1),
-                Running = isRunning!(count1),
-                StructSize = (uint)count1 * 128,
-                TourID = count1,
-                TourNotificationType = tourNotificationType!(count1)
+                Reserved = isReserved!(index),
+                Running = isRunning!(index),
+                StructSize = (uint)index * 128,
+                TourID = index,
+                TourNotificationType = tourNotificationType!(index)
             };
             EmulationTours.Add(tour);
         }

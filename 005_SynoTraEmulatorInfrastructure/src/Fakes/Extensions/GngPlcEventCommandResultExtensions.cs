@@ -8,25 +8,25 @@ namespace SynoTra.Emulator.Infrastructure.Fakes.Extensions;
 /// </summary>
 public static class GngPlcEventCommandResultExtensions
 {
-    public static void SetEventDataID(this GngPlcEventCommandResult eventData, long eventDataID)
+    public static void SetEventDataID(this GngPlcEventCommandResult commandResult, long eventDataID)
     {
-        FieldHelper.GetField(eventData, "_EventDataID")
-            .SetValue(eventData, eventDataID);
+        FieldHelper.GetField(commandResult, "_EventDataID")
+            .SetValue(commandResult, eventDataID);
     }
     
-    public static void SetEventID(this GngPlcEventCommandResult eventData, long eventID)
+    public static void SetEventID(this GngPlcEventCommandResult commandResult, long eventID)
     {
-        FieldHelper.GetField(eventData, "_EventID")
-            .SetValue(eventData, eventID);
+        FieldHelper.GetField(commandResult, "_EventID")
+            .SetValue(commandResult, eventID);
     }
     
     /// <summary>
     /// _StructSize here takes an int, while the other types take a long. SetValue throws when the
     /// type does not match the field.
     /// </summary>
-    public static void SetStructSize(this GngPlcEventCommandResult eventData, int structSize)
+    public static void SetStructSize(this GngPlcEventCommandResult commandResult, int structSize)
     {
-        FieldHelper.GetField(eventData, "_StructSize")
-            .SetValue(eventData, structSize);
+        FieldHelper.GetField(commandResult, "_StructSize")
+            .SetValue(commandResult, structSize);
     }
 }

@@ -89,27 +89,27 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers
         private static EventData CreateEventData(Event item, int i)
         {
             // Event ids are one-based, matching the event's position in Items plus one.
-            var s = i + 1;
+            var eventNumber = i + 1;
             var result = new EventData
             {
                 EventHeader = new()
                 {
-                    EventID = s,
+                    EventID = eventNumber,
                     EventTypeID = item.Settings.EventTypeID,
                     EventName = item.Name,
-                    // Running since s hours ago, on media channel s.
-                    StartTime = DateTimeOffset.UtcNow.AddHours(-s),
-                    MediaChannels = [s],
+                    // Running since eventNumber hours ago, on media channel eventNumber.
+                    StartTime = DateTimeOffset.UtcNow.AddHours(-eventNumber),
+                    MediaChannels = [eventNumber],
                 },
                 EventDataSetAvailable = true,
                 EventDataSet = new()
                 {
-                    EventID = s,
+                    EventID = eventNumber,
                     EventTypeID = item.Settings.EventTypeID,
                     EventData = DataHelper.SerializeObject<Event>(item),
-                    EventDataID = s,
+                    EventDataID = eventNumber,
                     EventDataTime = DateTime.UtcNow,
-                    EventDataKind = s,
+                    EventDataKind = eventNumber,
                     EventTime_A = DateTime.UtcNow,
                     EventTime_B = DateTime.UtcNow,
                 },
@@ -118,24 +118,24 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers
 
             // Sample numbers step by 100 per event: the second event (i = 1) gets 100, 101, 102
             // and 103.
-            var s1 = i * 100;
-            var s2 = s1 + 1;
-            var s3 = s1 + 2;
-            var s4 = s1 + 3;
-            result.EventDataSet.EventInt32_A = s1;
-            result.EventDataSet.EventInt32_B = s2;
-            result.EventDataSet.EventInt32_C = s3;
-            result.EventDataSet.EventInt32_D = s4;
-            result.EventDataSet.EventInt64_A = s1;
-            result.EventDataSet.EventInt64_B = s2;
-            result.EventDataSet.EventInt64_C = s3;
-            result.EventDataSet.EventInt64_D = s4;
-            result.EventDataSet.EventDouble_A = s1;
-            result.EventDataSet.EventDouble_B = s1;
-            result.EventDataSet.EventString_A = $"{s1}";
-            result.EventDataSet.EventString_B = $"{s2}";
-            result.EventDataSet.EventString_C = $"{s3}";
-            result.EventDataSet.EventString_D = $"{s4}";
+            var sampleA = i * 100;
+            var sampleB = sampleA + 1;
+            var sampleC = sampleA + 2;
+            var sampleD = sampleA + 3;
+            result.EventDataSet.EventInt32_A = sampleA;
+            result.EventDataSet.EventInt32_B = sampleB;
+            result.EventDataSet.EventInt32_C = sampleC;
+            result.EventDataSet.EventInt32_D = sampleD;
+            result.EventDataSet.EventInt64_A = sampleA;
+            result.EventDataSet.EventInt64_B = sampleB;
+            result.EventDataSet.EventInt64_C = sampleC;
+            result.EventDataSet.EventInt64_D = sampleD;
+            result.EventDataSet.EventDouble_A = sampleA;
+            result.EventDataSet.EventDouble_B = sampleA;
+            result.EventDataSet.EventString_A = $"{sampleA}";
+            result.EventDataSet.EventString_B = $"{sampleB}";
+            result.EventDataSet.EventString_C = $"{sampleC}";
+            result.EventDataSet.EventString_D = $"{sampleD}";
             return result;
         }
 

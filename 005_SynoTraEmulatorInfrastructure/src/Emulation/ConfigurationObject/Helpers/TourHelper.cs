@@ -45,16 +45,16 @@ public class TourHelper
         for (int i = 0; i < count; i++)
         {
             // Tour numbers and names start at 1, not 0.
-            int item = i + 1;
+            int itemNumber = i + 1;
             
             var tour = new Tour()
             {
-                TourID = item,
-                Name = $"Tour {item}",
-                Description = $"Tour description {item}",
-                IsActive = isActive(item),
+                TourID = itemNumber,
+                Name = $"Tour {itemNumber}",
+                Description = $"Tour description {itemNumber}",
+                IsActive = isActive(itemNumber),
                 RegNode = Guid.NewGuid(),
-                Positions = CreatePositions(positionsCount(item))
+                Positions = CreatePositions(positionsCount(itemNumber))
             };
 
             tours.Add(tour);
