@@ -380,7 +380,7 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
         var pageModel = new CursorPageModel
         {
             Cursor = Convert.ToBase64String(positionBookmark.Bookmark),
-            SizeLimit = (int)maxRecordCount,
+            SizeLimit = maxRecordCount,
             ReverseDirection = reverseDirection
         };
         // Only queries naming the EventData table are served; any other query leaves the previous

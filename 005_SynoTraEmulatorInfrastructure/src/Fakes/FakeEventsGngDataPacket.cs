@@ -254,7 +254,7 @@ public class FakeEventsGngDataPacket : CGngDataPacket
         var pageModel = new CursorPageModel
         {
             Cursor = Convert.ToBase64String(positionBookmark.Bookmark),
-            SizeLimit = (int)maxRecordCount,
+            SizeLimit = maxRecordCount,
             ReverseDirection = reverseDirection
         };
 
