@@ -33,8 +33,7 @@ public class EmulatorServiceDataManager
 
     private static void AssignPredefinedCredentials(IEmulationConnectionRepository connectionRepository)
     {
-        var connection = StorageDataReader.ReadCredentials();
-        connectionRepository.AddCredentials(connection);
+        connectionRepository.AddCredentials(StorageDataReader.ReadCredentials());
     }
 
     /// <summary>

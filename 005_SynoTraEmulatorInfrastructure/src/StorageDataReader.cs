@@ -76,12 +76,11 @@ public class StorageDataReader
     /// </summary>
     private static EmulationImage CreateEmulationImage(Image image)
     {
-        var img = new EmulationImage()
+        return new EmulationImage()
         {
             Height = image.Height,
             Width = image.Width,
             Data = ImageToByteArray(image, ImageFormat.Jpeg)
         };
-        return img;
     }
 }

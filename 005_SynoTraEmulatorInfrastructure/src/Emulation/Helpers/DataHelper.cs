@@ -57,9 +57,8 @@ public static class DataHelper
     {
         // Passing true lets a non-public parameterless constructor be used; a type that does not
         // cast to T raises the NullReferenceException.
-        T instance =
+        return
             (Activator.CreateInstance(type, true) as T)
             ?? throw new NullReferenceException((type?.Name ?? "empty type") + " creation failed");
-        return instance;
     }
 }
