@@ -63,35 +63,35 @@ public class FakeGngDataSet : CGngDataSet
         switch (tableOrQualifiedFieldName)
         {
             case "Events.EventTypeId":
-                result.SetFieldIndex(0);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.EventTypeID);
                 break;
 
             case "Events.Eventid":
-                result.SetFieldIndex(1);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.EventId);
                 break;
 
             case "Events.Foreignkey":
-                result.SetFieldIndex(3);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.ForeignKey);
                 break;
 
             case "Events.Stophintid":
-                result.SetFieldIndex(4);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.StopHintID);
                 break;
 
             case "Events.Stoptime":
-                result.SetFieldIndex(5);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.StopTime);
                 break;
 
             case "Events.Starttime":
-                result.SetFieldIndex(7);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.StartTime);
                 break;
 
             case "Events.Prehisttime":
-                result.SetFieldIndex(8);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.PreHistoryTime);
                 break;
 
             case "Events.Mediachannels":
-                result.SetFieldIndex(9);
+                result.SetFieldIndex((long)FakesEventFieldIndexes.MediaChannels);
                 break;
 
             // Unreachable through FieldByName, which filters names first. It still guards against
@@ -113,91 +113,91 @@ public class FakeGngDataSet : CGngDataSet
         switch (tableOrQualifiedFieldName)
         {
             case "Eventdata.Eventdataid":
-                result.SetFieldIndex(0);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventDataID);
                 break;
 
             case "Eventdata.Eventid":
-                result.SetFieldIndex(1);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventID);
                 break;
 
             case "Eventdata.Eventtypeid":
-                result.SetFieldIndex(2);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventTypeID);
                 break;
 
             case "Eventdata.Eventdatatime":
-                result.SetFieldIndex(3);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventDataTime);
                 break;
 
             case "Eventdata.Eventdatakind":
-                result.SetFieldIndex(4);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventDataKind);
                 break;
 
             case "Eventdata.Eventint32_a":
-                result.SetFieldIndex(5);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt32_A);
                 break;
 
             case "Eventdata.Eventint32_b":
-                result.SetFieldIndex(6);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt32_B);
                 break;
 
             case "Eventdata.Eventint32_c":
-                result.SetFieldIndex(7);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt32_C);
                 break;
 
             case "Eventdata.Eventint32_d":
-                result.SetFieldIndex(8);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt32_D);
                 break;
 
             case "Eventdata.Eventint64_a":
-                result.SetFieldIndex(9);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt64_A);
                 break;
 
             case "Eventdata.Eventint64_b":
-                result.SetFieldIndex(10);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt64_B);
                 break;
 
             case "Eventdata.Eventint64_c":
-                result.SetFieldIndex(11);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt64_C);
                 break;
 
             case "Eventdata.Eventint64_d":
-                result.SetFieldIndex(12);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventInt64_D);
                 break;
 
             case "Eventdata.Eventdouble_a":
-                result.SetFieldIndex(13);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventDouble_A);
                 break;
 
             case "Eventdata.Eventdouble_b":
-                result.SetFieldIndex(14);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventDouble_B);
                 break;
 
             case "Eventdata.Eventtime_a":
-                result.SetFieldIndex(15);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventTime_A);
                 break;
 
             case "Eventdata.Eventtime_b":
-                result.SetFieldIndex(16);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventTime_B);
                 break;
 
             case "Eventdata.Eventstring_a":
-                result.SetFieldIndex(17);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventString_A);
                 break;
 
             case "Eventdata.Eventstring_b":
-                result.SetFieldIndex(18);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventString_B);
                 break;
 
             case "Eventdata.Eventstring_c":
-                result.SetFieldIndex(19);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventString_C);
                 break;
 
             case "Eventdata.Eventstring_d":
-                result.SetFieldIndex(20);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventString_D);
                 break;
 
             case "Eventdata.Eventdata":
-                result.SetFieldIndex(21);
+                result.SetFieldIndex((long)FakesEventDataFieldIndexes.EventData);
                 break;
 
             default:
