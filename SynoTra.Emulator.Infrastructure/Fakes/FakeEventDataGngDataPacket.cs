@@ -34,6 +34,10 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
     /// </summary>
     private int _endIndex = -1;
     /// <summary>
+    /// Holds the position in the full data set of each record of the current page.
+    /// </summary>
+    private List<int> _positions = [];
+    /// <summary>
     /// Blobs handed out, on the pinned heap so that their pointers stay valid while the packet lives.
     /// </summary>
     private readonly List<byte[]> _blobs = [];
@@ -266,8 +270,8 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
             throw new InvalidOperationException("The bookmark is not set before fetching the data.");
         }
         // A non-negative index counts forward from the page start, a negative one back from the
-        // exclusive end. With _startIndex 10 and _endIndex 15, index 0 gives 10 and -1 gives 14.
-        return CreateBookmark(recordIndex >= 0 ? _startIndex + recordIndex : _endIndex + recordIndex);
+        // page end. The bookmark holds the position of that record in the full data set.
+        return CreateBookmark(_positions[recordIndex >= 0 ? recordIndex : _eventData.Count + recordIndex]);
     }
 
     /// <summary>
@@ -347,6 +351,8 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
             // After a backward fetch the list is reversed, so _startIndex holds the highest source
             // position and _endIndex is one past the lowest.
             _endIndex = dataSet.EventData.ToList().IndexOf(_eventData.Last()) + 1;
+            var allEventData = dataSet.EventData.ToList();
+            _positions = [.. _eventData.Select(e => allEventData.IndexOf(e))];
         }
         else
         {
@@ -354,6 +360,7 @@ public class FakeEventDataGngDataPacket : CGngDataPacket
             // records.
             _startIndex = -1;
             _endIndex = 0;
+            _positions = [];
         }
     }
 
