@@ -285,10 +285,10 @@ namespace Alvezo.Video.Codecs
             string path = Environment.OSVersion.Platform == PlatformID.Win32NT ? "./runtimes/win-x64/native/avcodecs-native.dll" : @"libavcodecs-native.so";
             if (!System.IO.File.Exists(path))
             {
-                var c = Console.ForegroundColor;
+                var previousColor = Console.ForegroundColor;
                 Console.ForegroundColor = ConsoleColor.Red;
                 Console.WriteLine("warning " + path + " not found");
-                Console.ForegroundColor = c;
+                Console.ForegroundColor = previousColor;
             }
             return AVCodecs_LoadDllsGetVersion();
         }

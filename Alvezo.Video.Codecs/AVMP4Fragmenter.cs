@@ -33,7 +33,7 @@ namespace Alvezo.Video.Codecs
         public int Push(byte[] data, long timestamp = 0, string meta = "")
         {
             // read push
-            ReadOnlySpan<byte> span = (ReadOnlySpan<byte>)data;
+            ReadOnlySpan<byte> span = data;
             return Push(span, timestamp, meta);
         }
 
