@@ -62,9 +62,9 @@ public class MP4
             return (0, "");
         // The 32-bit size is assembled in an Int32, so sizes of 2^31 or more, and the 64-bit
         // large-size form signalled by 1, are not handled.
-        UInt64 sz = (UInt64)((data[ofs] << 24) + (data[ofs + 1] << 16) + (data[ofs + 2] << 8) + data[ofs + 3]);
+        Int32 sz = (data[ofs] << 24) + (data[ofs + 1] << 16) + (data[ofs + 2] << 8) + data[ofs + 3];
         String fourCC = Encoding.ASCII.GetString(data.Slice(ofs + 4, 4));
-        return ((Int32)sz, fourCC);
+        return (sz, fourCC);
     }
 
 
@@ -200,15 +200,15 @@ public class MP4
             // order wins.
             if (tag is "moov" or "trak" or "mdia" or "minf" or "stbl" or "moof" or "traf" or "mvex")
             {
-                Int32 ofs2 = ofs + 8;
-                ReadOnlySpan<Byte> subFrame = frame.Slice(ofs2, length - 8);
+                Int32 payloadOfs = ofs + 8;
+                ReadOnlySpan<Byte> subFrame = frame.Slice(payloadOfs, length - 8);
 
-                (Int32 ofs3, Int32 length2) = FindSubTagIdx(subFrame, searchTag);
+                (Int32 childOfs, Int32 childLength) = FindSubTagIdx(subFrame, searchTag);
 
                 // A nested offset is relative to the child payload, so the parent payload start is
                 // added back.
-                if (length2 > 0)
-                    return (ofs2 + ofs3, length2);
+                if (childLength > 0)
+                    return (payloadOfs + childOfs, childLength);
             }
 
             ofs += length;
