@@ -83,16 +83,16 @@ public class H26xBitstream
 
 	private int GolombCode()
 	{
-		var leadingZeros = 128;
-		int cnt = 0;
+		var maxLeadingZeros = 128;
+		int leadingZeros = 0;
 		var read = GetBits( 1 );
-		while( read == 0 && leadingZeros-- > 0 )
+		while( read == 0 && maxLeadingZeros-- > 0 )
 		{
 			read = GetBits( 1 );
-			cnt++;
+			leadingZeros++;
 		}
 
-		return (1 << cnt) + GetBits( cnt ) - 1;
+		return (1 << leadingZeros) + GetBits( leadingZeros ) - 1;
 	}
 
 	public void skip( int nBits ) => GetBits( nBits );

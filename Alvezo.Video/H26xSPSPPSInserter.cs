@@ -25,19 +25,19 @@ namespace Alvezo.Video
         {
             // The returned list holds (offset, length) pairs including the three start-code bytes,
             // so +3 and -3 strip them.
-            var pf = H26x.TryGetFrameNalOffsets(frame.Span, Codec, out var fsofs, out var vpsOfs, out var spsOfs,
+            var nals = H26x.TryGetFrameNalOffsets(frame.Span, Codec, out var fsofs, out var vpsOfs, out var spsOfs,
                 out var ppsOfs, out var iFrameOfs, out var iFrame);
             // Only key frames update the stored SPS and PPS.
             if (!iFrame) return (false, false);
             if (spsOfs >= 0)
             {
-                var (ofs, len) = pf[spsOfs];
+                var (ofs, len) = nals[spsOfs];
                 Sps = frame.Slice(ofs + 3, len - 3).ToArray();
             }
 
             if (ppsOfs >= 0)
             {
-                var (ofs, len) = pf[ppsOfs];
+                var (ofs, len) = nals[ppsOfs];
                 Pps = frame.Slice(ofs + 3, len - 3).ToArray();
             }
 

@@ -848,11 +848,11 @@ public class HEVC
         /// </summary>
         public bool Parse(ReadOnlySpan<byte> data)
         {
-            var b = new H26xBitstream(data, H265.NUT.FIND_ANY);
-            if (b.Remain < 3) return false;
+            var bs = new H26xBitstream(data, H265.NUT.FIND_ANY);
+            if (bs.Remain < 3) return false;
 
             // u(1) first_slice_segment_in_pic_flag
-            this.first_slice_segment_in_pic_flag = b.b();
+            this.first_slice_segment_in_pic_flag = bs.b();
             return true;
         }
 
@@ -861,13 +861,13 @@ public class HEVC
         /// </summary>
         public static bool Is_first_slice_segment_in_pic_flag(ReadOnlySpan<byte> data)
         {
-            var b = new H26xBitstream(data, H265.NUT.FIND_ANY);
+            var bs = new H26xBitstream(data, H265.NUT.FIND_ANY);
             // Fewer than 3 bits returns false, the same result as a slice that is not first in its
             // picture.
-            if (b.Remain < 3) return false;
+            if (bs.Remain < 3) return false;
 
             // u(1) first_slice_segment_in_pic_flag
-            return b.b();
+            return bs.b();
         }
     }
 
@@ -967,10 +967,10 @@ public class HEVC
     {
         // Consumes scaling_list_data only to advance the stream. No coefficients are stored.
         if (bs.Remain < 16) return false;
-        for (var f = 0; f < 4; f++)
+        for (var sizeId = 0; sizeId < 4; sizeId++)
         {
             // For sizeId 3, only matrixId 0 and 3 are coded, hence the step of 3.
-            for (var s = 0; s < 6; s += (f == 3) ? 3 : 1)
+            for (var matrixId = 0; matrixId < 6; matrixId += (sizeId == 3) ? 3 : 1)
             {
                 bool scaling_list_pred_mode_flag = bs.b();
                 if (!scaling_list_pred_mode_flag)
@@ -981,10 +981,10 @@ public class HEVC
                 }
                 int nextCoef = 8;
                 // sizeId 0 has 16 coefficients; sizeId 1 and above have 64 (min of 64 and
-                // 1<<(4+2*f)).
-                int coefNum = Math.Min(64, (1 << (4 + (f << 1))));
+                // 1<<(4+2*sizeId)).
+                int coefNum = Math.Min(64, (1 << (4 + (sizeId << 1))));
                 //See Table 7-3
-                if (f > 1)
+                if (sizeId > 1)
                 {
                     // sizeId 2 and 3 carry a DC coefficient before the delta list.
                     int scaling_list_dc_coef_minus8 = bs.se();

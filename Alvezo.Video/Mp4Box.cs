@@ -205,9 +205,9 @@ public class MP4Box : IDisposable
     public void Dispose()
     {
         var current = _fragment.Ofs;
-        var l = current - _sizeOfs;
+        var boxSize = current - _sizeOfs;
         _fragment.Seek(_sizeOfs);
-        W32(l);
+        W32(boxSize);
         _fragment.Seek(current);
     }
 }
