@@ -358,8 +358,7 @@ namespace Ellevia.Components.WPF
 		private void PW1FocusChanged(Object param)
 		{
 			bool bFocus;
-			bool bResult = bool.TryParse((string)param, out bFocus);
-			if (bResult)
+			if (bool.TryParse((string)param, out bFocus))
 				IsFocused = bFocus;
 		}
 		private void PW1StartEditing(Object param)

@@ -28,7 +28,7 @@ namespace Ellevia.Components.WPF
 		}
 		public int R {
 			// The getter cannot go beyond 0..255.
-			get { return (int)((Color)GetValue(ColorProperty)).R; }
+			get { return ((Color)GetValue(ColorProperty)).R; }
 			set {
 				// The int is cast to byte without a check, so 256 becomes 0 and -1 becomes 255.
 				// FromRgb sets alpha to 255, which replaces any alpha held in Color.
@@ -37,14 +37,14 @@ namespace Ellevia.Components.WPF
 			}
 		}
 		public int G {
-			get { return (int)((Color)GetValue(ColorProperty)).G; }
+			get { return ((Color)GetValue(ColorProperty)).G; }
 			set {
 				SetValue(ColorProperty, Color.FromRgb(((Color)GetValue(ColorProperty)).R, (byte)value, ((Color)GetValue(ColorProperty)).B));
 				OnPropertyChanged("G");
 			}
 		}
 		public int B {
-			get { return (int)((Color)GetValue(ColorProperty)).B; }
+			get { return ((Color)GetValue(ColorProperty)).B; }
 			set {
 				SetValue(ColorProperty, Color.FromRgb(((Color)GetValue(ColorProperty)).R, ((Color)GetValue(ColorProperty)).G, (byte)value));
 				OnPropertyChanged("B");

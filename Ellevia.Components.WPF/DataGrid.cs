@@ -194,7 +194,7 @@ namespace Ellevia.Components.WPF
             double lFillSpace = m_InternalViewer.ViewportWidth - lNeededWidth-2;
 
             // Only grows the column; content wider than the free space keeps its Auto width.
-            if (lLastColumn.ActualWidth < lFillSpace) lLastColumn.Width = (DataGridLength)(lFillSpace);
+            if (lLastColumn.ActualWidth < lFillSpace) lLastColumn.Width = lFillSpace;
         }
 
         /// <summary>

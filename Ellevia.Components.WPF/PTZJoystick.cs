@@ -375,8 +375,8 @@ namespace Ellevia.Components.WPF
         {
             try
             {
-                _joystickContainerRadius = _joystickContainerDiameter / (double)2;
-                double joystickRadius = _joystick.ActualWidth / (double)2;
+                _joystickContainerRadius = _joystickContainerDiameter / 2;
+                double joystickRadius = _joystick.ActualWidth / 2;
 
                 _radius = _joystickContainerRadius - joystickRadius;
                 _pJoystickContainerRadius = new Point(_joystickContainerRadius, _joystickContainerRadius);
@@ -418,12 +418,12 @@ namespace Ellevia.Components.WPF
                 Canvas.SetTop(_joystick, newPos.Y);
 
                 //Clip cursor inside boundaries of joystick container
-                var joyRect = _joystickContainer.PointToScreen(new Point());
+                var joyStart = _joystickContainer.PointToScreen(new Point());
                 var joyEnd = _joystickContainer.PointToScreen(new Point(_joystickContainerDiameter, _joystickContainerDiameter));
                 // Re-applied on every move, starting from the container's top-left in screen
                 // coordinates and inset by one pixel. The right and bottom edges go in the width
                 // and height slots.
-                _clipHelper.ClipCursor(new Rect((int)joyRect.X + 1, (int)joyRect.Y + 1, (int)joyEnd.X - 1, (int)joyEnd.Y - 1));
+                _clipHelper.ClipCursor(new Rect((int)joyStart.X + 1, (int)joyStart.Y + 1, (int)joyEnd.X - 1, (int)joyEnd.Y - 1));
 
             }
             catch (Exception ex)
@@ -638,11 +638,11 @@ namespace Ellevia.Components.WPF
             if (smooth)
             {
                 //Formula 1 (smooth corners) -> (x-a)² + (y-b)² < r²
-                double dig1 = Math.Pow((point.X - _joystickContainerRadius), 2);
-                double dig2 = Math.Pow((point.Y - _joystickContainerRadius), 2);
+                double dx2 = Math.Pow((point.X - _joystickContainerRadius), 2);
+                double dy2 = Math.Pow((point.Y - _joystickContainerRadius), 2);
                 double r2 = Math.Pow(_radius, 2);
 
-                return (dig1 + dig2) < r2;
+                return (dx2 + dy2) < r2;
             }
             else
             {

@@ -274,10 +274,10 @@ namespace Ellevia.Components.WPF
         {
             if (d != null)
             {
-                PasswordWatermarkTextBox serverUserPasswordTextBox = d as PasswordWatermarkTextBox;
-                if (serverUserPasswordTextBox != null)
+                PasswordWatermarkTextBox passwordTextBox = d as PasswordWatermarkTextBox;
+                if (passwordTextBox != null)
                 {
-                    serverUserPasswordTextBox.MaskAllDisplayText();
+                    passwordTextBox.MaskAllDisplayText();
                 }
             }
         }

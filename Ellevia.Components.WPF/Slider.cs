@@ -174,7 +174,7 @@ namespace Ellevia.Components.WPF
         private void Slider_MouseMove(object sender, MouseEventArgs e)
         {
             Point position = e.GetPosition(_sliderTrack);
-            var pixels = PixelsToValue(position.X, Minimum, Maximum, _sliderTrack.ActualWidth);
+            var sliderValue = PixelsToValue(position.X, Minimum, Maximum, _sliderTrack.ActualWidth);
         }
 
         /// <summary>
@@ -184,8 +184,8 @@ namespace Ellevia.Components.WPF
         private double PixelsToValue(double pixels, double minValue, double maxValue, double width)
         {
             double range = maxValue - minValue;
-            double position = pixels / width * 100;
-            return ((((position / 100) * range) + minValue));
+            double percent = pixels / width * 100;
+            return ((((percent / 100) * range) + minValue));
         }
 
         protected override void OnThumbDragStarted(DragStartedEventArgs e)
@@ -269,8 +269,7 @@ namespace Ellevia.Components.WPF
             {
                 // AutoToolTipEnabled is a non-null bool, so this unboxing cast cannot fail for the
                 // binding set in OnApplyTemplate.
-                bool b = (bool)value;
-                if (b)
+                if ((bool)value)
                 {
                     return AutoToolTipPlacement.TopLeft;
                 }

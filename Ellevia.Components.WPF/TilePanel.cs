@@ -285,7 +285,7 @@ namespace Ellevia.Components.WPF
                 // that is larger.
                 while (true)
                 {
-                    rows = Math.Max((int)Math.Ceiling((double)visibleItems / (double)columns), MinRowCount);
+                    rows = Math.Max((int)Math.Ceiling((double)visibleItems / columns), MinRowCount);
                     // Never more columns than slots, so two single-span items in a 4-column panel
                     // measure as two wider columns.
                     columns = Math.Min(visibleItems, columns);
@@ -434,9 +434,9 @@ namespace Ellevia.Components.WPF
                             }
                         }
 
-                        int newRows = listRowArray.Count;
+                        int existingRows = listRowArray.Count;
                         // Appends rows so a child's row span always fits below its start row.
-                        for (int j = 0; j < (rowCount + childRowSpan) - (newRows); j++)
+                        for (int j = 0; j < (rowCount + childRowSpan) - (existingRows); j++)
                         {
                             listRowArray.Add(new int[columns]);
                         }

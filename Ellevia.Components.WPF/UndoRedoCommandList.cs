@@ -58,9 +58,9 @@ namespace Ellevia.Components.WPF
                 int count = list.Count;
                 if (count > 0)
                 {
-                    var undoRedoProperty = list[count - 1];
+                    var command = list[count - 1];
                     list.RemoveAt(count - 1);
-                    var backup = undoRedoProperty.Execute(true);
+                    var backup = command.Execute(true);
                     if (backup!=null)
                     {
                         if (type == UndoRedoType.Undo)

@@ -86,18 +86,18 @@ namespace Ellevia.Components.WPF
         /// </summary>
         public override void OnApplyTemplate()
         {
-            RepeatButton pART_BUTTON_UP = GetTemplateChild("PART_BUTTON_UP") as RepeatButton;
-            RepeatButton pART_BUTTON_DOWN = GetTemplateChild("PART_BUTTON_DOWN") as RepeatButton;
-            if (pART_BUTTON_UP != null)
+            RepeatButton upButton = GetTemplateChild("PART_BUTTON_UP") as RepeatButton;
+            RepeatButton downButton = GetTemplateChild("PART_BUTTON_DOWN") as RepeatButton;
+            if (upButton != null)
             {
                 // The re-raised event has this control as its source, not the inner button.
-                pART_BUTTON_UP.Click += (s, e) => { RaiseEvent(new RoutedEventArgs(UpClickedEvent, this)); };
-                pART_BUTTON_UP.PreviewMouseUp += (s, e) => { RaiseEvent(new RoutedEventArgs(UpPreviewMouseUpEvent, this)); };
+                upButton.Click += (s, e) => { RaiseEvent(new RoutedEventArgs(UpClickedEvent, this)); };
+                upButton.PreviewMouseUp += (s, e) => { RaiseEvent(new RoutedEventArgs(UpPreviewMouseUpEvent, this)); };
             }
-            if (pART_BUTTON_DOWN != null)
+            if (downButton != null)
             {
-                pART_BUTTON_DOWN.Click += (s, e) => { RaiseEvent(new RoutedEventArgs(DownClickedEvent, this)); };
-                pART_BUTTON_DOWN.PreviewMouseUp += (s, e) => { RaiseEvent(new RoutedEventArgs(DownPreviewMouseUpEvent, this)); };
+                downButton.Click += (s, e) => { RaiseEvent(new RoutedEventArgs(DownClickedEvent, this)); };
+                downButton.PreviewMouseUp += (s, e) => { RaiseEvent(new RoutedEventArgs(DownPreviewMouseUpEvent, this)); };
             }
 
             base.OnApplyTemplate();

@@ -216,7 +216,7 @@ namespace Ellevia.Components.WPF
             if (Source == null) throw new ArgumentNullException("Source (FilterTarget)");
             // The default view is shared by every control bound to this collection without a view
             // of its own, so all of them are filtered.
-            System.ComponentModel.ICollectionView V = CollectionViewSource.GetDefaultView(Source);
+            System.ComponentModel.ICollectionView view = CollectionViewSource.GetDefaultView(Source);
 
             if (EvaluateOnlyLiteralAndNumbers)
             {
@@ -226,7 +226,7 @@ namespace Ellevia.Components.WPF
             }
 
             // Assigning Filter replaces any earlier predicate and refreshes the view.
-            V.Filter = x =>
+            view.Filter = x =>
             {
                 string name = (NameProperty == null ? (String)x : (String)GetPropertyByName(x, NameProperty)) ?? string.Empty;
                 object _group = Group != null ? GetPropertyByName(x, GroupProperty) : null;
@@ -244,7 +244,7 @@ namespace Ellevia.Components.WPF
 
         protected object GetPropertyByName(object Obj, string PropertyName)
         {
-            string _parentProperty = null;
+            string _nestedPath = null;
 
             // Splits at the first dot only. "A.B.C" reads A here and resolves "B.C" on its value
             // recursively.
@@ -252,7 +252,7 @@ namespace Ellevia.Components.WPF
             {
                 string[] Values = PropertyName.Split(new char[] { '.' }, 2);
                 PropertyName = Values[0];
-                _parentProperty = Values[1];
+                _nestedPath = Values[1];
             }
 
             System.Reflection.PropertyInfo[] properties = Obj.GetType().GetProperties();
@@ -268,7 +268,7 @@ namespace Ellevia.Components.WPF
             }
             object _value = p.GetValue(Obj);
 
-            return string.IsNullOrEmpty(_parentProperty) || _value == null ? _value : GetPropertyByName(_value, _parentProperty);
+            return string.IsNullOrEmpty(_nestedPath) || _value == null ? _value : GetPropertyByName(_value, _nestedPath);
         }
 
         private void GroupComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -40,16 +40,16 @@ namespace Ellevia.Components.WPF.Behaviors
             {
                 // Copied into a new list so the payload stays the same if the bound collection
                 // changes while the drop is handled.
-                IList l = new List<object>();
+                IList draggedItems = new List<object>();
                 foreach (object o in Items)
                 {
-                    l.Add(o);
+                    draggedItems.Add(o);
                 }
 
                 // DoDragDrop blocks until the drop completes or is cancelled, so base.OnEvent runs
                 // only afterwards. Drop targets must read the data under the "ItemList" format
                 // name.
-                DragDrop.DoDragDrop(DragSender, new DataObject("ItemList", l), DragDropEffects.Move);
+                DragDrop.DoDragDrop(DragSender, new DataObject("ItemList", draggedItems), DragDropEffects.Move);
             }
 
             base.OnEvent(eventArgs);

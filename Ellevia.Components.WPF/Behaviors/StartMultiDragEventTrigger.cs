@@ -45,14 +45,14 @@ namespace Ellevia.Components.WPF.Behaviors
                 && Items.Contains(((eventArgs as MouseEventArgs).OriginalSource as FrameworkElement).DataContext))
             {
                 // A snapshot, so the payload stays fixed if the selection changes during the drop.
-                IList l = new List<object>();
+                IList draggedItems = new List<object>();
                 foreach (object o in Items)
                 {
-                    l.Add(o);
+                    draggedItems.Add(o);
                 }
 
                 // Blocks until the drop ends. Targets read the "ItemList" format.
-                DragDrop.DoDragDrop(DragSender, new DataObject("ItemList", l), DragDropEffects.Move);
+                DragDrop.DoDragDrop(DragSender, new DataObject("ItemList", draggedItems), DragDropEffects.Move);
             }
 
             base.OnEvent(eventArgs);

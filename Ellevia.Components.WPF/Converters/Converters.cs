@@ -163,9 +163,9 @@ namespace Ellevia.Components.WPF.Converters
 		public object Convert(object[] value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
 			object item = value[0];
-			IList array = value[1] as IList;
+			IList items = value[1] as IList;
 
-			if (array == null || item == null) return -1;
+			if (items == null || item == null) return -1;
 
 			// The third value is optional. If it is not a boxed int, the offset stays 0.
 			int offset = 0;
@@ -180,7 +180,7 @@ namespace Ellevia.Components.WPF.Converters
                
 			// The result is a string. For example, index 2 with offset 1 gives "3". An item that
 			// is not found gives the text of -1 plus the offset.
-			return (array.IndexOf(item) + offset).ToString();
+			return (items.IndexOf(item) + offset).ToString();
 		}
 
 		public object[] ConvertBack(object value, Type[] targetType, object parameter, System.Globalization.CultureInfo culture)
