@@ -18,7 +18,7 @@ namespace GTectLPRSetup
 
         public static List<KeyValuePair<string, string>> GetSettings(ANPRMediaChannel mc)
         {
-            CultureInfo c = CultureInfo.InvariantCulture;
+            CultureInfo invariant = CultureInfo.InvariantCulture;
             return new List<KeyValuePair<string, string>>
             {
                 new("Country", mc.Country),
@@ -27,21 +27,21 @@ namespace GTectLPRSetup
                 new("RoiRight", mc.RoiRight),
                 new("RoiBottom", mc.RoiBottom),
                 new("LaneName1", mc.LaneName1),
-                new("MinLetterHeight", mc.MinLetterHeight.ToString(c)),
-                new("MaxLetterHeight", mc.MaxLetterHeight.ToString(c)),
-                new("MinCharactersToAccept", mc.MinCharactersToAccept.ToString(c)),
-                new("MaxCharactersToAccept", mc.MaxCharactersToAccept.ToString(c)),
-                new("MinCharacterConfidence", mc.MinCharacterConfidence.ToString(c)),
-                new("MinPlateConfidence", mc.MinPlateConfidence.ToString(c)),
-                new("FrameRateForAnalysis", mc.FrameRateForAnalysis.ToString(c)),
-                new("ResultsAfterNSeconds", mc.ResultsAfterNSeconds.ToString(c)),
-                new("ResultsAfterNReadings", mc.ResultsAfterNReadings.ToString(c)),
-                new("MaxRotationAngle", mc.MaxRotationAngle.ToString(c)),
-                new("GlobalNumber", mc.GlobalNumber.ToString(c)),
-                new("XYScaleX", mc.XYScaleX.ToString(c)),
-                new("XYScaleY", mc.XYScaleY.ToString(c)),
-                new("MaxPlates", mc.MaxPlates?.ToString(c) ?? string.Empty),
-                new("MinContrast", mc.MinContrast.ToString(c)),
+                new("MinLetterHeight", mc.MinLetterHeight.ToString(invariant)),
+                new("MaxLetterHeight", mc.MaxLetterHeight.ToString(invariant)),
+                new("MinCharactersToAccept", mc.MinCharactersToAccept.ToString(invariant)),
+                new("MaxCharactersToAccept", mc.MaxCharactersToAccept.ToString(invariant)),
+                new("MinCharacterConfidence", mc.MinCharacterConfidence.ToString(invariant)),
+                new("MinPlateConfidence", mc.MinPlateConfidence.ToString(invariant)),
+                new("FrameRateForAnalysis", mc.FrameRateForAnalysis.ToString(invariant)),
+                new("ResultsAfterNSeconds", mc.ResultsAfterNSeconds.ToString(invariant)),
+                new("ResultsAfterNReadings", mc.ResultsAfterNReadings.ToString(invariant)),
+                new("MaxRotationAngle", mc.MaxRotationAngle.ToString(invariant)),
+                new("GlobalNumber", mc.GlobalNumber.ToString(invariant)),
+                new("XYScaleX", mc.XYScaleX.ToString(invariant)),
+                new("XYScaleY", mc.XYScaleY.ToString(invariant)),
+                new("MaxPlates", mc.MaxPlates?.ToString(invariant) ?? string.Empty),
+                new("MinContrast", mc.MinContrast.ToString(invariant)),
                 new("OneRowOnly", mc.OneRowOnly.ToString()),
                 new("ShowWithSpaces", mc.ShowWithSpaces.ToString()),
                 new("UseSearchInverted", mc.UseSearchInverted.ToString()),

@@ -296,9 +296,9 @@ namespace GTectLPRSetup.ViewModels
             {
                 if (action.ActionCode == ALVEZO.Ellevia.PLC.ActionCode.Code.NPRRecognition)
                 {
-                    NPRRecognition nPRRecognition = new NPRRecognition(action.Action);
+                    NPRRecognition nprRecognition = new NPRRecognition(action.Action);
 
-                    MainWinViewModel.ResultsVM.OnRecognitionReceived(null, nPRRecognition);
+                    MainWinViewModel.ResultsVM.OnRecognitionReceived(null, nprRecognition);
                 }
                 else if (action.ActionCode == ALVEZO.Ellevia.PLC.ActionCode.Code.LPRRecognition)
                 {

@@ -903,11 +903,11 @@ namespace GTectLPRSetup.ViewModels
             {
                 var mc = mcList[i];
 
-                List<KeyValuePair<string, string>> listOfCoordinates = settingsReaderWriter.ReadInfosFromXmlFileAt(connection, mc.MappedID, "0");
+                List<KeyValuePair<string, string>> storedSettings = settingsReaderWriter.ReadInfosFromXmlFileAt(connection, mc.MappedID, "0");
 
                 // NeedsDefaultValues is true only while the defaults are being applied, and
                 // UpdateUI is skipped for such a channel.
-                if (listOfCoordinates == null || listOfCoordinates.Count == 0)
+                if (storedSettings == null || storedSettings.Count == 0)
                 {
                     mcList[i].NeedsDefaultValues = true;
                     // The order of this list matters: EngineMode comes before FilterNoise and
@@ -923,61 +923,61 @@ namespace GTectLPRSetup.ViewModels
                 {
                     // Text values fall back to fixed defaults when their key is absent: country
                     // "AU", the region of interest 0.25 to 0.75, lane "lane 1".
-                    mc.Country = listOfCoordinates.Where(x => x.Key.Equals("Country")).Select(x => x.Value).FirstOrDefault() ?? "AU";
-                    mc.RoiTop = listOfCoordinates.Where(x => x.Key.Equals("RoiTop")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
-                    mc.RoiLeft = listOfCoordinates.Where(x => x.Key.Equals("RoiLeft")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
-                    mc.RoiBottom = listOfCoordinates.Where(x => x.Key.Equals("RoiBottom")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
-                    mc.RoiRight = listOfCoordinates.Where(x => x.Key.Equals("RoiRight")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
-                    mc.LaneName1 = listOfCoordinates.Where(x => x.Key.Equals("LaneName1")).Select(x => x.Value).FirstOrDefault() ?? "lane 1";
+                    mc.Country = storedSettings.Where(x => x.Key.Equals("Country")).Select(x => x.Value).FirstOrDefault() ?? "AU";
+                    mc.RoiTop = storedSettings.Where(x => x.Key.Equals("RoiTop")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
+                    mc.RoiLeft = storedSettings.Where(x => x.Key.Equals("RoiLeft")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
+                    mc.RoiBottom = storedSettings.Where(x => x.Key.Equals("RoiBottom")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
+                    mc.RoiRight = storedSettings.Where(x => x.Key.Equals("RoiRight")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
+                    mc.LaneName1 = storedSettings.Where(x => x.Key.Equals("LaneName1")).Select(x => x.Value).FirstOrDefault() ?? "lane 1";
 
                     // Letter heights parse with the invariant culture and only a decimal point
                     // allowed, so "12.5" gives 12.5 while a sign or a thousands separator throws
                     // and leads to the catch below. The int fields below use the current culture.
-                    mc.MinLetterHeight = listOfCoordinates.Where(x => x.Key.Equals("MinLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? Convert.ToSingle(8);
-                    mc.MaxLetterHeight = listOfCoordinates.Where(x => x.Key.Equals("MaxLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? Convert.ToSingle(50);
-                    mc.MinCharactersToAccept = listOfCoordinates.Where(x => x.Key.Equals("MinCharactersToAccept")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 4;
-                    mc.MaxCharactersToAccept = listOfCoordinates.Where(x => x.Key.Equals("MaxCharactersToAccept")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 9;
-                    mc.MinCharacterConfidence = listOfCoordinates.Where(x => x.Key.Equals("MinCharacterConfidence")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 16;
-                    mc.MinPlateConfidence = listOfCoordinates.Where(x => x.Key.Equals("MinPlateConfidence")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 40;
-                    mc.FrameRateForAnalysis = listOfCoordinates.Where(x => x.Key.Equals("FrameRateForAnalysis")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 5;
-                    mc.ResultsAfterNSeconds = listOfCoordinates.Where(x => x.Key.Equals("ResultsAfterNSeconds")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 1;
-                    mc.ResultsAfterNReadings = listOfCoordinates.Where(x => x.Key.Equals("ResultsAfterNReadings")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 3;
-                    mc.MaxRotationAngle = listOfCoordinates.Where(x => x.Key.Equals("MaxRotationAngle")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 25;
+                    mc.MinLetterHeight = storedSettings.Where(x => x.Key.Equals("MinLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? Convert.ToSingle(8);
+                    mc.MaxLetterHeight = storedSettings.Where(x => x.Key.Equals("MaxLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? Convert.ToSingle(50);
+                    mc.MinCharactersToAccept = storedSettings.Where(x => x.Key.Equals("MinCharactersToAccept")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 4;
+                    mc.MaxCharactersToAccept = storedSettings.Where(x => x.Key.Equals("MaxCharactersToAccept")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 9;
+                    mc.MinCharacterConfidence = storedSettings.Where(x => x.Key.Equals("MinCharacterConfidence")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 16;
+                    mc.MinPlateConfidence = storedSettings.Where(x => x.Key.Equals("MinPlateConfidence")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 40;
+                    mc.FrameRateForAnalysis = storedSettings.Where(x => x.Key.Equals("FrameRateForAnalysis")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 5;
+                    mc.ResultsAfterNSeconds = storedSettings.Where(x => x.Key.Equals("ResultsAfterNSeconds")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 1;
+                    mc.ResultsAfterNReadings = storedSettings.Where(x => x.Key.Equals("ResultsAfterNReadings")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 3;
+                    mc.MaxRotationAngle = storedSettings.Where(x => x.Key.Equals("MaxRotationAngle")).Select(x => (int?)int.Parse(x.Value)).FirstOrDefault() ?? 25;
                     // These reads have no nullable cast, so a missing key yields the type's
                     // default: 0 for the ints, false for the bools, the zero value for the enums.
-                    mc.GlobalNumber = listOfCoordinates.Where(x => x.Key.Equals("GlobalNumber")).Select(x => int.Parse(x.Value)).FirstOrDefault();
-                    mc.XYScaleX = listOfCoordinates.Where(x => x.Key.Equals("XYScaleX")).Select(x => int.Parse(x.Value)).FirstOrDefault();
-                    mc.XYScaleY = listOfCoordinates.Where(x => x.Key.Equals("XYScaleY")).Select(x => int.Parse(x.Value)).FirstOrDefault();
+                    mc.GlobalNumber = storedSettings.Where(x => x.Key.Equals("GlobalNumber")).Select(x => int.Parse(x.Value)).FirstOrDefault();
+                    mc.XYScaleX = storedSettings.Where(x => x.Key.Equals("XYScaleX")).Select(x => int.Parse(x.Value)).FirstOrDefault();
+                    mc.XYScaleY = storedSettings.Where(x => x.Key.Equals("XYScaleY")).Select(x => int.Parse(x.Value)).FirstOrDefault();
                     // An empty MaxPlates value and a missing key both give 1.
-                    mc.MaxPlates = listOfCoordinates.Where(x => x.Key.Equals("MaxPlates")).Select(x => (int?)((String.IsNullOrEmpty(x.Value)) ? 1 : int.Parse(x.Value))).FirstOrDefault() ?? 1;
-                    mc.MinContrast = listOfCoordinates.Where(x => x.Key.Equals("MinContrast")).Select(x => int.Parse(x.Value)).FirstOrDefault();
-                    mc.OneRowOnly = listOfCoordinates.Where(x => x.Key.Equals("OneRowOnly")).Select(x => Boolean.Parse(x.Value)).FirstOrDefault();
-                    mc.ShowWithSpaces = listOfCoordinates.Where(x => x.Key.Equals("ShowWithSpaces")).Select(x => Boolean.Parse(x.Value)).FirstOrDefault();
+                    mc.MaxPlates = storedSettings.Where(x => x.Key.Equals("MaxPlates")).Select(x => (int?)((String.IsNullOrEmpty(x.Value)) ? 1 : int.Parse(x.Value))).FirstOrDefault() ?? 1;
+                    mc.MinContrast = storedSettings.Where(x => x.Key.Equals("MinContrast")).Select(x => int.Parse(x.Value)).FirstOrDefault();
+                    mc.OneRowOnly = storedSettings.Where(x => x.Key.Equals("OneRowOnly")).Select(x => Boolean.Parse(x.Value)).FirstOrDefault();
+                    mc.ShowWithSpaces = storedSettings.Where(x => x.Key.Equals("ShowWithSpaces")).Select(x => Boolean.Parse(x.Value)).FirstOrDefault();
                     // The UseWhiteOnBlack boolean maps true to search and false to none; with no
                     // such key the default is search. A UseSearchInverted entry, when present,
                     // overrides it on the next line.
-                    mc.UseSearchInverted = listOfCoordinates.Where(x => x.Key.Equals("UseWhiteOnBlack")).Select(x => (Enums.SearchInverted?)((Boolean.Parse(x.Value)) ? (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), Enums.SearchInverted.search.ToString(), true) : (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), Enums.SearchInverted.none.ToString(), true))).FirstOrDefault() ?? Enums.SearchInverted.search;
-                    if (listOfCoordinates.Where(x => x.Key.Equals("UseSearchInverted")).Any())
-                        mc.UseSearchInverted = listOfCoordinates.Where(x => x.Key.Equals("UseSearchInverted")).Select(x => (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), x.Value, true)).FirstOrDefault();
+                    mc.UseSearchInverted = storedSettings.Where(x => x.Key.Equals("UseWhiteOnBlack")).Select(x => (Enums.SearchInverted?)((Boolean.Parse(x.Value)) ? (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), Enums.SearchInverted.search.ToString(), true) : (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), Enums.SearchInverted.none.ToString(), true))).FirstOrDefault() ?? Enums.SearchInverted.search;
+                    if (storedSettings.Where(x => x.Key.Equals("UseSearchInverted")).Any())
+                        mc.UseSearchInverted = storedSettings.Where(x => x.Key.Equals("UseSearchInverted")).Select(x => (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), x.Value, true)).FirstOrDefault();
                     // FilterNoise accepts either a boolean (true gives on, false gives off) or an
                     // enum name parsed case-insensitively; with no key it is auto.
-                    mc.FilterNoise = listOfCoordinates.Where(x => x.Key.Equals("FilterNoise")).Select(x => (Enums.FilterNoise?)((Boolean.TryParse(x.Value, out result)) ? ((result) ? (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), Enums.FilterNoise.on.ToString(), true) : (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), Enums.FilterNoise.off.ToString(), true)) : (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), x.Value, true))).FirstOrDefault() ?? Enums.FilterNoise.auto;
-                    mc.ColorDetection = listOfCoordinates.Where(x => x.Key.Equals("ColorDetection")).Select(x => Boolean.Parse(x.Value)).FirstOrDefault();
+                    mc.FilterNoise = storedSettings.Where(x => x.Key.Equals("FilterNoise")).Select(x => (Enums.FilterNoise?)((Boolean.TryParse(x.Value, out result)) ? ((result) ? (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), Enums.FilterNoise.on.ToString(), true) : (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), Enums.FilterNoise.off.ToString(), true)) : (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), x.Value, true))).FirstOrDefault() ?? Enums.FilterNoise.auto;
+                    mc.ColorDetection = storedSettings.Where(x => x.Key.Equals("ColorDetection")).Select(x => Boolean.Parse(x.Value)).FirstOrDefault();
                     // CountryRecognition is read first with a default of true; a StateRecognition
                     // entry, when present, replaces it.
-                    mc.StateRecognition = listOfCoordinates.Where(x => x.Key.Equals("CountryRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
-                    if (listOfCoordinates.Where(x => x.Key.Equals("StateRecognition")).Any())
-                        mc.StateRecognition = listOfCoordinates.Where(x => x.Key.Equals("StateRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
-                    mc.StreamingMode = listOfCoordinates.Where(x => x.Key.Equals("StreamingMode")).Select(x => (Enums.StreamingMode)Enum.Parse(typeof(Enums.StreamingMode), x.Value, true)).FirstOrDefault();
+                    mc.StateRecognition = storedSettings.Where(x => x.Key.Equals("CountryRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
+                    if (storedSettings.Where(x => x.Key.Equals("StateRecognition")).Any())
+                        mc.StateRecognition = storedSettings.Where(x => x.Key.Equals("StateRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
+                    mc.StreamingMode = storedSettings.Where(x => x.Key.Equals("StreamingMode")).Select(x => (Enums.StreamingMode)Enum.Parse(typeof(Enums.StreamingMode), x.Value, true)).FirstOrDefault();
                     // PerformanceMode with an unknown name falls back to standard here. An
                     // EngineMode entry, when present, replaces it, but a bad name there is not
                     // caught locally and sends the whole channel to the defaults in the outer
                     // catch.
-                    try { mc.EngineMode = listOfCoordinates.Where(x => x.Key.Equals("PerformanceMode")).Select(x => (Enums.EngineMode?)(Enums.EngineMode)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard; }
+                    try { mc.EngineMode = storedSettings.Where(x => x.Key.Equals("PerformanceMode")).Select(x => (Enums.EngineMode?)(Enums.EngineMode)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard; }
                     catch (ArgumentException) { mc.EngineMode = Enums.EngineMode.standard; }
-                    if (listOfCoordinates.Where(x => x.Key.Equals("EngineMode")).Any())
-                        mc.EngineMode = listOfCoordinates.Where(x => x.Key.Equals("EngineMode")).Select(x => (Enums.EngineMode?)(Enums.EngineMode)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard;
-                    mc.ActionType = listOfCoordinates.Where(x => x.Key.Equals("ActionType")).Select(x => (Enums.ActionTypes)Enum.Parse(typeof(Enums.ActionTypes), x.Value, true)).FirstOrDefault();
+                    if (storedSettings.Where(x => x.Key.Equals("EngineMode")).Any())
+                        mc.EngineMode = storedSettings.Where(x => x.Key.Equals("EngineMode")).Select(x => (Enums.EngineMode?)(Enums.EngineMode)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard;
+                    mc.ActionType = storedSettings.Where(x => x.Key.Equals("ActionType")).Select(x => (Enums.ActionTypes)Enum.Parse(typeof(Enums.ActionTypes), x.Value, true)).FirstOrDefault();
 
                     UpdateUI(mc);
                 }
