@@ -49,7 +49,7 @@ namespace Acme.Jobs
             
             // A missing or unparsable value falls back to true. For example, "false" gives false
             // and "no" gives true.
-            _restartService = _config["LetsEncrypt:autorestartservice"] is string restart && bool.TryParse(restart, out var restart_) ? restart_ : true;
+            _restartService = _config["LetsEncrypt:autorestartservice"] is string restart && bool.TryParse(restart, out var restartEnabled) ? restartEnabled : true;
 
             _logger.LogInformation("Acme inital restart service flag: {restart}", _restartService);
         }
@@ -270,10 +270,10 @@ namespace Acme.Jobs
                         {
                             store.Open(OpenFlags.ReadWrite);
                             foreach(X509Certificate2 c in store.Certificates){
-                                var cCert = c.Subject.ToLowerInvariant();
+                                var subject = c.Subject.ToLowerInvariant();
                                 // This is a case-insensitive substring match over the whole
                                 // subject, which is broader than the "CN=" match used elsewhere.
-                                if (cCert.Contains(domain.ToLowerInvariant())){
+                                if (subject.Contains(domain.ToLowerInvariant())){
                                     // The thumbprint comparison keeps the just-installed
                                     // certificate.
                                     if (!c.Thumbprint.ToLowerInvariant().Equals(newListenCertificate.Thumbprint.ToLowerInvariant())){
@@ -376,11 +376,11 @@ namespace Acme.Jobs
                     store.Open(OpenFlags.ReadWrite);
                     // Searching with validOnly set to false also finds certificates that are
                     // expired, which is the usual case here.
-                    var signCerts = store.Certificates.Find(X509FindType.FindByThumbprint, certificate.Thumbprint, false);
-                    if (signCerts.Count > 0) {
+                    var matchingCerts = store.Certificates.Find(X509FindType.FindByThumbprint, certificate.Thumbprint, false);
+                    if (matchingCerts.Count > 0) {
                         //Remove the certificate using X509Store.Remove(X509Certificate2) method        
-                        for ( int i = 0; i < signCerts.Count; i++ ) {
-                            store.Remove(signCerts[i]);
+                        for ( int i = 0; i < matchingCerts.Count; i++ ) {
+                            store.Remove(matchingCerts[i]);
                         }
                     }
                 }

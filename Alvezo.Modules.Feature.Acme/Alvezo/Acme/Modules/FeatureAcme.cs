@@ -113,8 +113,8 @@ namespace Alvezo.Acme.Modules
                     logger.LogWarning("!!! WARNING: Acme controller >> disabled <<: FeatureToggles:EnableAcmeController not set to true");
                     return;
                 }
-                var create = configuration.GetValue<bool>("LetsEncrypt:active");
-                if (!create)
+                var isActive = configuration.GetValue<bool>("LetsEncrypt:active");
+                if (!isActive)
                 {
                     logger.LogWarning("!!! WARNING: Acme controller >> disabled <<: LetsEncrypt:Active not set to true");
                     return;

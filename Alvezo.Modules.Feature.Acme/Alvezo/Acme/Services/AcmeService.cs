@@ -199,8 +199,7 @@ namespace Alvezo.Acme.Services
             var challengeTask = ProcessHttpChallenge(httpChallenge); // Start webserver receiving challange answer
 
             _ = await httpChallenge.Validate(); // Start Dialog with remote server
-            var result = await WaitChallengeDone(httpChallenge);
-            if (result)
+            if (await WaitChallengeDone(httpChallenge))
             {
                 // Order certificate.
 

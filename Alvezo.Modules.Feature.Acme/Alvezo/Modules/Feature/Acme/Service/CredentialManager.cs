@@ -82,7 +82,7 @@ namespace Alvezo.Modules.Feature.Acme.Service
             credential.TargetAlias = IntPtr.Zero;
             credential.Type = CredentialType.Generic;
             // 2 is the Win32 CRED_PERSIST_LOCAL_MACHINE value.
-            credential.Persist = (uint)2;
+            credential.Persist = 2;
             // The size counts UTF-16 bytes without the terminator that StringToCoTaskMemUni
             // appends. For example, "abc" gives 6.
             credential.CredentialBlobSize = (uint)byteArray.Length;
@@ -107,8 +107,7 @@ namespace Alvezo.Modules.Feature.Acme.Service
         public static string ReadCredential(string target)
         {
             IntPtr credPtr;
-            bool read = CredRead(target, CredentialType.Generic, 0, out credPtr);
-            if (read)
+            if (CredRead(target, CredentialType.Generic, 0, out credPtr))
             {
                 var credObj = Marshal.PtrToStructure(credPtr, typeof(NativeCredential));
                 if (credObj == null) return null;
