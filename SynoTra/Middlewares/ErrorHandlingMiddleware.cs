@@ -117,8 +117,7 @@ public class ErrorHandlingMiddleware
             new Microsoft.AspNetCore.Mvc.Formatters.MediaTypeCollection());
 
         //when content type is not given use JSON
-        var excTask = selectedFormatter?.WriteAsync(writeContext);
         // If no formatter fits, nothing is written and the response keeps only its status code.
-        return excTask ?? Task.CompletedTask;
+        return selectedFormatter?.WriteAsync(writeContext) ?? Task.CompletedTask;
     }
 }

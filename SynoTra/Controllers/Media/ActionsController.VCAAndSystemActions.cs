@@ -10,7 +10,7 @@ public partial class ActionsController : ControllerBase
     // VCA actions
 
     [SwaggerOperation(Summary = "Send GTectSceneValidationAlarmFinished action", OperationId = "SendGTectSceneValidationAlarmFinished")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectSceneValidationAlarmFinished action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectSceneValidationAlarmFinished action to the server")]
     [HttpPost("VCA/GTectSceneValidationAlarmFinished")]
     public bool GTectSceneValidationAlarmFinished([FromBody] GTectSceneValidationAlarmFinished action)
     {
@@ -27,7 +27,7 @@ public partial class ActionsController : ControllerBase
     /// renaming one breaks those clients.
     /// </summary>
     [SwaggerOperation(Summary = "Send GTectSceneValidationReport action", OperationId = "SendGTectSceneValidationReport")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectSceneValidationReport action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectSceneValidationReport action to the server")]
     [HttpPost("VCA/GTectSceneValidationReport")]
     public bool GTectSceneValidationReport([FromBody] GTectSceneValidationReport action)
     {
@@ -41,7 +41,7 @@ public partial class ActionsController : ControllerBase
     /// in another part of this partial type.
     /// </summary>
     [SwaggerOperation(Summary = "Send GTectVMDAlarm action", OperationId = "SendGTectVMDAlarm")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMDAlarm action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMDAlarm action to the server")]
     [HttpPost("VCA/GTectVMDAlarm")]
     public bool GTectVMDAlarm([FromBody] GTectVMDAlarm action)
     {
@@ -51,7 +51,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send GTectVMDAlarmFinished action", OperationId = "SendGTectVMDAlarmFinished")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMDAlarmFinished action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMDAlarmFinished action to the server")]
     [HttpPost("VCA/GTectVMDAlarmFinished")]
     public bool GTectVMDAlarmFinished([FromBody] GTectVMDAlarmFinished action)
     {
@@ -59,7 +59,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send GTectVMDInhibitAlarm action", OperationId = "SendGTectVMDInhibitAlarm")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMDInhibitAlarm action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMDInhibitAlarm action to the server")]
     [HttpPost("VCA/GTectVMDInhibitAlarm")]
     public bool GTectVMDInhibitAlarm([FromBody] GTectVMDInhibitAlarm action)
     {
@@ -67,7 +67,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send GTectVMDInhibitAlarmFinished action", OperationId = "SendGTectVMDInhibitAlarmFinished")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMDInhibitAlarmFinished action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMDInhibitAlarmFinished action to the server")]
     [HttpPost("VCA/GTectVMDInhibitAlarmFinished")]
     public bool GTectVMDInhibitAlarmFinished([FromBody] GTectVMDInhibitAlarmFinished action)
     {
@@ -75,7 +75,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send GTectVMDReport action", OperationId = "SendGTectVMDReport")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMDReport action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMDReport action to the server")]
     [HttpPost("VCA/GTectVMDReport")]
     public bool GTectVMDReport([FromBody] GTectVMDReport action)
     {
@@ -86,7 +86,7 @@ public partial class ActionsController : ControllerBase
     /// The VMX group keeps the same alarm, finished and report split as the VMD group above.
     /// </summary>
     [SwaggerOperation(Summary = "Send GTectVMXAlarm action", OperationId = "SendGTectVMXAlarm")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMXAlarm action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMXAlarm action to the server")]
     [HttpPost("VCA/GTectVMXAlarm")]
     public bool GTectVMXAlarm([FromBody] GTectVMXAlarm action)
     {
@@ -97,7 +97,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send GTectVMXAlarmFinished action", OperationId = "SendGTectVMXAlarmFinished")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMXAlarmFinished action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMXAlarmFinished action to the server")]
     [HttpPost("VCA/GTectVMXAlarmFinished")]
     public bool GTectVMXAlarmFinished([FromBody] GTectVMXAlarmFinished action)
     {
@@ -105,7 +105,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send GTectVMXReport action", OperationId = "SendGTectVMXReport")]
-    [SwaggerResponse((int)200, "Successfully sent the GTectVMXReport action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GTectVMXReport action to the server")]
     [HttpPost("VCA/GTectVMXReport")]
     public bool GTectVMXReport([FromBody] GTectVMXReport action)
     {
@@ -113,7 +113,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send IdleObject action", OperationId = "SendIdleObject")]
-    [SwaggerResponse((int)200, "Successfully sent the IdleObject action to the server")]
+    [SwaggerResponse(200, "Successfully sent the IdleObject action to the server")]
     [HttpPost("VCA/IdleObject")]
     public bool IdleObject([FromBody] IdleObject action)
     {
@@ -121,7 +121,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send LeaveField action", OperationId = "SendLeaveField")]
-    [SwaggerResponse((int)200, "Successfully sent the LeaveField action to the server")]
+    [SwaggerResponse(200, "Successfully sent the LeaveField action to the server")]
     [HttpPost("VCA/LeaveField")]
     public bool LeaveField([FromBody] LeaveField action)
     {
@@ -129,7 +129,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send LPRRecognition action", OperationId = "SendLPRRecognition")]
-    [SwaggerResponse((int)200, "Successfully sent the LPRRecognition action to the server")]
+    [SwaggerResponse(200, "Successfully sent the LPRRecognition action to the server")]
     [HttpPost("VCA/LPRRecognition")]
     public bool LPRRecognition([FromBody] LPRRecognition action)
     {
@@ -137,7 +137,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send RemovedObject action", OperationId = "SendRemovedObject")]
-    [SwaggerResponse((int)200, "Successfully sent the RemovedObject action to the server")]
+    [SwaggerResponse(200, "Successfully sent the RemovedObject action to the server")]
     [HttpPost("VCA/RemovedObject")]
     public bool RemovedObject([FromBody] RemovedObject action)
     {
@@ -152,7 +152,7 @@ public partial class ActionsController : ControllerBase
     /// ambiguous at request time.
     /// </summary>
     [SwaggerOperation(Summary = "Send VCAAlarm action", OperationId = "SendVCAAlarm")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarm action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarm action to the server")]
     [HttpPost("VCA/VCAAlarm")]
     public bool VCAAlarm([FromBody] VCAAlarm action)
     {
@@ -165,7 +165,7 @@ public partial class ActionsController : ControllerBase
     /// so repeated or duplicate posts are each forwarded as sent.
     /// </summary>
     [SwaggerOperation(Summary = "Send VCAAlarmCounter action", OperationId = "SendVCAAlarmCounter")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarmCounter action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarmCounter action to the server")]
     [HttpPost("VCA/VCAAlarmCounter")]
     public bool VCAAlarmCounter([FromBody] VCAAlarmCounter action)
     {
@@ -173,7 +173,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAAlarmCrowdDetected action", OperationId = "SendVCAAlarmCrowdDetected")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarmCrowdDetected action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarmCrowdDetected action to the server")]
     [HttpPost("VCA/VCAAlarmCrowdDetected")]
     public bool VCAAlarmCrowdDetected([FromBody] VCAAlarmCrowdDetected action)
     {
@@ -181,7 +181,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAAlarmFire action", OperationId = "SendVCAAlarmFire")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarmFire action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarmFire action to the server")]
     [HttpPost("VCA/VCAAlarmFire")]
     public bool VCAAlarmFire([FromBody] VCAAlarmFire action)
     {
@@ -189,7 +189,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAAlarmLoitering action", OperationId = "SendVCAAlarmLoitering")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarmLoitering action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarmLoitering action to the server")]
     [HttpPost("VCA/VCAAlarmLoitering")]
     public bool VCAAlarmLoitering([FromBody] VCAAlarmLoitering action)
     {
@@ -197,7 +197,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAAlarmObjectInField action", OperationId = "SendVCAAlarmObjectInField")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarmObjectInField action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarmObjectInField action to the server")]
     [HttpPost("VCA/VCAAlarmObjectInField")]
     public bool VCAAlarmObjectInField([FromBody] VCAAlarmObjectInField action)
     {
@@ -205,7 +205,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAAlarmSmoke action", OperationId = "SendVCAAlarmSmoke")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarmSmoke action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarmSmoke action to the server")]
     [HttpPost("VCA/VCAAlarmSmoke")]
     public bool VCAAlarmSmoke([FromBody] VCAAlarmSmoke action)
     {
@@ -213,7 +213,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAAlarmTampering action", OperationId = "SendVCAAlarmTampering")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAAlarmTampering action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAAlarmTampering action to the server")]
     [HttpPost("VCA/VCAAlarmTampering")]
     public bool VCAAlarmTampering([FromBody] VCAAlarmTampering action)
     {
@@ -221,7 +221,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAObjectCount action", OperationId = "SendVCAObjectCount")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAObjectCount action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAObjectCount action to the server")]
     [HttpPost("VCA/VCAObjectCount")]
     public bool VCAObjectCount([FromBody] VCAObjectCount action)
     {
@@ -229,7 +229,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAStoppedVehicle action", OperationId = "SendVCAStoppedVehicle")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAStoppedVehicle action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAStoppedVehicle action to the server")]
     [HttpPost("VCA/VCAStoppedVehicle")]
     public bool VCAStoppedVehicle([FromBody] VCAStoppedVehicle action)
     {
@@ -237,7 +237,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send VCAWrongDirection action", OperationId = "SendVCAWrongDirection")]
-    [SwaggerResponse((int)200, "Successfully sent the VCAWrongDirection action to the server")]
+    [SwaggerResponse(200, "Successfully sent the VCAWrongDirection action to the server")]
     [HttpPost("VCA/VCAWrongDirection")]
     public bool VCAWrongDirection([FromBody] VCAWrongDirection action)
     {
@@ -247,7 +247,7 @@ public partial class ActionsController : ControllerBase
     // System actions
 
     [SwaggerOperation(Summary = "Send BlockingFilterActivate action", OperationId = "SendBlockingFilterActivate")]
-    [SwaggerResponse((int)200, "Successfully sent the BlockingFilterActivate action to the server")]
+    [SwaggerResponse(200, "Successfully sent the BlockingFilterActivate action to the server")]
     [HttpPost("System/BlockingFilterActivate")]
     public bool BlockingFilterActivate([FromBody] BlockingFilterActivate action)
     {
@@ -261,7 +261,7 @@ public partial class ActionsController : ControllerBase
     /// is the order clients send them, because nothing here queues or reorders them.
     /// </summary>
     [SwaggerOperation(Summary = "Send BlockingFilterDeactivate action", OperationId = "SendBlockingFilterDeactivate")]
-    [SwaggerResponse((int)200, "Successfully sent the BlockingFilterDeactivate action to the server")]
+    [SwaggerResponse(200, "Successfully sent the BlockingFilterDeactivate action to the server")]
     [HttpPost("System/BlockingFilterDeactivate")]
     public bool BlockingFilterDeactivate([FromBody] BlockingFilterDeactivate action)
     {
@@ -269,7 +269,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send CANBusData action", OperationId = "SendCANBusData")]
-    [SwaggerResponse((int)200, "Successfully sent the CANBusData action to the server")]
+    [SwaggerResponse(200, "Successfully sent the CANBusData action to the server")]
     [HttpPost("System/CANBusData")]
     public bool CANBusData([FromBody] CANBusData action)
     {
@@ -282,7 +282,7 @@ public partial class ActionsController : ControllerBase
     /// for one is not accepted in place of the other by the model binder.
     /// </summary>
     [SwaggerOperation(Summary = "Send CustomAction action", OperationId = "SendCustomAction")]
-    [SwaggerResponse((int)200, "Successfully sent the CustomAction action to the server")]
+    [SwaggerResponse(200, "Successfully sent the CustomAction action to the server")]
     [HttpPost("System/CustomAction")]
     public bool CustomAction([FromBody] CustomAction action)
     {
@@ -292,7 +292,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send CustomActionEx action", OperationId = "SendCustomActionEx")]
-    [SwaggerResponse((int)200, "Successfully sent the CustomActionEx action to the server")]
+    [SwaggerResponse(200, "Successfully sent the CustomActionEx action to the server")]
     [HttpPost("System/CustomActionEx")]
     public bool CustomActionEx([FromBody] CustomActionEx action)
     {
@@ -304,7 +304,7 @@ public partial class ActionsController : ControllerBase
     /// query the database or verify the reported mode.
     /// </summary>
     [SwaggerOperation(Summary = "Send DatabaseReadOnlyModeChanged action", OperationId = "SendDatabaseReadOnlyModeChanged")]
-    [SwaggerResponse((int)200, "Successfully sent the DatabaseReadOnlyModeChanged action to the server")]
+    [SwaggerResponse(200, "Successfully sent the DatabaseReadOnlyModeChanged action to the server")]
     [HttpPost("System/DatabaseReadOnlyModeChanged")]
     public bool DatabaseReadOnlyModeChanged([FromBody] DatabaseReadOnlyModeChanged action)
     {
@@ -316,7 +316,7 @@ public partial class ActionsController : ControllerBase
     /// derived here from the channel or ring values.
     /// </summary>
     [SwaggerOperation(Summary = "Send DatabaseRecordingInfoChannel action", OperationId = "SendDatabaseRecordingInfoChannel")]
-    [SwaggerResponse((int)200, "Successfully sent the DatabaseRecordingInfoChannel action to the server")]
+    [SwaggerResponse(200, "Successfully sent the DatabaseRecordingInfoChannel action to the server")]
     [HttpPost("System/DatabaseRecordingInfoChannel")]
     public bool DatabaseRecordingInfoChannel([FromBody] DatabaseRecordingInfoChannel action)
     {
@@ -324,7 +324,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send DatabaseRecordingInfoRing action", OperationId = "SendDatabaseRecordingInfoRing")]
-    [SwaggerResponse((int)200, "Successfully sent the DatabaseRecordingInfoRing action to the server")]
+    [SwaggerResponse(200, "Successfully sent the DatabaseRecordingInfoRing action to the server")]
     [HttpPost("System/DatabaseRecordingInfoRing")]
     public bool DatabaseRecordingInfoRing([FromBody] DatabaseRecordingInfoRing action)
     {
@@ -332,7 +332,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send DatabaseRecordingInfoTotal action", OperationId = "SendDatabaseRecordingInfoTotal")]
-    [SwaggerResponse((int)200, "Successfully sent the DatabaseRecordingInfoTotal action to the server")]
+    [SwaggerResponse(200, "Successfully sent the DatabaseRecordingInfoTotal action to the server")]
     [HttpPost("System/DatabaseRecordingInfoTotal")]
     public bool DatabaseRecordingInfoTotal([FromBody] DatabaseRecordingInfoTotal action)
     {
@@ -340,7 +340,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send DatabaseStarted action", OperationId = "SendDatabaseStarted")]
-    [SwaggerResponse((int)200, "Successfully sent the DatabaseStarted action to the server")]
+    [SwaggerResponse(200, "Successfully sent the DatabaseStarted action to the server")]
     [HttpPost("System/DatabaseStarted")]
     public bool DatabaseStarted([FromBody] DatabaseStarted action)
     {
@@ -348,7 +348,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send EventRecordingChanged action", OperationId = "SendEventRecordingChanged")]
-    [SwaggerResponse((int)200, "Successfully sent the EventRecordingChanged action to the server")]
+    [SwaggerResponse(200, "Successfully sent the EventRecordingChanged action to the server")]
     [HttpPost("System/EventRecordingChanged")]
     public bool EventRecordingChanged([FromBody] EventRecordingChanged action)
     {
@@ -360,7 +360,7 @@ public partial class ActionsController : ControllerBase
     /// left to the receiving side.
     /// </summary>
     [SwaggerOperation(Summary = "Send EventStarted action", OperationId = "SendEventStarted")]
-    [SwaggerResponse((int)200, "Successfully sent the EventStarted action to the server")]
+    [SwaggerResponse(200, "Successfully sent the EventStarted action to the server")]
     [HttpPost("System/EventStarted")]
     public bool EventStarted([FromBody] EventStarted action)
     {
@@ -368,7 +368,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send EventStopped action", OperationId = "SendEventStopped")]
-    [SwaggerResponse((int)200, "Successfully sent the EventStopped action to the server")]
+    [SwaggerResponse(200, "Successfully sent the EventStopped action to the server")]
     [HttpPost("System/EventStopped")]
     public bool EventStopped([FromBody] EventStopped action)
     {
@@ -376,7 +376,7 @@ public partial class ActionsController : ControllerBase
     }
 
     [SwaggerOperation(Summary = "Send FRCNotification action", OperationId = "SendFRCNotification")]
-    [SwaggerResponse((int)200, "Successfully sent the FRCNotification action to the server")]
+    [SwaggerResponse(200, "Successfully sent the FRCNotification action to the server")]
     [HttpPost("System/FRCNotification")]
     public bool FRCNotification([FromBody] FRCNotification action)
     {
@@ -388,7 +388,7 @@ public partial class ActionsController : ControllerBase
     /// path is System/GEMOSalarm.
     /// </summary>
     [SwaggerOperation(Summary = "Send GEMOSalarm action", OperationId = "SendGEMOSalarm")]
-    [SwaggerResponse((int)200, "Successfully sent the GEMOSalarm action to the server")]
+    [SwaggerResponse(200, "Successfully sent the GEMOSalarm action to the server")]
     [HttpPost("System/GEMOSalarm")]
     public bool GEMOSalarm([FromBody] GEMOSalarm action)
     {
