@@ -283,15 +283,15 @@ public partial class Startup
             app.UseLicenseCheckMiddleware();
         });
 
-        // Redirections is shared static state, so each call to Configure adds this entry again to
-        // the same collection.
+        // Redirections is shared static state, so a second call to Configure adds this key again,
+        // which the dictionary refuses with an exception.
         StaticWebModules.Redirections.Add("/swagger", "swagger.index.html");
 
         pipeline.InsertEndpoint(endpoints =>
         {
             // The fallback handles every request that no endpoint matched. A path that equals a
             // redirection key exactly, case included, gets a redirect. Anything else gets 404 with
-            // an empty body. If keys repeat, the last matching entry wins.
+            // an empty body.
             endpoints.MapFallback(context =>
             {
                 var found = false;
