@@ -39,11 +39,11 @@ namespace SynoTra
             try
             {
                 // Create the product version info (product, version, default api version, description)
-                ProductVersionInfo config = new ProductVersionInfo(new ProductName("G-CORE WebAPI"), ProductVersion.FromFile, new DefaultApiVersion("1.0"), new AppDescription("G-Core WebAPI Rest Interface"));
+                ProductVersionInfo productInfo = new ProductVersionInfo(new ProductName("G-CORE WebAPI"), ProductVersion.FromFile, new DefaultApiVersion("1.0"), new AppDescription("G-Core WebAPI Rest Interface"));
 
                 // Features are added after the default web builder is created. The static web
                 // module is added last, after HTTPS, service mode, logging and ACME.
-                _moduleBuilder = ModuleBuilder.CreateDefaultWeb(config, null, null);
+                _moduleBuilder = ModuleBuilder.CreateDefaultWeb(productInfo, null, null);
 
                 // add some features
                 _moduleBuilder

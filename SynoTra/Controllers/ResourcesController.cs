@@ -411,8 +411,8 @@ namespace SynoTra.Controllers
                 // the mapped setup channels without the Active or Telecontrol filters. They always
                 // appear after the setup channels and take part in paging and counting the same
                 // way.
-                List<MediaChannel> mediaChannels2 = _fileMediaChannelService.GetMediaChannels();
-                mediaChannels.AddRange(mediaChannels2);
+                List<MediaChannel> fileMediaChannels = _fileMediaChannelService.GetMediaChannels();
+                mediaChannels.AddRange(fileMediaChannels);
 
                 // Privacy zones are attached only when the query explicitly asks for true; null
                 // and false both leave PrivacyParameters untouched. The setup is fetched again
@@ -463,25 +463,25 @@ namespace SynoTra.Controllers
 
             // FirstOrDefault yields null when nothing matches, and the mapper is relied on to map
             // that null to null so that the fallback below is reached.
-            var mediaChannel2 = _mapper.Map<MediaChannel>(mediaChannel);
-            if (mediaChannel2 == null)
+            var mappedChannel = _mapper.Map<MediaChannel>(mediaChannel);
+            if (mappedChannel == null)
             {
-                mediaChannel2 = _fileMediaChannelService.IsMediaChannel(mediaChannelId);
+                mappedChannel = _fileMediaChannelService.IsMediaChannel(mediaChannelId);
             }
             if (privacyZones.HasValue)
             {
                 if (privacyZones.Value == true)
                 {
-                    var mcppZones = setup.PZParameterSets(mediaChannel2.NodeId);
+                    var mcppZones = setup.PZParameterSets(mappedChannel.NodeId);
                     if (mcppZones.Count > 0)
                     {
-                        mediaChannel2.PrivacyParameters = mcppZones;
+                        mappedChannel.PrivacyParameters = mcppZones;
                     }
                 }
             }
             // The method does no asynchronous work; the result is only wrapped to fit the Task
             // signature.
-            return Task.FromResult(mediaChannel2);
+            return Task.FromResult(mappedChannel);
         }
 
       /// <summary>

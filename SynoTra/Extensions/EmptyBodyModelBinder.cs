@@ -25,10 +25,10 @@ namespace SynoTra.Extensions
             using var reader = new StreamReader(bodyStream);
             var bodyAsText = await reader.ReadToEndAsync();
 
-            T? specColl;
+            T? model;
             try
             {
-                specColl = JsonSerializer.Deserialize<T>(bodyAsText, _jsonSerializerOptions);
+                model = JsonSerializer.Deserialize<T>(bodyAsText, _jsonSerializerOptions);
             }
             catch (JsonException ex)
             {
@@ -38,7 +38,7 @@ namespace SynoTra.Extensions
             }
             // Success is reported even when deserialization yields null, for example for a body of
             // "null".
-            bindingContext.Result = ModelBindingResult.Success(specColl);
+            bindingContext.Result = ModelBindingResult.Success(model);
         }
     }
 }

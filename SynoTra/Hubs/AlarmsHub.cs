@@ -37,7 +37,7 @@ public class AlarmsHub :  Hub<IAlarmsHubClient>
     [SubscribeOperation(typeof(AlarmNotification), Summary = "Receive actions ", OperationId = "OnGngAction", Description = "Subscribtion to Gng actions. Actions maybe filtered")]
     public override async Task OnConnectedAsync()
     {
-        bool logSubscribe = true;
+        bool isAuthenticated = true;
         var context = Context.GetHttpContext();
         if (context == null)
             return;
@@ -58,15 +58,15 @@ public class AlarmsHub :  Hub<IAlarmsHubClient>
                 accessToken = accessToken.Substring("Bearer ".Length);
             }
             if (!_authenticationService.IsAuthenticationTokenValid(accessToken, out var userIdent)){
-                logSubscribe = false; // HttpContext revision could get invalid over time (after loggout)
+                isAuthenticated = false; // HttpContext revision could get invalid over time (after loggout)
             }
             // userIdent is assigned even when the token is invalid, but is used only after the
-            // logSubscribe check.
+            // isAuthenticated check.
             userLogin = userIdent;
         }
         else
         {
-            logSubscribe = false; //Hub does not support anonymous connections
+            isAuthenticated = false; //Hub does not support anonymous connections
         }
 
         // get directly the query params
@@ -77,7 +77,7 @@ public class AlarmsHub :  Hub<IAlarmsHubClient>
         var connectionId = Context.ConnectionId;
         _logger.LogInformation("Subscribe events, ConnectionId:" + connectionId); // otherwise contains binary data and parsing errors occur
         // Create a typed hub client
-        if (logSubscribe)
+        if (isAuthenticated)
         {
             // -1 starts delivery from the oldest alarm.
             await _alarmHandler.StartAsync(Clients.Client(connectionId), -1); // start from oldest

@@ -86,10 +86,10 @@ namespace SynoTra.Controllers.Media
         private async Task<IActionResult> GetEvents(CancellationToken cancellationToken = default)
         {
             // Events here are read from the action receiver, not the event receiver.
-            var actionJsonFormat = await _actionReceiver.ReadEvents(cancellationToken);
-            if (!string.IsNullOrEmpty(actionJsonFormat))
+            var eventsJson = await _actionReceiver.ReadEvents(cancellationToken);
+            if (!string.IsNullOrEmpty(eventsJson))
             {
-                return Content(actionJsonFormat, "application/json");
+                return Content(eventsJson, "application/json");
             }
 
             // An empty or null read gives 404, not an empty 200.
