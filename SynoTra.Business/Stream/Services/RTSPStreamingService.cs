@@ -220,14 +220,14 @@ namespace SynoTra.Business.Stream.Services
     {
       var h265 = frame.Info.CodecType == CodecType.H265;
       string ParameterSet(int type) => NalUnits(frame.Data).Where(n => NalType(n.Span, h265) == type).Select(n => Convert.ToBase64String(n.Span)).FirstOrDefault() ?? "";
-      var fmtp = h265 ? $"sprop-vps={ParameterSet(32)};sprop-sps={ParameterSet(33)};sprop-pps={ParameterSet(34)}"
+      var fmtp = h265 ? $"sprop-vps={ParameterSet((int)Alvezo.Video.H265.NUT.VPS)};sprop-sps={ParameterSet((int)Alvezo.Video.H265.NUT.SPS)};sprop-pps={ParameterSet((int)Alvezo.Video.H265.NUT.PPS)}"
         : $"packetization-mode=1;sprop-parameter-sets={ParameterSet((int)H264NRI.SPS)},{ParameterSet((int)H264NRI.PPS)}";
       return "v=0\r\no=- 0 0 IN IP4 0.0.0.0\r\ns=SynoTra\r\nt=0 0\r\n" +
         $"m=video 0 RTP/AVP {PayloadType}\r\na=rtpmap:{PayloadType} {(h265 ? "H265" : "H264")}/90000\r\n" +
         $"a=fmtp:{PayloadType} {fmtp}\r\na=control:track0\r\n";
     }
 
-    private static int NalType(ReadOnlySpan<byte> nal, bool h265) => h265 ? (nal[0] >> 1) & 0x3F : nal[0] & 0x1F;
+    private static int NalType(ReadOnlySpan<byte> nal, bool h265) => h265 ? (nal[0] >> 1) & (int)Alvezo.Video.H265.NUT.NUT_MASK : nal[0] & (int)Alvezo.Video.H264.NUT.Mask;
 
     /// <summary>
     /// The NAL units of an Annex B frame, without their start codes.
