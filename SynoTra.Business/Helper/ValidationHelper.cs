@@ -15,13 +15,13 @@ public static class ValidationHelper
     public static bool VerifyUser(string username, string password, string hostname = "localhost")
     {
         // Both disposables are released at scope end, including when Connect throws.
-        using var _server = new GngServer();
+        using var server = new GngServer();
         using var userDataParams = new GngServerConnectParams(hostname, username, DBIHelperFunctions.EncodePassword(password));
-        _server.SetConnectParams(userDataParams);
-        GngServerConnectResult result = _server.Connect();
+        server.SetConnectParams(userDataParams);
+        GngServerConnectResult result = server.Connect();
         // The connection is closed before the result is checked, so a successful check leaves no
         // session open.
-        _server.Disconnect(100);
+        server.Disconnect(100);
         return result == GngServerConnectResult.gngConnectOk;
     }
 }

@@ -35,7 +35,6 @@ namespace SynoTra.Business.Services
 				return;
 			foreach (var file in options.Value.Files)
 			{
-				var t = Directory.GetCurrentDirectory();
 				if (Directory.Exists(file))
 				{
 					var files = Directory.EnumerateFiles(file);

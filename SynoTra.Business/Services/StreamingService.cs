@@ -115,11 +115,11 @@ namespace SynoTra.Business.Services
                     _streamer.SetPlayMode(Ellevia.TCPlaymode.pmLiveAndEvents, 0, "", 0);
                     _streamer.Stop();
 
-                    var value = Interlocked.Exchange(ref _streamer, null);
+                    var streamer = Interlocked.Exchange(ref _streamer, null);
 
-                    if (value != null)
+                    if (streamer != null)
                     {
-                        value.ReleaseComObject();
+                        streamer.ReleaseComObject();
                         _streamer = null;
                     }
                 }
@@ -386,8 +386,7 @@ namespace SynoTra.Business.Services
                     {
                         case -1:
                             {
-                                var delay = _delayHelper.Wait(videoHdr.TimeStamp);
-                                frame.Info.Timestamp = delay;
+                                frame.Info.Timestamp = _delayHelper.Wait(videoHdr.TimeStamp);
                             }
                             break;
                         case 0:
