@@ -146,16 +146,16 @@ namespace SynoTra.Business.Core
 
                 // This field name is given as a literal rather than an EventDataSet constant, so
                 // it must be kept in step with the query's column name by hand.
-                var EventData = dataSet.FieldByName("Eventdata.Eventdata");
-                if (dataPacket.AsBlob(out GngDBIBlobFieldPtr eventdata, r, EventData.FieldIndex))
+                var eventDataField = dataSet.FieldByName("Eventdata.Eventdata");
+                if (dataPacket.AsBlob(out GngDBIBlobFieldPtr eventDataBlob, r, eventDataField.FieldIndex))
                 {
                     // An empty blob leaves EventData at its default instead of setting an empty
                     // array.
-                    if (eventdata?.Size > 0)
+                    if (eventDataBlob?.Size > 0)
                     {
                         // The blob bytes are copied into a managed array so they stay usable after
                         // the packet is released.
-                        eventData.EventData = eventdata.Data.ToArray((int)eventdata.Size);
+                        eventData.EventData = eventDataBlob.Data.ToArray((int)eventDataBlob.Size);
                     }
                 }
 

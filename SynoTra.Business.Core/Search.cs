@@ -171,34 +171,34 @@ namespace SynoTra.Business.Core
             for (int i = 0; i < packetState.RecordCount; i++)
             {
                 var evt = new EventHeader();
-                var eventID = dataSet.FieldByName("Events.Eventid");
-                var eventTypeID = dataSet.FieldByName("Events.EventTypeId");
-                var startTime = dataSet.FieldByName("Events.Starttime");
-                var prehistTime = dataSet.FieldByName("Events.Prehisttime");
-                var stopTime = dataSet.FieldByName("Events.Stoptime");
-                var foreignKey = dataSet.FieldByName("Events.Foreignkey");
-                var stopHintID = dataSet.FieldByName("Events.Stophintid");
-                var mediaChs = dataSet.FieldByName("Events.Mediachannels");
+                var eventIdField = dataSet.FieldByName("Events.Eventid");
+                var eventTypeIdField = dataSet.FieldByName("Events.EventTypeId");
+                var startTimeField = dataSet.FieldByName("Events.Starttime");
+                var prehistTimeField = dataSet.FieldByName("Events.Prehisttime");
+                var stopTimeField = dataSet.FieldByName("Events.Stoptime");
+                var foreignKeyField = dataSet.FieldByName("Events.Foreignkey");
+                var stopHintIdField = dataSet.FieldByName("Events.Stophintid");
+                var mediaChannelsField = dataSet.FieldByName("Events.Mediachannels");
 
-                dataPacket.AsInt64(out long evId, i, eventID.FieldIndex);
-                dataPacket.AsDateTime(out var _startTime, i, startTime.FieldIndex);
-                dataPacket.AsDateTime(out var _stopTime, i, stopTime.FieldIndex);
-                dataPacket.AsDateTime(out var preHistTime, i, prehistTime.FieldIndex);
-                dataPacket.AsInt64(out long _eventTypeID, i, eventTypeID.FieldIndex);
-                dataPacket.AsInt64(out var foreignKeyID, i, foreignKey.FieldIndex);
-                dataPacket.AsInt64(out var stopHintId, i, stopHintID.FieldIndex);
-                dataPacket.AsInt64Vector(out ArrayList list, i, mediaChs.FieldIndex);
+                dataPacket.AsInt64(out long eventId, i, eventIdField.FieldIndex);
+                dataPacket.AsDateTime(out var startTime, i, startTimeField.FieldIndex);
+                dataPacket.AsDateTime(out var stopTime, i, stopTimeField.FieldIndex);
+                dataPacket.AsDateTime(out var preHistTime, i, prehistTimeField.FieldIndex);
+                dataPacket.AsInt64(out long eventTypeId, i, eventTypeIdField.FieldIndex);
+                dataPacket.AsInt64(out var foreignKeyID, i, foreignKeyField.FieldIndex);
+                dataPacket.AsInt64(out var stopHintId, i, stopHintIdField.FieldIndex);
+                dataPacket.AsInt64Vector(out ArrayList mediaChannels, i, mediaChannelsField.FieldIndex);
 
-                evt.EventID = evId;
-                evt.StartTime = _startTime;
-                evt.StopTime = _stopTime;
+                evt.EventID = eventId;
+                evt.StartTime = startTime;
+                evt.StopTime = stopTime;
                 evt.PreHistoryTime = preHistTime;
-                evt.EventTypeID = _eventTypeID;
+                evt.EventTypeID = eventTypeId;
                 evt.ForeignKey = foreignKeyID;
                 evt.StopHintID = stopHintId;
                 // The media channel vector comes back as an untyped ArrayList and is converted to
                 // long[]; this cast expects every item to be a long.
-                evt.MediaChannels = (long[])list.ToArray(typeof(long));
+                evt.MediaChannels = (long[])mediaChannels.ToArray(typeof(long));
 
                 // The event name comes from the first registry event whose settings carry the same
                 // type ID; without a registry or a match EventName stays unset.
@@ -206,11 +206,10 @@ namespace SynoTra.Business.Core
                 {
                     foreach (var eventInSession in eventsInSession)
                     {
-                        var backupToSubFolder = "";
-                        _registry.GetEventSettings(eventInSession, out var eventSettings, out var _name, out var _desc, out backupToSubFolder);
-                        if (eventSettings == null || eventSettings.EventTypeID != _eventTypeID)
+                        _registry.GetEventSettings(eventInSession, out var eventSettings, out var name, out var description, out _);
+                        if (eventSettings == null || eventSettings.EventTypeID != eventTypeId)
                             continue;
-                        evt.EventName = _name;
+                        evt.EventName = name;
                         break;
                     }
                 }

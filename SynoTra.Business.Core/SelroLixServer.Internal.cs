@@ -287,7 +287,7 @@ namespace SynoTra.Business.Core
 							var parentPath = path;
 							path += jsonProperty.Name; ;
 							Console.WriteLine(path);
-							this.list.Add(path, jsonElement);
+							this._jsonElementsByPath.Add(path, jsonElement);
 							this.IterateJsonDocument(jsonProperty.Value, ref path);
 							path = parentPath;
 						}

@@ -72,7 +72,7 @@ namespace SynoTra.Business.Core
 		private readonly ReleaseLicenseDelegate _releaseLicenseDelegate;
 		private int uniqueConnectionNumber;
 		private bool _disposed;
-		private Dictionary<string, JsonElement> list = new();
+		private Dictionary<string, JsonElement> _jsonElementsByPath = new();
 
 		public int UniqueConnectionNumber => uniqueConnectionNumber;
 

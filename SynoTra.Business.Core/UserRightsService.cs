@@ -17,8 +17,8 @@ public class UserRightsService : IUserRightsService
     /// </summary>
     public UserAccountSettings? UserByName(string username)
     {
-        return _serverConnection.GetSetup().UserAccounts.FirstOrDefault(name
-            => name.Name.Equals(username, StringComparison.OrdinalIgnoreCase));
+        return _serverConnection.GetSetup().UserAccounts.FirstOrDefault(account
+            => account.Name.Equals(username, StringComparison.OrdinalIgnoreCase));
     }
 
     /// <summary>

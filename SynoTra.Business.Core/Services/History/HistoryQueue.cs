@@ -151,9 +151,9 @@ namespace SynoTra.Business.Core.Services.History
 
             if (awaiterList != null)
             {
-                foreach (TaskCompletionSource item2 in awaiterList)
+                foreach (TaskCompletionSource awaiter in awaiterList)
                 {
-                    item2.SetResult();
+                    awaiter.SetResult();
                 }
             }
         }
