@@ -17,11 +17,11 @@ public class EmulationMediaRepository : IEmulationMediaRepository
     /// </summary>
     public void AddImages(List<EmulationImage> images)
     {
-        var maxKeyIndex = GetMaxKey() + 1;
+        var firstNewKey = GetMaxKey() + 1;
 
         for (int i = 0; i < images.Count; i++)
         {
-            _images.TryAdd(i + maxKeyIndex, images[i]);
+            _images.TryAdd(i + firstNewKey, images[i]);
         }
     }
 

@@ -47,7 +47,7 @@ public class EmulationToursRepository : IEmulationToursRepository
         // matched unless one happens to hold that value.
         tourNotificationType ??= (i) => (GngPlcTourNotificationType)int.MaxValue;
 
-        BlockingCollection<EmulationTour> EmulationTours = [];
+        BlockingCollection<EmulationTour> tours = [];
         for (int position = 0; position < count; position++)
         {
             // Example: position 2 gives TourID 3, GlobalNo 1003, name "Emulation Tour 3" and
@@ -64,10 +64,10 @@ public class EmulationToursRepository : IEmulationToursRepository
                 TourID = index,
                 TourNotificationType = tourNotificationType!(index)
             };
-            EmulationTours.Add(tour);
+            tours.Add(tour);
         }
 
-        return EmulationTours;
+        return tours;
     }
 
     public List<EmulationTour> GetTours()

@@ -45,9 +45,9 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers
             // The upper argument is MaxActions, read when the lambda runs.
             actionsCount ??= i => i.GetValueWithMinMaxVaidation(1, MaxActions);
             var items = new BlockingCollection<CenterPLCFilter>();
-            for (var filterId = 0; filterId < count; filterId++)
+            for (var i = 0; i < count; i++)
             {
-                var itemNumber = filterId + 1;
+                var itemNumber = i + 1;
                 var item = new CenterPLCFilter
                 {
                     FilterID = itemNumber,

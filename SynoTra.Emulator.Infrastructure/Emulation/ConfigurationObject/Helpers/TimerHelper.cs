@@ -40,7 +40,7 @@ namespace SynoTra.Emulator.Infrastructure.Emulation.ConfigurationObject.Helpers
             {   var m = i+1;
                 var item = new Timer
                 {
-                    TimerID = (uint)m,
+                    TimerID = m,
                     Name = $"Timer {m}",
                     Description = $"Timer description {m}",
                     IsActive = isActive(m),
