@@ -15,7 +15,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
 
         private delegate GngRegistryMacroResult DigitalIOGuidsDelegate(out List<Guid> digitalIOGuids);
 
-        private delegate GngRegistryMacroResult DigitalIODelegate(Guid digitalInputGuid, out long mappedID, out long globalNumber, out bool active, out string name, out string description);
+        private delegate GngRegistryMacroResult DigitalIODelegate(Guid digitalIOGuid, out long mappedID, out long globalNumber, out bool active, out string name, out string description);
 
         #endregion Small Helper Functions
 
@@ -710,7 +710,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
             {
                 foreach (var alarmPushConnectionGuid in alarmPushConnections)
                 {
-                    GngRegistryMacroResult notPushConnectionResult = registry.GetAlarmPushConnectionSettings(
+                    GngRegistryMacroResult pushConnectionResult = registry.GetAlarmPushConnectionSettings(
                         alarmPushConnectionGuid,
                         out string name,
                         out string address,
@@ -723,7 +723,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
 
                     // The registry GUID is not stored, and the password is kept as the raw byte
                     // array from the registry.
-                    if (notPushConnectionResult == GngRegistryMacroResult.kGng_Succeeded || skipFailed == false)
+                    if (pushConnectionResult == GngRegistryMacroResult.kGng_Succeeded || skipFailed == false)
                         result.Add(new AlarmPushConnection
                         {
                             Name = name,
@@ -794,7 +794,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                                 GngRegistryMacroResult reactionSettingsResult = registry.GetBehaviouralRuleReactionSettings(
                                     reactionGuid,
                                     out int type,
-                                    out int order2,
+                                    out int reactionOrder,
                                     out string value);
 
                                 if (reactionSettingsResult != GngRegistryMacroResult.kGng_Succeeded) continue;
@@ -803,7 +803,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                                 {
                                     RegNode = reactionGuid,
                                     Type = type,
-                                    Order = order2,
+                                    Order = reactionOrder,
                                     Value = value,
                                 };
                                 ruleReactions.Add(ruleReaction);
@@ -966,7 +966,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
             {
                 foreach (var messageCenterServerGuid in messageCenterServerGuids)
                 {
-                    GngRegistryMacroResult messageFilterSettingsResult = registry.GetCenterPLCServerSettings(
+                    GngRegistryMacroResult serverSettingsResult = registry.GetCenterPLCServerSettings(
                         messageCenterServerGuid,
                         out string serverAlias,
                         out string hostname,
@@ -978,7 +978,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
 
                     // The in and out filter GUIDs reference message filters like those returned by
                     // GetCenterPLCFilters.
-                    if (messageFilterSettingsResult == GngRegistryMacroResult.kGng_Succeeded || skipFailed == false)
+                    if (serverSettingsResult == GngRegistryMacroResult.kGng_Succeeded || skipFailed == false)
                     {
                         var messageCenterServer = new CenterPLCServer
                         {
@@ -1163,8 +1163,8 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                 foreach (var analyticHostGuid in analyticHostGuids)
                 {
                     // get settings for the current analytic host
-                    var info = registry.GetAnalyticHostSettings(analyticHostGuid, out string hostname, out long checkInterval);
-                    if (info == GngRegistryMacroResult.kGng_Succeeded || skipFailed == false)
+                    var settingsResult = registry.GetAnalyticHostSettings(analyticHostGuid, out string hostname, out long checkInterval);
+                    if (settingsResult == GngRegistryMacroResult.kGng_Succeeded || skipFailed == false)
                         result.Add(new AnalyticHost
                         {
                             RegNode = analyticHostGuid,
@@ -1502,7 +1502,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                         // Only the out value is stored. The return code is ignored, so if the call
                         // fails, AccountLockFeatureEnabled holds whatever the out parameter was
                         // set to.
-                        var accountLockFeatureEnabled = registry.GetAccountLockSettings(userAccountGuid, out bool enabled);
+                        _ = registry.GetAccountLockSettings(userAccountGuid, out bool enabled);
 
                         var blockedAlarms = new List<Guid>();
 
@@ -1644,9 +1644,9 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
             // without duplicating the body.
             readDigitalIOGuids(registry)(out List<Guid> digitalIOGuids);
 
-            foreach (var digitalInputGuid in digitalIOGuids)
+            foreach (var digitalIOGuid in digitalIOGuids)
             {
-                GngRegistryMacroResult digitalInputResult = readDigitalIO(registry)(digitalInputGuid, out long mappedID,
+                GngRegistryMacroResult digitalIOResult = readDigitalIO(registry)(digitalIOGuid, out long mappedID,
                     out long globalNumber,
                     out bool active,
                     out string name,
@@ -1655,12 +1655,12 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                 // With skipFailed false, a node whose settings call failed is still added with
                 // whatever the out parameters held, so callers may see default names and numbers
                 // for broken entries.
-                if (digitalInputResult != GngRegistryMacroResult.kGng_Succeeded && skipFailed == true)
+                if (digitalIOResult != GngRegistryMacroResult.kGng_Succeeded && skipFailed == true)
                     continue;
 
                 result.Add(new DigitalIO()
                 {
-                    Guid = digitalInputGuid,
+                    Guid = digitalIOGuid,
                     MappedID = mappedID,
                     GlobalNumber = globalNumber,
                     Active = active,
