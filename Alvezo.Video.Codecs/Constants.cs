@@ -1,9 +1,5 @@
 namespace Alvezo.Video.Codecs;
 
-/// <summary>
-/// ShowStretch and ShowStretchCaption equal Show|Stretch and Show|Stretch|Caption, so bits combine
-/// freely.
-/// </summary>
 public enum VRCType
 {
     Unknown,
@@ -18,6 +14,10 @@ public enum MemoryHandled
 
 public delegate void OnNewPicture(ReadOnlySpan<byte> data, long time);
 
+/// <summary>
+/// ShowStretch and ShowStretchCaption equal Show|Stretch and Show|Stretch|Caption, so bits combine
+/// freely.
+/// </summary>
 public enum WindowFlag
 {
     Show = 0x1,
