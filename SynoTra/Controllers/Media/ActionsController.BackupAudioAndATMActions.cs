@@ -167,7 +167,7 @@ namespace SynoTra.Controllers.Media
         public bool ABCConnect([FromBody] ALVEZO.Ellevia.Actions.Audio.ABCConnect action)
         {
             // The Audio endpoints start here. Their route prefix is Audio/ while their types come
-            // from ALVEZO.Gng.Actions.Audio, and new audio actions must keep the route and
+            // from ALVEZO.Ellevia.Actions.Audio, and new audio actions must keep the route and
             // namespace paired the same way.
             return _actionSender.SendAction(action);
         }
@@ -202,7 +202,7 @@ namespace SynoTra.Controllers.Media
         public bool ACSAccessDenied([FromBody] ALVEZO.Ellevia.Actions.ATM.ACSAccessDenied action)
         {
             // The ACS access actions are routed under ATM/ because their types live in
-            // ALVEZO.Gng.Actions.ATM. Moving them to another route would change the public URL.
+            // ALVEZO.Ellevia.Actions.ATM. Moving them to another route would change the public URL.
             return _actionSender.SendAction(action);
         }
         /// <summary>

@@ -56,7 +56,7 @@ public partial class ActionsController : ControllerBase
 
     /// <summary>
     /// The SMS routes follow the same pattern as the SkiData ones. Only the route, the OperationId
-    /// and the bound action type from ALVEZO.Gng.Actions.SMS differ.
+    /// and the bound action type from ALVEZO.Ellevia.Actions.SMS differ.
     /// </summary>
     [HttpPost("SMS/SMSCardReaderNotification")]
     [SwaggerOperation(Summary = "Send SMSCardReaderNotification action", OperationId = "SendSMSCardReaderNotification")]
@@ -160,7 +160,7 @@ public partial class ActionsController : ControllerBase
 
 
     /// <summary>
-    /// The PP routes bind types from ALVEZO.Gng.Actions.PP. The path prefix "PP" is used exactly
+    /// The PP routes bind types from ALVEZO.Ellevia.Actions.PP. The path prefix "PP" is used exactly
     /// as the namespace spells it.
     /// </summary>
     [HttpPost("PP/PPDeviceAlarm")]
@@ -243,7 +243,7 @@ public partial class ActionsController : ControllerBase
 
 
     /// <summary>
-    /// The POS routes bind types from ALVEZO.Gng.Actions.POS. Their paths use the "POS" prefix,
+    /// The POS routes bind types from ALVEZO.Ellevia.Actions.POS. Their paths use the "POS" prefix,
     /// even for types such as GamingMachine and FillingPumpStatus whose names do not start with
     /// POS.
     /// </summary>
@@ -327,7 +327,7 @@ public partial class ActionsController : ControllerBase
 
 
     /// <summary>
-    /// The Logistic routes bind types from ALVEZO.Gng.Actions.Logistic and use the "Logistic"
+    /// The Logistic routes bind types from ALVEZO.Ellevia.Actions.Logistic and use the "Logistic"
     /// prefix.
     /// </summary>
     [HttpPost("Logistic/AxleLoad")]

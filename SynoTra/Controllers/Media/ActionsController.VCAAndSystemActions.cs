@@ -252,7 +252,7 @@ public partial class ActionsController : ControllerBase
     public bool BlockingFilterActivate([FromBody] BlockingFilterActivate action)
     {
         // System actions take the "System/" route group instead of "VCA/". The action types come
-        // from the ALVEZO.Gng.Actions.System namespace imported above.
+        // from the ALVEZO.Ellevia.Actions.System namespace imported above.
         return _actionSender.SendAction(action);
     }
 
