@@ -41,6 +41,7 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
     [Fact]
     public async Task JobOrdersCertificateAndHttpsPresentsIt()
     {
+        var started = DateTime.UtcNow;
         var port = FreePort();
         try
         {
@@ -53,6 +54,9 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
 
                 var installed = Assert.Single(Installed());
                 Assert.True(installed.HasPrivateKey);
+                var saved = new DirectoryInfo(Path.GetTempPath()).GetDirectories("acme-*").Single(d => d.LastWriteTimeUtc >= started);
+                Assert.True(File.Exists(Path.Join(saved.FullName, "key.pem")));
+                Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute, saved.UnixFileMode);
                 Assert.Equal(installed.Thumbprint, await PresentedThumbprint(port + 1));
                 Assert.StartsWith("-----BEGIN CERTIFICATE-----", await client.GetStringAsync($"http://127.0.0.1:{port}/api/1/Acme/{pebble.Email}?url={_domain}"));
             });
@@ -100,10 +104,12 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
         Assert.Contains("letsencryptinit : requests initial or new certificate and deletes old one", help);
 
         var old = Install(SelfSigned(days: 300));
+        var subdomain = Install(SelfSigned(days: 300, "www." + _domain));
         try
         {
             var output = await RunProgram("letsencryptinit");
 
+            Assert.Contains(subdomain.Thumbprint, Stored().Select(c => c.Thumbprint));
             var installed = Assert.Single(Installed());
             Assert.NotEqual(old.Thumbprint, installed.Thumbprint);
             Assert.Contains("Pebble", installed.Issuer);
@@ -116,6 +122,31 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
         {
             RemoveInstalled();
         }
+    }
+
+    [Fact]
+    public async Task JobKeepsRunningWhenTheOrderedCertificateCannotBeInstalled()
+    {
+        var lifetime = new StoppingLifetime();
+        var settings = Settings(("LetsEncrypt:active", "true"), ("LetsEncrypt:waittimetillrestart", int.MaxValue.ToString()));
+        settings["LetsEncrypt:autorestartservice"] = "true";
+        // This machine's store of root certificates can be read, but not written.
+        settings["HttpsInlineCertStore:Certificate:Store"] = "Root";
+        settings["HttpsInlineCertStore:Certificate:Location"] = "LocalMachine";
+        var config = new ConfigurationBuilder().AddInMemoryCollection(settings).Build();
+
+        await Task.WhenAny(new UpdateCertJob(config, lifetime, new AcmeService(NullLogger<AcmeService>.Instance), NullLogger<UpdateCertJob>.Instance, null).Execute(null), Task.Delay(60_000));
+
+        Assert.False(lifetime.Stopped);
+    }
+
+    private class StoppingLifetime : IHostApplicationLifetime
+    {
+        public bool Stopped { get; private set; }
+        public CancellationToken ApplicationStarted => default;
+        public CancellationToken ApplicationStopping => default;
+        public CancellationToken ApplicationStopped => default;
+        public void StopApplication() => Stopped = true;
     }
 
     [Theory]
@@ -201,10 +232,10 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
         return thumbprint;
     }
 
-    private X509Certificate2 SelfSigned(int days)
+    private X509Certificate2 SelfSigned(int days, string? name = null)
     {
         using var key = RSA.Create(2048);
-        var request = new CertificateRequest($"CN={_domain}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        var request = new CertificateRequest($"CN={name ?? _domain}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
         using var certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(days));
         return X509CertificateLoader.LoadPkcs12(certificate.Export(X509ContentType.Pfx), null, X509KeyStorageFlags.Exportable);
     }
@@ -217,18 +248,20 @@ public class AcmeTests(Pebble pebble) : IClassFixture<Pebble>
         return certificate;
     }
 
-    private X509Certificate2[] Installed()
+    private X509Certificate2[] Installed() => Stored().Where(c => c.Subject.Contains("CN=" + _domain)).ToArray();
+
+    private X509Certificate2[] Stored()
     {
         using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
         store.Open(OpenFlags.ReadOnly);
-        return store.Certificates.Where(c => c.Subject.Contains("CN=" + _domain)).ToArray();
+        return store.Certificates.Where(c => c.Subject.Contains(_domain)).ToArray();
     }
 
     private void RemoveInstalled()
     {
         using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
         store.Open(OpenFlags.ReadWrite);
-        store.RemoveRange(new X509Certificate2Collection(Installed()));
+        store.RemoveRange(new X509Certificate2Collection(Stored()));
     }
 
     private static int FreePort()

@@ -106,8 +106,9 @@ namespace Acme.Jobs
                             (valid, X509Certificate2 newCertificate) = InstallCertificateFromPEM(_logger, _config, _certificates, certPem, keyPem);
                             _logger.LogInformation("InstallCertificateFromPEM result: {result} - restart: {restart}", valid, _restartService);
                             // With restart enabled this call exits the process and does not
-                            // return.
-                            await SetNewCertificateOrRestart(newCertificate);
+                            // return. A failed install leaves the process running.
+                            if (valid)
+                                await SetNewCertificateOrRestart(newCertificate);
                         }
                         else 
                             _logger.LogError("CertPem is empty");
@@ -247,7 +248,7 @@ namespace Acme.Jobs
 
         /// <summary>
         /// Standalone variant. It orders and installs a certificate, then deletes every store
-        /// certificate whose subject contains the domain, except the new one. It uses its own list
+        /// certificate whose common name is the domain, except the new one. It uses its own list
         /// instead of the job's and never restarts.
         /// </summary>
         public static async Task RequestAndInstallCertificateAsync(ILogger logger, IConfiguration config, AcmeService acmeService, string user, string domain, bool staging)
@@ -270,10 +271,10 @@ namespace Acme.Jobs
                         {
                             store.Open(OpenFlags.ReadWrite);
                             foreach(X509Certificate2 c in store.Certificates){
-                                var subject = c.Subject.ToLowerInvariant();
-                                // This is a case-insensitive substring match over the whole
-                                // subject, which is broader than the "CN=" match used elsewhere.
-                                if (subject.Contains(domain.ToLowerInvariant())){
+                                var commonName = c.GetNameInfo(X509NameType.SimpleName, false).ToLowerInvariant();
+                                // The common name must be the domain itself, in any case, so
+                                // certificates of other names that contain it stay.
+                                if (commonName == domain.ToLowerInvariant()){
                                     // The thumbprint comparison keeps the just-installed
                                     // certificate.
                                     if (!c.Thumbprint.ToLowerInvariant().Equals(newListenCertificate.Thumbprint.ToLowerInvariant())){

@@ -224,9 +224,10 @@ namespace Alvezo.Acme.Services
                     var certPem = cert.ToPem();
                     var keyPem = privateKey.ToPem();
 
-                    // Save cert
-                    System.IO.File.WriteAllText(System.IO.Path.Combine(Path.GetTempPath(), "certificate.pem"), cert.ToPem());
-                    System.IO.File.WriteAllText(System.IO.Path.Combine(Path.GetTempPath(), "key.pem"), privateKey.ToPem());
+                    // Save cert, in a new temp folder that only this user can read
+                    var folder = Directory.CreateTempSubdirectory("acme-").FullName;
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "certificate.pem"), cert.ToPem());
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "key.pem"), privateKey.ToPem());
 
                     return (certPem, keyPem);
                 }
