@@ -249,9 +249,9 @@ namespace SynoTra.Emulator.Infrastructure.Fakes
 
         public bool StopEventByID(long eventID, GngPlcEventDataSet? eventData, ref GngPlcEventCommandResult result)
         {
-            // An id with no match in the seed events maps to type -1, and stopping that type
-            // returns false.
-            var eventTypeId = _currentEvents.FirstOrDefault(e => e.EventHeader?.EventID == eventID)?.EventHeader?.EventTypeID ?? -1;
+            // An id with no match among the seed and started events maps to type -1, and stopping
+            // that type returns false.
+            var eventTypeId = _eventHeaders.FirstOrDefault(e => e.EventID == eventID)?.EventTypeID ?? -1;
             // Passes result by value; because GngPlcEventCommandResult is a class, the fields set
             // by reflection still reach the caller.
             return StopEventByTypeID(eventTypeId, eventData, result);

@@ -71,8 +71,9 @@ public class EmulatorJobsTests(EmulatorFixture emulator)
         var eventID = emulator.Get<IActionReceiver>().GetEvent(-1).EventHeader.EventID;
 
         var action = events.GetEventAction(eventID);
-        events.StopEvent(1);
+        var stopped = new GngPlcEventCommandResult();
 
+        Assert.True(emulator.Get<SynoTra.DBI.Abstractions.IGngServer>().CreatePLC().StopEventByID(eventID, null, ref stopped));
         Assert.Contains("\"ForeignKey\":4242", action);
         Assert.Contains("\"EventTypeID\":1", action);
     }
