@@ -23,6 +23,8 @@ public class ActionJsonConverter : JsonConverter<GngAction>
 		var result = (GngAction)Activator.CreateInstance(objectType);
 
 		ReadObject(result, reader, objectType);
+		// ReadObject reads a copy of the reader; the caller's reader is moved to the end of the object here.
+		reader.Skip();
 
 		return result;
 	}
@@ -131,7 +133,7 @@ public class ActionJsonConverter : JsonConverter<GngAction>
 						}
 						else
 						{
-							value = Convert.ChangeType(reader.GetInt64(), property.PropertyType);
+							value = Convert.ChangeType(reader.GetDecimal(), property.PropertyType);
 						}
 					}
 					break;
@@ -150,7 +152,7 @@ public class ActionJsonConverter : JsonConverter<GngAction>
 
 				case JsonTokenType.Null:
 					{
-						value = Convert.ChangeType(null, property.PropertyType);
+						value = property.PropertyType.IsValueType ? Activator.CreateInstance(property.PropertyType) : null;
 					}
 					break;
 

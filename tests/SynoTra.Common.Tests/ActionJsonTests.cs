@@ -1,5 +1,7 @@
+using System.Text;
 using System.Text.Json;
 using ALVEZO.Ellevia.Actions;
+using ALVEZO.Ellevia.Actions.CameraControl;
 using ALVEZO.Ellevia.Actions.System;
 using ALVEZO.Ellevia.PLC;
 using SynoTra.Common;
@@ -31,6 +33,20 @@ public class ActionJsonTests
 
         Assert.Equal(new[] { "Counter", "Date" }, json.EnumerateObject().Select(p => p.Name));
         Assert.Equal(5, json.GetProperty("Counter").GetInt64());
+    }
+
+    [Fact]
+    public void ActionJsonConverter_ReadsActionObjects()
+    {
+        var options = new JsonSerializerOptions();
+        options.Converters.Add(new ActionJsonConverter());
+        var reader = new Utf8JsonReader(Encoding.UTF8.GetBytes("{ \"Alpha\": 1.5, \"Updated\": null }"));
+
+        var read = (CameraAbsolutePosition)new ActionJsonConverter().Read(ref reader, typeof(CameraAbsolutePosition), options);
+
+        Assert.Equal(2, JsonSerializer.Deserialize<GngAction[]>("[{ \"Counter\": 5 }, {}]", options)!.Length);
+        Assert.Equal(1.5, read.Alpha);
+        Assert.False(read.Updated);
     }
 
     [Fact]
