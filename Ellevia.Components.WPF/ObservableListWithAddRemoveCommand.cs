@@ -28,8 +28,8 @@ namespace Ellevia.Components.WPF
         /// </summary>
         protected override void InsertItem(int index, T item)
         {
-            _RemoveItem?.ChangeCanExecute();
             base.InsertItem(index, item);
+            _RemoveItem?.ChangeCanExecute();
         }
 
         public ICommand AddItemCommand => _AddItem ?? (_AddItem = new RelayCommand<T>((x) => { Add(x); }, (x) => { return true; }));

@@ -145,4 +145,17 @@ public class UndoRedoTests
         Assert.False(list.RecursionBlock);
         Assert.Equal(2, list.ListUndo.Count);
     }
+
+    [Fact]
+    public void RemoveCommandIsOfferedOnceTheItemArrives()
+    {
+        var list = new ObservableListWithAddRemoveCommand<string>();
+        var remove = list.RemoveItemCommand;
+        var offered = new List<bool>();
+        remove.CanExecuteChanged += (s, e) => offered.Add(remove.CanExecute("a"));
+
+        list.AddItemCommand.Execute("a");
+
+        Assert.Equal(new[] { true }, offered);
+    }
 }
