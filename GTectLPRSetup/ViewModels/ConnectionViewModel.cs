@@ -346,9 +346,8 @@ namespace GTectLPRSetup.ViewModels
         }
 
         /// <summary>
-        /// On connect, an existing CurrentServer is reused, and a new channel list is created only
-        /// together with a new server. On disconnect, all connection state is cleared before the
-        /// list is rebuilt.
+        /// On connect, a new server is created from the connection's handle, together with a new
+        /// channel list. On disconnect, all connection state is cleared before the list is rebuilt.
         /// </summary>
         public void OnConnectionStatusChanged(Object param)
         {
@@ -358,13 +357,10 @@ namespace GTectLPRSetup.ViewModels
                 
                 if (SelectedConnection.Connected)
                 {
-                    if (CurrentServer == null)
-                    {
-                        IntPtr ServerHandle;
-                        SelectedConnection.Connection.Get_ServerHandle(out ServerHandle);
-                        CurrentServer = new GngServer(ServerHandle);
-                        MediaChannelList = new ObservableCollection<ANPRMediaChannel>();
-                    }
+                    IntPtr ServerHandle;
+                    SelectedConnection.Connection.Get_ServerHandle(out ServerHandle);
+                    CurrentServer = new GngServer(ServerHandle);
+                    MediaChannelList = new ObservableCollection<ANPRMediaChannel>();
 
                     RegistryHandler.Connection = SelectedConnection;
                     RegistryHandler.UpdateConnectionParams();
