@@ -34,7 +34,7 @@ public class FileSourceStreamingService
 	}
 
 	/// <summary>
-	/// Playback ends with the next frame.
+	/// Playback ends with the next frame, as it does when the open's cancellation token is cancelled.
 	/// </summary>
 	private void StreamOpenProvider_StopStreamCb()
 	{
@@ -75,7 +75,7 @@ public class FileSourceStreamingService
 						});
 					}
 
-					return !_stopped;
+					return !_stopped && !cancellationToken.IsCancellationRequested;
 				}
 			);
 			// The splitting task is not awaited, so this handler returns while playback is still
