@@ -50,12 +50,13 @@ namespace Alvezo.Video.Codecs
             return AVCodecsDll.VRC_ExecuteTo(_handle, src._handle, dst._handle);
         }
 
-        public static int GetCroppRect(AVFrame src, AVFrame dst, System.Drawing.Rectangle rsrc)
+        public static int GetCroppRect(AVFrame src, AVFrame dst, ref System.Drawing.Rectangle rsrc)
         {
             WinRect r = new WinRect(rsrc);
-            // The crop rectangle computed by the native side is written into a local copy and not
-            // returned. Only the status reaches the caller.
-            return AVCodecsDll.VRC_GetCropRect(src._handle, dst._handle, ref r);
+            // The crop rectangle computed by the native side is handed back in rsrc.
+            var ret = AVCodecsDll.VRC_GetCropRect(src._handle, dst._handle, ref r);
+            rsrc = System.Drawing.Rectangle.FromLTRB(r.left, r.top, r.right, r.bottom);
+            return ret;
         }
     }
 }

@@ -100,6 +100,11 @@ public class CodecsTests(Media media)
         rgb.Lock(out d);
         Assert.True(Marshal.ReadByte(d.y) > 220 && Marshal.ReadByte(d.y, 1) < 40);
         rgb.Unlock();
+
+        using var square = new AVFrame(FrameFormat.RGB, 12, 12);
+        var crop = System.Drawing.Rectangle.Empty;
+        Assert.Equal(0, VideoResizeAndConvert.GetCroppRect(src, square, ref crop));
+        Assert.Equal(new System.Drawing.Rectangle(8, 0, 48, 48), crop);
     }
 
     [Fact]
