@@ -46,8 +46,8 @@ namespace SynoTra.Emulator.Infrastructure.Fakes
         private readonly List<EventDataSet> _eventData = new();
         
         /// <summary>
-        /// Holds the latest header for each key. Starting an event replaces the entry, so a started
-        /// event is looked up here and not in _eventHeaders.
+        /// Holds the latest header for each key. Starting an event replaces the entry, so whether an
+        /// event runs is looked up here; _eventHeaders only maps an event id to its type.
         /// </summary>
         private readonly Dictionary<long, EventHeader> _eventsByTypeId = new();
 
